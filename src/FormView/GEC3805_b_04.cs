@@ -1,0 +1,47 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+using ReactiveUI;
+
+using CALRILIO.FormViewModels;
+
+namespace CALRILIO.FormView;
+
+public partial class GEC3805_b_04 : Form , IViewFor<VM_GEC3805>
+{
+    public GEC3805_b_04(VM_GEC3805 SubViewModel)
+    {
+        this.BackColor = SystemColors.GradientInactiveCaption;
+
+        InitializeComponent();
+        this.ViewModel = SubViewModel;
+
+        var xs2Converter = new Comm.XS2Converter();
+
+        this.WhenActivated(d =>
+        {
+            // Passing each binding to d ends it on deactivation.
+            d(this.Bind(ViewModel, vm => vm._648, v => v.nud_address0.Value));
+            d(this.Bind(ViewModel, vm => vm._649, v => v.nud_address1.Value));
+            
+        });
+        ((Form)this).Events().Resize.Subscribe(e =>
+        {
+        });
+    }
+
+
+
+    public VM_GEC3805? ViewModel { get; set; }
+
+    /// <summary>
+    /// Through the interface the view model is the shared Comm.CommonData.CurrentVM, not ViewModel;
+    /// a non-VM_GEC3805 value throws InvalidCastException.
+    /// </summary>
+    object IViewFor.ViewModel
+    {
+        get { return Comm.CommonData.CurrentVM; }
+        set { Comm.CommonData.CurrentVM = (VM_GEC3805)value; }
+    }
+}

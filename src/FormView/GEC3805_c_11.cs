@@ -1,0 +1,174 @@
+using System.Windows.Forms;
+using System.Reactive.Linq;
+using CALRILIO.Comm;
+using CALRILIO.FormViewModels;
+using System.Collections.Generic;
+using System;
+using ReactiveUI;
+
+namespace CALRILIO.FormView
+{
+    public class GEC3805_c_11 : Form, IViewFor<VM_GEC3805>
+    {
+        private System.ComponentModel.IContainer components;
+        private GroupBox grb_1;
+        private Panel panel;
+        private SplitContainer splitContainer;
+        private Label lbl_Address_0;
+        private ComboBox cbb_address0;
+
+        public VM_GEC3805 ViewModel { get; set; }
+
+        /// <summary>
+        /// This path reads and writes CommonData.CurrentVM, not the typed ViewModel property, so
+        /// ReactiveUI code going through IViewFor sees the shared model.
+        /// </summary>
+        object? IViewFor.ViewModel
+        {
+            get => CommonData.CurrentVM;
+            set => CommonData.CurrentVM = (VM_GEC3805)value!;
+        }
+
+        public GEC3805_c_11(VM_GEC3805 SubViewModel)
+        {
+            BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            InitializeComponent();
+            this.ViewModel = SubViewModel;
+
+            // Keys are decimal, so SelectedValue yields 0 for disabled and 1 for enabled.
+            Dictionary<decimal, string> state1 = new Dictionary<decimal, string>();
+            state1.Add(0, "不使能");
+            state1.Add(1, "使能");
+
+            BindingSource source = new BindingSource();
+            source.DataSource = state1;
+
+            // 设置绑定
+            cbb_address0.ValueMember = "Key";
+            cbb_address0.DisplayMember = "Value";
+            // DataSource is assigned last so the Key/Value mapping is already in place when the
+            // items load.
+            cbb_address0.DataSource = source;
+
+            XS2Converter converter = new XS2Converter();
+
+            this.WhenActivated(d =>
+            {
+                // Two-way: SelectedValueChanged pushes the pick to _1230, and d disposes the
+                // binding on deactivation.
+                d(this.Bind(ViewModel, vm => vm._1230, v => v.cbb_address0.SelectedValue, cbb_address0.Events().SelectedValueChanged));
+            });
+
+            // 订阅窗体大小变化事件
+            ((Form)this).Events().Resize
+                .Subscribe(e =>
+                {
+                    // 调整窗体大小时的操作
+                });
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            grb_1 = new GroupBox();
+            panel = new Panel();
+            splitContainer = new SplitContainer();
+            cbb_address0 = new ComboBox();
+            lbl_Address_0 = new Label();
+            grb_1.SuspendLayout();
+            panel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)splitContainer).BeginInit();
+            splitContainer.Panel1.SuspendLayout();
+            splitContainer.Panel2.SuspendLayout();
+            splitContainer.SuspendLayout();
+            SuspendLayout();
+            // 
+            // grb_1
+            // 
+            grb_1.Controls.Add(panel);
+            grb_1.Dock = DockStyle.Fill;
+            grb_1.Font = new System.Drawing.Font("Segoe UI Light", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
+            grb_1.ForeColor = System.Drawing.SystemColors.Highlight;
+            grb_1.Location = new System.Drawing.Point(0, 0);
+            grb_1.Margin = new Padding(2);
+            grb_1.Name = "grb_1";
+            grb_1.Padding = new Padding(5);
+            grb_1.Size = new System.Drawing.Size(784, 361);
+            grb_1.TabIndex = 1;
+            grb_1.TabStop = false;
+            grb_1.Text = "功能";
+            // 
+            // panel
+            // 
+            panel.AutoScroll = true;
+            panel.Controls.Add(splitContainer);
+            panel.Dock = DockStyle.Fill;
+            panel.Location = new System.Drawing.Point(5, 25);
+            panel.Name = "panel";
+            panel.Size = new System.Drawing.Size(774, 331);
+            panel.TabIndex = 57;
+            // 
+            // splitContainer
+            // 
+            splitContainer.Dock = DockStyle.Top;
+            splitContainer.Location = new System.Drawing.Point(0, 0);
+            splitContainer.Name = "splitContainer";
+            splitContainer.Panel1.Controls.Add(lbl_Address_0);
+            splitContainer.Panel1MinSize = 200;
+            splitContainer.Panel2.Controls.Add(cbb_address0);
+            splitContainer.Size = new System.Drawing.Size(774, 328);
+            splitContainer.SplitterDistance = 200;
+            splitContainer.SplitterWidth = 1;
+            splitContainer.TabIndex = 56;
+            // 
+            // cbb_address0
+            // 
+            cbb_address0.DropDownStyle = ComboBoxStyle.DropDownList;
+            cbb_address0.Font = new System.Drawing.Font("Segoe UI Light", 10F);
+            cbb_address0.FormattingEnabled = true;
+            cbb_address0.Location = new System.Drawing.Point(2, 12);
+            cbb_address0.Margin = new Padding(2, 3, 2, 3);
+            cbb_address0.Name = "cbb_address0";
+            cbb_address0.Size = new System.Drawing.Size(246, 21);
+            cbb_address0.TabIndex = 55;
+            // 
+            // lbl_Address_0
+            // 
+            lbl_Address_0.AutoSize = true;
+            lbl_Address_0.Font = new System.Drawing.Font("Segoe UI Light", 10F);
+            lbl_Address_0.ForeColor = System.Drawing.SystemColors.ControlText;
+            lbl_Address_0.Location = new System.Drawing.Point(6, 15);
+            lbl_Address_0.Margin = new Padding(2, 0, 2, 0);
+            lbl_Address_0.Name = "lbl_Address_0";
+            lbl_Address_0.Size = new System.Drawing.Size(119, 14);
+            lbl_Address_0.TabIndex = 54;
+            lbl_Address_0.Text = "故障保存功能使能";
+            // 
+            // GEC3805_c_11
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(784, 361);
+            Controls.Add(grb_1);
+            Margin = new Padding(2);
+            Name = "GEC3805_c_11";
+            Text = "故障";
+            grb_1.ResumeLayout(false);
+            panel.ResumeLayout(false);
+            splitContainer.Panel1.ResumeLayout(false);
+            splitContainer.Panel1.PerformLayout();
+            splitContainer.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)splitContainer).EndInit();
+            splitContainer.ResumeLayout(false);
+            ResumeLayout(false);
+        }
+    }
+}

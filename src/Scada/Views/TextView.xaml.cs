@@ -1,0 +1,119 @@
+using CALRILIO.Comm;
+using CALRILIO.ViewModels;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using Prism.Services.Dialogs;
+using CALRILIO.Scada.Views;
+
+namespace CALRILIO.Scada.Views
+{
+    /// <summary>
+    /// TextView.xaml 的交互逻辑
+    /// </summary>
+    public partial class TextView : UserCtrlBase
+    {
+        private ConnectionInfoConfig DisplaySetting;
+        private readonly IDialogService _dialogService;
+        private TextViewModel textViewModel;
+
+        public TextView(IDialogService dialogService)
+        {
+            InitializeComponent();
+            _dialogService = dialogService;
+            this.Unloaded += TextView_Unloaded;
+        }
+
+        /// <summary>
+        /// Detaches the view model from the bindings and drops the settings reference.
+        /// </summary>
+        private async void TextView_Unloaded(object sender, RoutedEventArgs e)
+        {
+            // 去掉ViewModel的引用
+            this.DataContext = null;
+            // 如果需要彻底释放资源，可以将ViewModel设置为null
+            textViewModel = null;
+            DisplaySetting = null;
+        }
+
+        /// <summary>
+        /// Menu items are built after the view model because their commands come from it.
+        /// </summary>
+        public async void Init(ConnectionInfoConfig config, StartupModeEnum startupModeEnum)
+        {
+            this.DisplaySetting = config;
+            textViewModel = new TextViewModel();
+            textViewModel.Init(config, startupModeEnum);
+            this.DataContext = textViewModel;
+            MenuItem chk_ShowName = new MenuItem();
+            chk_ShowName.IsChecked = false;
+            chk_ShowName.IsCheckable = true;
+            // The name display toggle appears only in the design mode menu.
+            chk_ShowName.Header = LanguageHelper.GetLanguageText("名称显示");
+            chk_ShowName.Click += ShowName_Click;
+            Separator separator = new Separator();
+            DesignModeRightContextMenu.Items.Add(separator);
+            DesignModeRightContextMenu.Items.Add(chk_ShowName);
+            MenuItem history_menu = new MenuItem();
+            history_menu.Header = LanguageHelper.GetLanguageText("查看历史数据");
+            history_menu.Command = textViewModel.HistoryCommand;
+            // The whole config goes as command parameter, so history and details use this widget's
+            // own devices.
+            history_menu.CommandParameter = DisplaySetting;
+            RightContextMenu.Items.Add(history_menu);
+            MenuItem genDetails_menu = new MenuItem();
+            genDetails_menu.Header = LanguageHelper.GetLanguageText("查看机组详情");
+            genDetails_menu.Command = textViewModel.GoToGenDetailsCommand;
+            genDetails_menu.CommandParameter = DisplaySetting;
+            RightContextMenu.Items.Add(genDetails_menu);
+        }
+        /// <summary>
+        /// The check mark follows the stored ShowName flag, and every entry is updated to match it.
+        /// </summary>
+        private void ShowName_Click(object sender, RoutedEventArgs e)
+        {
+            DisplaySetting.ShowName = !DisplaySetting.ShowName;
+            if (textViewModel != null)
+            {
+                var t = sender as MenuItem;
+                t.IsChecked = DisplaySetting.ShowName;
+                foreach (var item in textViewModel.AxisKeyValueDic)
+                {
+                    item.Value.ShowName = DisplaySetting.ShowName;
+                }
+            }
+        }
+        public override ControlLayout GetDisplaySetting()
+        {
+            if (DisplaySetting == null)
+            {
+                DisplaySetting = new ConnectionInfoConfig();
+            }
+            GetDisplaySetting(DisplaySetting);
+            DisplaySetting.ClassName = this.GetType().Name;
+            return DisplaySetting;
+        }
+        public override void ShowSettingAndUpdate()
+        {
+            var parameters = new DialogParameters();
+            parameters.Add("ControlType", ScadaControlTypeEnum.TextView);
+            // Up to 80 address items from a single connection.
+            parameters.Add("AddressItemSeletedMax", 80);
+            parameters.Add("ConnectionInfoSelectedMax", 1);
+            parameters.Add("InitData", DisplaySetting.Axiss);
+            parameters.Add("InitModel", textViewModel.StartupMode);
+
+            _dialogService.ShowDialog("DataSettingWindow", parameters, result =>
+           {
+               if (result.Result == ButtonResult.OK)
+               {
+                   DisplaySetting.Axiss = result.Parameters.GetValue<List<ConnectionInfo>>("SelectedAddressItems");
+                   Init(DisplaySetting, this.textViewModel.StartupMode);
+               }
+           });
+
+
+            base.ShowSettingAndUpdate();
+        }
+    }
+}
