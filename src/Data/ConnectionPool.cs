@@ -52,7 +52,7 @@ public static class ConnectionPool
                 throw new Exception("Database connection pool is full");
 
             // Takes the most recently freed slot, so already opened connections are reused first.
-            PoolConnection conn = _idleConnections[^1];
+            PoolConnection conn = _idleConnections[_idleConnections.Count - 1];
             _idleConnections.RemoveAt(_idleConnections.Count - 1);
 
             _usedConnections.Add(conn);

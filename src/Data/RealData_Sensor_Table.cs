@@ -98,7 +98,7 @@ public class RealData_Sensor_Table : DbTable
                     continue;
                 }
 
-                string datePart = table[TablePrefix.Length..];
+                string datePart = table.Substring(TablePrefix.Length);
                 
                 if (datePart.Length == 8 &&
                     datePart.All(char.IsDigit) &&
