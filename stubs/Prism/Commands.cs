@@ -59,13 +59,9 @@ namespace Prism.Commands
             _canExecuteMethod = canExecuteMethod ?? throw new ArgumentNullException(nameof(canExecuteMethod));
         }
 
-        public void Execute() => _executeMethod();
+        protected override void Execute(object parameter) => _executeMethod();
 
-        public bool CanExecute() => _canExecuteMethod();
-
-        protected override void Execute(object parameter) => Execute();
-
-        protected override bool CanExecute(object parameter) => CanExecute();
+        protected override bool CanExecute(object parameter) => _canExecuteMethod();
 
         public DelegateCommand ObservesProperty<T>(Expression<Func<T>> propertyExpression)
         {
@@ -97,11 +93,9 @@ namespace Prism.Commands
 
         public void Execute(T parameter) => _executeMethod(parameter);
 
-        public bool CanExecute(T parameter) => _canExecuteMethod(parameter);
-
         protected override void Execute(object parameter) => Execute((T)parameter);
 
-        protected override bool CanExecute(object parameter) => CanExecute((T)parameter);
+        protected override bool CanExecute(object parameter) => _canExecuteMethod((T)parameter);
 
         public DelegateCommand<T> ObservesProperty<TType>(Expression<Func<TType>> propertyExpression)
         {

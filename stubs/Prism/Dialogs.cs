@@ -1,9 +1,8 @@
-// Stand-in for Prism.Wpf dialogs (Prism.Services.Dialogs): IDialogService shows a dialog registered with
+// Stand-in for Prism.Wpf dialogs (Prism.Services.Dialogs): IDialogService.ShowDialog shows a dialog registered with
 // RegisterDialog inside the window registered with RegisterDialogWindow, and hands the IDialogResult to the
 // callback once the window has closed. Written from the callers in src/.
 using System.ComponentModel;
 using System.Windows;
-using System.Windows.Data;
 using Prism.Common;
 using Prism.Ioc;
 
@@ -86,23 +85,8 @@ namespace Prism.Services.Dialogs
         bool? ShowDialog();
     }
 
-    /// <summary>Used when no dialog window is registered; its title follows the dialog's Title.</summary>
-    public class DialogWindow : Window, IDialogWindow
-    {
-        public DialogWindow()
-        {
-            SizeToContent = SizeToContent.WidthAndHeight;
-            WindowStartupLocation = WindowStartupLocation.CenterOwner;
-            SetBinding(TitleProperty, new Binding(nameof(IDialogAware.Title)));
-        }
-
-        public IDialogResult Result { get; set; }
-    }
-
     public interface IDialogService
     {
-        void Show(string name, IDialogParameters parameters, Action<IDialogResult> callback);
-
         void ShowDialog(string name, IDialogParameters parameters, Action<IDialogResult> callback);
     }
 
@@ -112,11 +96,8 @@ namespace Prism.Services.Dialogs
 
         public DialogService(IContainerProvider container) => _container = container;
 
-        public void Show(string name, IDialogParameters parameters, Action<IDialogResult> callback) => ShowDialogWindow(name, parameters, callback, false);
-
-        public void ShowDialog(string name, IDialogParameters parameters, Action<IDialogResult> callback) => ShowDialogWindow(name, parameters, callback, true);
-
-        void ShowDialogWindow(string name, IDialogParameters parameters, Action<IDialogResult> callback, bool modal)
+        /// <summary>Shows the dialog modally; the callback gets the result once the window has closed.</summary>
+        public void ShowDialog(string name, IDialogParameters parameters, Action<IDialogResult> callback)
         {
             var window = (IDialogWindow)_container.Resolve(typeof(IDialogWindow));
             var view = _container.Resolve(typeof(object), name) as FrameworkElement
@@ -152,8 +133,7 @@ namespace Prism.Services.Dialogs
             if (window.Owner == null)
                 window.Owner = Application.Current?.Windows.OfType<Window>().FirstOrDefault(w => w.IsActive && w != window)
                     ?? (Application.Current?.MainWindow is { IsVisible: true } main && main != window ? main : null);
-            if (modal) window.ShowDialog();
-            else window.Show();
+            window.ShowDialog();
         }
     }
 }

@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace Prism.Events
 {
-    public enum ThreadOption { PublisherThread, UIThread, BackgroundThread }
+    public enum ThreadOption { PublisherThread, UIThread }
 
     public sealed class SubscriptionToken { }
 
@@ -76,8 +76,6 @@ namespace Prism.Events
             {
                 if (thread == ThreadOption.UIThread && SynchronizationContext != null)
                     SynchronizationContext.Post(_ => action(payload), null);
-                else if (thread == ThreadOption.BackgroundThread)
-                    Task.Run(() => action(payload));
                 else
                     action(payload);
             }

@@ -1,6 +1,6 @@
 // Stand-in for Prism.Core / Prism.Wpf container abstractions (IContainerProvider, IContainerRegistry and the
-// Resolve/Register/RegisterForNavigation/RegisterDialog extensions) and for Prism.Unity's adapter, which hands
-// all of it on to Unity.Container. Written from the callers in src/.
+// Resolve, RegisterSingleton, RegisterForNavigation, RegisterDialog and RegisterDialogWindow extensions) and
+// for Prism.Unity's adapter, which hands all of it on to Unity.Container. Written from the callers in src/.
 using Prism.Mvvm;
 using Prism.Services.Dialogs;
 using Unity;
@@ -31,39 +31,20 @@ namespace Prism.Ioc
     {
         public static T Resolve<T>(this IContainerProvider provider) => (T)provider.Resolve(typeof(T));
 
-        public static T Resolve<T>(this IContainerProvider provider, string name) => (T)provider.Resolve(typeof(T), name);
-
-        public static IContainerRegistry Register<T>(this IContainerRegistry registry) => registry.Register(typeof(T), typeof(T));
-
-        public static IContainerRegistry Register<TFrom, TTo>(this IContainerRegistry registry) where TTo : TFrom =>
-            registry.Register(typeof(TFrom), typeof(TTo));
-
         public static IContainerRegistry RegisterSingleton<T>(this IContainerRegistry registry) => registry.RegisterSingleton(typeof(T), typeof(T));
 
         public static IContainerRegistry RegisterSingleton<TFrom, TTo>(this IContainerRegistry registry) where TTo : TFrom =>
             registry.RegisterSingleton(typeof(TFrom), typeof(TTo));
 
-        public static IContainerRegistry RegisterInstance<T>(this IContainerRegistry registry, T instance) =>
-            registry.RegisterInstance(typeof(T), instance);
+        /// <summary>Makes the view a navigation target of the regions under its class name.</summary>
+        public static void RegisterForNavigation<TView>(this IContainerRegistry registry) =>
+            registry.Register(typeof(object), typeof(TView), typeof(TView).Name);
 
-        /// <summary>Makes the view a navigation target of the regions under its class name (or the given name).</summary>
-        public static void RegisterForNavigation<TView>(this IContainerRegistry registry, string name = null) =>
-            registry.Register(typeof(object), typeof(TView), name ?? typeof(TView).Name);
-
-        public static void RegisterForNavigation<TView, TViewModel>(this IContainerRegistry registry, string name = null)
+        /// <summary>Makes the view, with its view model, a dialog that IDialogService shows under its class name.</summary>
+        public static void RegisterDialog<TView, TViewModel>(this IContainerRegistry registry) where TViewModel : IDialogAware
         {
             ViewModelLocationProvider.Register<TView, TViewModel>();
-            registry.RegisterForNavigation<TView>(name);
-        }
-
-        /// <summary>Makes the view a dialog that IDialogService can show under its class name (or the given name).</summary>
-        public static void RegisterDialog<TView>(this IContainerRegistry registry, string name = null) =>
-            registry.Register(typeof(object), typeof(TView), name ?? typeof(TView).Name);
-
-        public static void RegisterDialog<TView, TViewModel>(this IContainerRegistry registry, string name = null) where TViewModel : IDialogAware
-        {
-            ViewModelLocationProvider.Register<TView, TViewModel>();
-            registry.RegisterDialog<TView>(name);
+            registry.Register(typeof(object), typeof(TView), typeof(TView).Name);
         }
 
         /// <summary>The window that hosts every dialog.</summary>

@@ -46,7 +46,6 @@ namespace Prism
             containerRegistry.RegisterSingleton(typeof(IEventAggregator), typeof(EventAggregator));
             containerRegistry.RegisterSingleton(typeof(IRegionManager), typeof(RegionManager));
             containerRegistry.RegisterSingleton(typeof(IDialogService), typeof(DialogService));
-            containerRegistry.Register(typeof(IDialogWindow), typeof(DialogWindow));
         }
 
         protected abstract void RegisterTypes(IContainerRegistry containerRegistry);
