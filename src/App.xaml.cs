@@ -1,5 +1,6 @@
 using CALRILIO.Comm;
 using CALRILIO.Data;
+using CALRILIO.FormView;
 using CALRILIO.Scada;
 using CALRILIO.Scada.ViewModels;
 using CALRILIO.Scada.Views;
@@ -36,7 +37,7 @@ namespace CALRILIO
             // Assigned before any window is resolved, so views can reach the container statically.
             GlobalContainer = Container;
             //程序启动跳转目标窗口
-            StartupModeEnum startupMode = Enum.Parse<StartupModeEnum>(AppConfigHelper.GetConfigValue("StartupMode"));
+            StartupModeEnum startupMode = (StartupModeEnum)Enum.Parse(typeof(StartupModeEnum), AppConfigHelper.GetConfigValue("StartupMode"));
             Window window = null;
             switch (startupMode)
             {
@@ -87,6 +88,20 @@ namespace CALRILIO
             return window;
         }
 
+        protected override void RegisterTypes(IContainerRegistry containerRegistry)
+        {
+            containerRegistry.RegisterSingleton<SerialIntervalTaskManager>();
+            containerRegistry.RegisterSingleton<IDataCacheService, DataCacheService>();
+            containerRegistry.RegisterDialogWindow<CustomDialogWindow>();
+            containerRegistry.RegisterDialog<InputDialog, InputDialogViewModel>();
+            containerRegistry.RegisterDialog<UserSettingDialog, UserSettingViewModel>();
+            containerRegistry.RegisterDialog<DataSettingWindow, DataSettingWindowViewModel>();
+            containerRegistry.RegisterDialog<MenuSettingDialog, MenuSettingViewModel>();
+            containerRegistry.RegisterForNavigation<ScadaView>();
+            containerRegistry.RegisterForNavigation<ExtendedModel>();
+            containerRegistry.RegisterForNavigation<WinFormHostView>();
+        }
+
         protected override void ConfigureViewModelLocator()
         {
             base.ConfigureViewModelLocator();
@@ -116,7 +131,7 @@ namespace CALRILIO
             foreach (var proc in Process.GetProcessesByName(
                      Process.GetCurrentProcess().ProcessName))
             {
-                if (proc.Id != Environment.ProcessId)
+                if (proc.Id != Process.GetCurrentProcess().Id)
                 {
                     try { proc.Kill(); proc.WaitForExit(2000); }
                     catch { /* ignore */ }

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using ListView = System.Windows.Controls.ListView;
 
 namespace CALRILIO.AttachedProperties;
 /// <summary>

@@ -3,6 +3,8 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using CALRILIO.Comm;
+using Button = System.Windows.Controls.Button;
+using Application = System.Windows.Application;
 
 namespace CALRILIO.Behaviors;
 

@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media;
+using Point = System.Windows.Point;
 using Screen = System.Windows.Forms.Screen;
 
 namespace CALRILIO.Comm;

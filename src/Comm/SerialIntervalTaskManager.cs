@@ -71,7 +71,7 @@ public sealed class SerialIntervalTaskManager : BindableBase, IDisposable
                           string? description = null)
     {
         ThrowIfDisposed();
-        ArgumentNullException.ThrowIfNull(businessTask, nameof(businessTask));
+        if (businessTask == null) throw new ArgumentNullException(nameof(businessTask));
         if (interval < TimeSpan.Zero) throw new ArgumentOutOfRangeException(nameof(interval), "间隔不能为负");
 
         // The task source is linked to the global one, so StopAllTasksAsync cancels every loop

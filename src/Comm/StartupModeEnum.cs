@@ -10,4 +10,8 @@ public enum StartupModeEnum
     MainWindow,
     MultiScada,
     LoginWindow,
+    /// <summary>
+    /// SCADA widgets only display values and do no reads or writes of their own.
+    /// </summary>
+    Display,
 }

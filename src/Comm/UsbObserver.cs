@@ -69,7 +69,7 @@ public class UsbObserverBase {
     private nint ObserveRemovableDrive(nint hwnd, int msg, nint wParam, nint lParam, ref bool handled) {
         if (msg == WM_DEVICECHANGE) {
             // wParam carries the DBT event code, and other codes are ignored.
-            var eventType = wParam.ToInt32();
+            var eventType = (int)wParam;
             switch (eventType) {
                 // 添加驱动器（添加U盘）
                 case DBT_DEVICEARRIVAL: {
@@ -88,7 +88,7 @@ public class UsbObserverBase {
             }
         }
         // Returning zero without setting handled lets the window keep processing the message.
-        return nint.Zero;
+        return 0;
     }
 
 

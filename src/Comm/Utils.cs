@@ -150,7 +150,7 @@ namespace CALRILIO.Comm
         /// are, and a property that cannot be read or written is silently left at its default,
         /// because each SetValue is wrapped in an empty catch.
         /// </summary>
-        public static T DeepCopyByReflection<T>(T obj)
+        public static T DeepCopyByReflection<T>(this T obj)
         {
             if (obj == null || obj is string || obj.GetType().IsValueType)
             {
@@ -172,12 +172,10 @@ namespace CALRILIO.Comm
             return (T)retval;
         }
 
-        //保存字符串的文本文件
+        //保存字符串的文本文件，参数为 (内容, 扩展名, 文件名)
         public static void SaveAsTxtFile(Object strtext)
         {
-            string filetype = strtext.GetType().GetProperty("filetype").GetValue(strtext).ToString();
-            string LogString = strtext.GetType().GetProperty("str").GetValue(strtext).ToString();
-            string fileName = strtext.GetType().GetProperty("fileName").GetValue(strtext).ToString();
+            var (LogString, filetype, fileName) = ((string, string, string))strtext;
 
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
             SaveFileDialog1.Title = "请选择文件存放路径";
@@ -464,7 +462,7 @@ namespace CALRILIO.Comm
         /// </summary>
         /// <param name="strs">"数值_文本"格式的字符串数组</param>
         /// <returns>以数值为键、文本为值的字典</returns>
-        public static Dictionary<decimal, string> ConvertToDataSource(string[] strs)
+        public static Dictionary<decimal, string> ConvertToDataSource(this string[] strs)
         {
             Dictionary<decimal, string> dictionary = new Dictionary<decimal, string>();
             foreach (var item in strs)

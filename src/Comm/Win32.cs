@@ -87,6 +87,8 @@ namespace CALRILIO.Comm
         [DllImport("user32.dll")]
         public static extern int ShowCursor(int status);
         [DllImport("user32.dll")]
+        public static extern int ShowCursor(bool bShow);
+        [DllImport("user32.dll")]
         public static extern bool GetWindowInfo(IntPtr hwnd, ref WINDOWINFO pwi);
 
         /* User32.dll */

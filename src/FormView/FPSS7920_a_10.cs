@@ -32,7 +32,7 @@ namespace CALRILIO.FormView
             var dictionary1 = new
             {
                 cbb_952 = $"{LanguageHelper.GetLanguageText("comboxDataSource_42")}".
-                    Split(";"),
+                    Split(';'),
             };
             var dataSource_952 = new System.Windows.Forms.BindingSource();
             dataSource_952.DataSource = Utils.ConvertToDataSource(dictionary1.cbb_952);
@@ -228,7 +228,7 @@ namespace CALRILIO.FormView
                 });
 
            d(this.Bind(ViewModel, vm => vm._955, v => v.cbx_955.Checked, e => e.ToString() == "1"? true : false, e => e? 1M : 0M));
-           d(this.Bind(ViewModel, vm => vm._952, v => v.cbb_952.SelectedValue, v => v.cbb_952.Events().SelectedValueChanged));
+           d(this.Bind(ViewModel, vm => vm._952, v => v.cbb_952.SelectedValue, cbb_952.Events().SelectedValueChanged));
 
                 // This runs before _600 is bound, so cbb_600 already holds the list that matches
                 // the cycle when its value arrives. A day above 7 has no entry in the weekday
@@ -256,9 +256,9 @@ namespace CALRILIO.FormView
                         this.cbb_600.Enabled = false;
                     }
                 });
-                d(this.Bind(ViewModel, vm => vm._600, v => v.cbb_600.SelectedValue, v => v.cbb_600.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._601, v => v.cbb_601.SelectedValue, v => v.cbb_601.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._602, v => v.cbb_602.SelectedValue, v => v.cbb_602.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._600, v => v.cbb_600.SelectedValue, cbb_600.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._601, v => v.cbb_601.SelectedValue, cbb_601.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._602, v => v.cbb_602.SelectedValue, cbb_602.Events().SelectedValueChanged));
                 // The numeric box and the track bar share _603, so moving either one updates the
                 // other. Both cap at 60000 in the designer, and a value outside 0–60000 throws
                 // when it is assigned.

@@ -36,7 +36,7 @@ public class FPSS7920_a_12 : Form, IViewFor<VM_FPSS7920>
         var bindData = new BindingSource();
 
         // Entries come from the language text split on ";"; the bound value is each entry's Key.
-        bindData.DataSource = CALRILIO.Comm.Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"));
+        bindData.DataSource = CALRILIO.Comm.Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'));
         cbb_958.ValueMember = "Key";
         cbb_958.DisplayMember = "Value";
         cbb_958.DataSource = bindData;
@@ -66,7 +66,7 @@ public class FPSS7920_a_12 : Form, IViewFor<VM_FPSS7920>
             d(this.Bind(ViewModel,
                 vm => vm._958,
                 v => v.cbb_958.SelectedValue,
-                evt => evt.Events().SelectedValueChanged));
+                cbb_958.Events().SelectedValueChanged));
 
             d(this.Bind(ViewModel,
                 vm => vm._2194, v => v.cbx_2194.Checked,

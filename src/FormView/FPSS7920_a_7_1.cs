@@ -67,7 +67,7 @@ namespace CALRILIO.FormView
                     return e.ToString() + " ℃";
                 }));
                 d(this.Bind(ViewModel!, vm => vm._209, v => v.nud_209.Value));
-                d(this.Bind(ViewModel!, vm => vm._209, v => v.tbr_209.Value));
+                d(this.Bind(ViewModel!, vm => vm._209, v => v.tbr_209.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel!, vm => vm._209, v => v.lbl_209.Text, e =>
                 {
                     return e.ToString() + " s";
@@ -79,7 +79,7 @@ namespace CALRILIO.FormView
                     return e.ToString() + " ℃";
                 }));
                 d(this.Bind(ViewModel!, vm => vm._207, v => v.nud_207.Value));
-                d(this.Bind(ViewModel!, vm => vm._207, v => v.tbr_207.Value));
+                d(this.Bind(ViewModel!, vm => vm._207, v => v.tbr_207.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel!, vm => vm._207, v => v.lbl_207.Text, e =>
                 {
                     return e.ToString() + " s";

@@ -21,7 +21,7 @@ public partial class FPSS7950_a_10 : System.Windows.Forms.Form,
         ViewModel = SubViewModel;
         #region day
         var daySource = new System.Windows.Forms.BindingSource();
-        daySource.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_42").Split(";"));
+        daySource.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_42").Split(';'));
         this.cbb_952.ValueMember = "Key";
         this.cbb_952.DisplayMember = "Value";
         this.cbb_952.DataSource = daySource;

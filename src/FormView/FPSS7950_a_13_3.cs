@@ -33,16 +33,16 @@ namespace CALRILIO.FormView
             // Drop-down sources are filled here, before activation, so that the SelectedValue
             // bindings find their items. With ValueMember "Key", SelectedValue is the pair's key,
             // and that key is what reaches the view model.
-            cbb_847.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_36").Split(";")), null);
+            cbb_847.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_36").Split(';')), null);
             cbb_847.ValueMember = "Key";
             cbb_847.DisplayMember = "Value";
-            cbb_849.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_50").Split(";")), null);
+            cbb_849.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_50").Split(';')), null);
             cbb_849.ValueMember = "Key";
             cbb_849.DisplayMember = "Value";
-            cbb_850.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";")), null);
+            cbb_850.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';')), null);
             cbb_850.ValueMember = "Key";
             cbb_850.DisplayMember = "Value";
-            cbb_844.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_49").Split(";")), null);
+            cbb_844.DataSource = new BindingSource(Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_49").Split(';')), null);
             cbb_844.ValueMember = "Key";
             cbb_844.DisplayMember = "Value";
             var TimeConvertTrans = new Int2TimeConverter();

@@ -22,7 +22,7 @@ namespace CALRILIO.FormView
             XS2Converter xsTrans = new XS2Converter();
             // Every binding is handed to d, so all of them are disposed when the form deactivates
             // and are made again on the next activation.
-            this.WhenActivated((System.Action<Action<IDisposable>> d) =>
+            this.WhenActivated((Action<IDisposable> d) =>
             {
                 // NumericUpDown throws when Value is set outside Minimum..Maximum, so the model
                 // value must stay within each box's designer range, here 1 to 6000.

@@ -1,7 +1,6 @@
 using CodingSeb.ExpressionEvaluator;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using HandyControl.Tools;
 using ReactiveUI;
 using System;
 using System.ComponentModel;
@@ -35,7 +34,7 @@ public class FPSS7950_a_4_1 : System.Windows.Forms.Form, IViewFor<VM_FPSS7950>
         BindingSource binding_1 = new BindingSource();
         // Items come from one semicolon-separated language string. SelectedValue is the item's
         // Key, which is what _44 holds.
-        binding_1.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_25").Split(";"));
+        binding_1.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_25").Split(';'));
         cbb_44.ValueMember = "Key";
         cbb_44.DisplayMember = "Value";
         cbb_44.DataSource = binding_1;

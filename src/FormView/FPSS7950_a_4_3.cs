@@ -18,31 +18,31 @@ namespace CALRILIO.FormView
             // boxes that share one source also share its current position, so picking an action in
             // one would change the others.
             BindingSource BindingSource_00 = new BindingSource();
-            BindingSource_00.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(";"));
+            BindingSource_00.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(';'));
             cbb_816.ValueMember = "Key";
             cbb_816.DisplayMember = "Value";
             cbb_816.DataSource = BindingSource_00;
 
             BindingSource BindingSource_01 = new BindingSource();
-            BindingSource_01.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(";"));
+            BindingSource_01.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(';'));
             cbb_820.ValueMember = "Key";
             cbb_820.DisplayMember = "Value";
             cbb_820.DataSource = BindingSource_01;
 
             BindingSource BindingSource_02 = new BindingSource();
-            BindingSource_02.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(";"));
+            BindingSource_02.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(';'));
             cbb_823.ValueMember = "Key";
             cbb_823.DisplayMember = "Value";
             cbb_823.DataSource = BindingSource_02;
 
             BindingSource BindingSource_03 = new BindingSource();
-            BindingSource_03.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(";"));
+            BindingSource_03.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(';'));
             cbb_821.ValueMember = "Key";
             cbb_821.DisplayMember = "Value";
             cbb_821.DataSource = BindingSource_03;
 
             BindingSource BindingSource_04 = new BindingSource();
-            BindingSource_04.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"));
+            BindingSource_04.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'));
             cbb_912.ValueMember = "Key";
             cbb_912.DisplayMember = "Value";
             cbb_912.DataSource = BindingSource_04;

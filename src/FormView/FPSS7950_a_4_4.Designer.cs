@@ -41,7 +41,7 @@ namespace CALRILIO.FormView
             InitializeComponent();
             ViewModel = SubViewModel;
             BindingSource bs5 = new BindingSource();
-            bs5.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(";"));
+            bs5.DataSource = Comm.Utils.ConvertToDataSource(Comm.LanguageHelper.GetLanguageText("comboxDataSource_47").Split(';'));
             cbb_915.ValueMember = "Key";
             cbb_915.DisplayMember = "Value";
             cbb_915.DataSource = bs5;

@@ -2,7 +2,6 @@ using AutoMapper;
 using CALRILIO.ChartsEntity;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using CALRILIO.Model.Projects.PageEntity;
 using CALRILIO.Properties;
 using ReactiveUI;
 using System;
@@ -28,19 +27,19 @@ public class FPSS7950_a_7_2 : Form, IViewFor<VM_FPSS7950>
         // Each combo box's items come from a language text split on ';' and turned into Key/Value
         // pairs. SelectedValue is the Key, and that is what gets bound to the view model.
         var cbb_customerDataClue = new BindingSource();
-        cbb_customerDataClue.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_29").Split(";"));
+        cbb_customerDataClue.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_29").Split(';'));
         cbb_407.ValueMember = "Key";
         cbb_407.DisplayMember = "Value";
         cbb_407.DataSource = cbb_customerDataClue;
 
         var cbb_customerDataClue2 = new BindingSource();
-        cbb_customerDataClue2.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"));
+        cbb_customerDataClue2.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'));
         cbb_888.ValueMember = "Key";
         cbb_888.DisplayMember = "Value";
         cbb_888.DataSource = cbb_customerDataClue2;
 
         var cbb_customerDataClue3 = new BindingSource();
-        cbb_customerDataClue3.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(";"));
+        cbb_customerDataClue3.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(';'));
         cbb_406.ValueMember = "Key";
         cbb_406.DisplayMember = "Value";
         cbb_406.DataSource = cbb_customerDataClue3;

@@ -31,7 +31,7 @@ public partial class FPSS7950_a_7_3 : Form, IViewFor<VM_FPSS7950> {
 // Each dropdown's Key/Value items come from a ';'-separated language string. ValueMember and
 // DisplayMember are set before DataSource so the bound list is built with both members already
 // known.
-source16.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_28").Split(";"));
+source16.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_28").Split(';'));
 cbb_402.ValueMember = "Key";
 cbb_402.DisplayMember = "Value";
 cbb_402.DataSource = source16;
@@ -39,7 +39,7 @@ cbb_402.DataSource = source16;
 
 
         BindingSource source15 = new BindingSource();
-source15.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"));
+source15.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'));
 cbb_887.ValueMember = "Key";
 cbb_887.DisplayMember = "Value";
 cbb_887.DataSource = source15;
@@ -47,7 +47,7 @@ cbb_887.DataSource = source15;
 
 
         BindingSource source14 = new BindingSource();
-source14.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(";"));
+source14.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(';'));
 cbb_401.ValueMember = "Key";
 cbb_401.DisplayMember = "Value";
 cbb_401.DataSource = source14;
@@ -55,7 +55,7 @@ cbb_401.DataSource = source14;
 
 
         BindingSource source17 = new BindingSource();
-source17.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_45").Split(";"));
+source17.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_45").Split(';'));
 this.cbb_829.ValueMember = "Key";
 this.cbb_829.DisplayMember = "Value";
 this.cbb_829.DataSource = source17;
@@ -84,7 +84,7 @@ d(this.Bind(ViewModel, vm=> vm._212, v=> v.tbr_212.Value));
 d(this.OneWayBind(ViewModel,vm=>vm._212,v=>v.lbl_212.Text,e=>(e.ToString()+ " ℃")));
 
 d(this.Bind(ViewModel, vm=> vm._213, v=> v.nud_213.Value));
-d(this.Bind(ViewModel, vm=> vm._213, v=> v.tbr_213.Value));
+d(this.Bind(ViewModel, vm=> vm._213, v=> v.tbr_213.Value, 0.1, subIntTrans, subIntTrans));
 d(this.OneWayBind(ViewModel,vm=>vm._213,v=>v.lbl_213.Text,e=>(e.ToString()+ " s")));
 
 d(this.Bind(ViewModel, vm=> vm._210, v=> v.nud_210.Value));
@@ -92,7 +92,7 @@ d(this.Bind(ViewModel, vm=> vm._210, v=> v.tbr_210.Value));
 d(this.OneWayBind(ViewModel,vm=>vm._210,v=>v.lbl_210.Text,e=>(e.ToString()+ " ℃")));
 
 d(this.Bind(ViewModel, vm=> vm._211, v=> v.nud_211.Value));
-d(this.Bind(ViewModel, vm=> vm._211, v=> v.tbr_211.Value));
+d(this.Bind(ViewModel, vm=> vm._211, v=> v.tbr_211.Value, 0.1, subIntTrans, subIntTrans));
 d(this.OneWayBind(ViewModel,vm=>vm._211,v=>v.lbl_211.Text,e=>(e.ToString()+ " s")));
 
 d(this.Bind(ViewModel, vm => vm._829, v => v.cbb_829.SelectedValue, cbb_829.Events().SelectedValueChanged));

@@ -29,7 +29,7 @@ namespace CALRILIO.FormView
                 // Entries come from one localized string split on ';'. Their order matters,
                 // because the handler at 455 treats the first two positions as the day and weekday
                 // cycles.
-                BindingSource bs8 = new BindingSource(); bs8.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_42").Split(";"));
+                BindingSource bs8 = new BindingSource(); bs8.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_42").Split(';'));
                 cbb_954.ValueMember = "Key"; cbb_954.DisplayMember = "Value"; cbb_954.DataSource = bs8;
 
                 // Day keys run 1–31 with no per-month limit.

@@ -193,7 +193,7 @@ namespace CALRILIO.FormView
             // 
             tbr_368.Location = new Point(372, 125);
             tbr_368.Margin = new Padding(2, 3, 2, 3);
-            tbr_368.Maximum = 65535;
+            tbr_368.Maximum = 90;
             tbr_368.Name = "tbr_368";
             tbr_368.Size = new Size(159, 45);
             tbr_368.TabIndex = 37;
@@ -204,7 +204,9 @@ namespace CALRILIO.FormView
             nud_368.Font = new Font("Segoe UI Light", 10F, FontStyle.Regular, GraphicsUnit.Point, 134);
             nud_368.Location = new Point(199, 122);
             nud_368.Margin = new Padding(2, 3, 2, 3);
-            nud_368.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
+            nud_368.DecimalPlaces = 1;
+            nud_368.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            nud_368.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
             nud_368.Name = "nud_368";
             nud_368.Size = new Size(152, 25);
             nud_368.TabIndex = 36;

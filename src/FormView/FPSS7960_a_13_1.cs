@@ -70,7 +70,7 @@ namespace CALRILIO.FormView
                 this.OneWayBind(ViewModel, vm => vm._368, v => v.lbl_368.Text, e => e.ToString() + " V").DisposeWith(disposable);
                 // The explicit signal pushes the selection back to the view model on each
                 // SelectedValueChanged.
-                this.Bind(ViewModel, vm => vm._369, v => v.cbb_369.SelectedValue, v => v.cbb_369.Events().SelectedValueChanged).DisposeWith(disposable);
+                this.Bind(ViewModel, vm => vm._369, v => v.cbb_369.SelectedValue, cbb_369.Events().SelectedValueChanged).DisposeWith(disposable);
                 // The box is checked only when the value's text is exactly "1"; unchecking writes
                 // 0 and checking writes 1.
                 this.Bind(ViewModel, vm => vm._370, v => v.cbx_370.Checked, e => e.ToString() == "1" ? true : false, e => e ? 1m : 0m).DisposeWith(disposable);
@@ -102,7 +102,7 @@ namespace CALRILIO.FormView
                 this.Bind(ViewModel, vm => vm._373, v => v.nud_373.Value).DisposeWith(disposable);
                 this.Bind(ViewModel, vm => vm._373, v => v.tbr_373.Value, 0.1, xsTrans, xsTrans).DisposeWith(disposable);
                 this.OneWayBind(ViewModel, vm => vm._373, v => v.lbl_373.Text, e => e.ToString() + " V").DisposeWith(disposable);
-                this.Bind(ViewModel, vm => vm._374, v => v.cbb_374.SelectedValue, v => v.cbb_374.Events().SelectedValueChanged).DisposeWith(disposable);
+                this.Bind(ViewModel, vm => vm._374, v => v.cbb_374.SelectedValue, cbb_374.Events().SelectedValueChanged).DisposeWith(disposable);
                 this.Bind(ViewModel, vm => vm._375, v => v.cbx_375.Checked, e => e.ToString() == "1" ? true : false, e => e ? 1m : 0m).DisposeWith(disposable);
 
                 this.Bind(ViewModel, vm => vm._172, v => v.nud_172.Value).DisposeWith(disposable);

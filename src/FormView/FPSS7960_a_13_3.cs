@@ -17,7 +17,7 @@ public class FPSS7960_a_13_3 : Form, IViewFor<VM_FPSS7960>
 
         // The list is filled before activation so the SelectedValue binding has items to match.
         BindingSource binding = new BindingSource();
-        binding.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_49").Split(";"));
+        binding.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_49").Split(';'));
         // Both members are set before DataSource so the list binds once.
         cbb_844.ValueMember = "Key";
         cbb_844.DisplayMember = "Value";

@@ -176,12 +176,12 @@ public class FPSS7960_a_3_1 : Form, IViewFor<VM_FPSS7960>, IViewFor, IActivatabl
 		BindingSource bindingSource = new BindingSource();
 		// With ValueMember "Key", SelectedValue, and so vm._378, holds the item's Key rather than
 		// the displayed text.
-		bindingSource.DataSource = LanguageHelper.GetLanguageText("comboxDataSource_22").Split(";").ConvertToDataSource();
+		bindingSource.DataSource = LanguageHelper.GetLanguageText("comboxDataSource_22").Split(';').ConvertToDataSource();
 		cbb_378.ValueMember = "Key";
 		cbb_378.DisplayMember = "Value";
 		cbb_378.DataSource = bindingSource;
 		BindingSource bindingSource2 = new BindingSource();
-		bindingSource2.DataSource = LanguageHelper.GetLanguageText("comboxDataSource_20").Split(";").ConvertToDataSource();
+		bindingSource2.DataSource = LanguageHelper.GetLanguageText("comboxDataSource_20").Split(';').ConvertToDataSource();
 		cbb_160.ValueMember = "Key";
 		cbb_160.DisplayMember = "Value";
 		cbb_160.DataSource = bindingSource2;

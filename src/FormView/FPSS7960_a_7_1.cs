@@ -10,7 +10,6 @@ using CALRILIO.ChartsEntity;
 using ScottPlot;
 using ScottPlot.Plottables;
 using System.Reactive.Linq;
-using HandyControl.Themes;
 
 namespace CALRILIO.FormView
 {
@@ -23,7 +22,7 @@ namespace CALRILIO.FormView
             BindingSource bs_397 = new BindingSource();
             // Each list is built from localized text split on ';'. Because ValueMember is "Key",
             // SelectedValue and the bound property hold the key, not the shown text.
-            bs_397.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_28").Split(";"));
+            bs_397.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_28").Split(';'));
 
             // ValueMember and DisplayMember are set before DataSource, so the list is bound with
             // them in place.
@@ -32,21 +31,21 @@ namespace CALRILIO.FormView
             cbb_397.DataSource = bs_397;
 
             BindingSource bs_886 = new BindingSource();
-            bs_886.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"));
+            bs_886.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'));
 
             cbb_886.ValueMember = "Key";
             cbb_886.DisplayMember = "Value";
             cbb_886.DataSource = bs_886;
 
             BindingSource bs_396 = new BindingSource();
-            bs_396.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(";"));
+            bs_396.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(';'));
 
             cbb_396.ValueMember = "Key";
             cbb_396.DisplayMember = "Value";
             cbb_396.DataSource = bs_396;
 
             BindingSource bs_831 = new BindingSource();
-            bs_831.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_45").Split(";"));
+            bs_831.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_45").Split(';'));
 
             cbb_831.ValueMember = "Key";
             cbb_831.DisplayMember = "Value";
@@ -76,13 +75,13 @@ namespace CALRILIO.FormView
                 // The label is display only and appends the unit to the view-model value.
                 d(this.OneWayBind(ViewModel, vm => vm._208, v => v.lbl_208.Text, (e) => { return e.ToString() + " ℃"; }));
                 d(this.Bind(ViewModel, vm => vm._209, v => v.nud_209.Value));
-                d(this.Bind(ViewModel, vm => vm._209, v => v.tbr_209.Value));
+                d(this.Bind(ViewModel, vm => vm._209, v => v.tbr_209.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._209, v => v.lbl_209.Text, (e) => { return e.ToString() + " s"; }));
                 d(this.Bind(ViewModel, vm => vm._206, v => v.nud_206.Value));
                 d(this.Bind(ViewModel, vm => vm._206, v => v.tbr_206.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._206, v => v.lbl_206.Text, (e) => { return e.ToString() + " ℃"; }));
                 d(this.Bind(ViewModel, vm => vm._207, v => v.nud_207.Value));
-                d(this.Bind(ViewModel, vm => vm._207, v => v.tbr_207.Value));
+                d(this.Bind(ViewModel, vm => vm._207, v => v.tbr_207.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._207, v => v.lbl_207.Text, (e) => { return e.ToString() + " s"; }));
                 d(this.Bind(ViewModel, vm => vm._831, v => v.cbb_831.SelectedValue, cbb_831.Events().SelectedValueChanged));
                 d(this.Bind(ViewModel, vm => vm._115, v => v.nud_115.Value));

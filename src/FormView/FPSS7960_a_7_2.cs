@@ -20,7 +20,7 @@ public partial class FPSS7960_a_7_2 : Form, IViewFor<VM_FPSS7960>
         // SelectedValue, so the bound value has items with a matching Key to select.
         var bindingSource3 = new BindingSource
         {
-            DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_29").Split(";"))
+            DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_29").Split(';'))
         };
         // ValueMember and DisplayMember are set before DataSource, so the list binds to Key and
         // Value from the start.
@@ -30,7 +30,7 @@ public partial class FPSS7960_a_7_2 : Form, IViewFor<VM_FPSS7960>
 
         var bindingSource1 = new BindingSource
         {
-            DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"))
+            DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'))
         };
 
         cbb_888.ValueMember = "Key";
@@ -39,7 +39,7 @@ public partial class FPSS7960_a_7_2 : Form, IViewFor<VM_FPSS7960>
 
         var bindingSource2 = new BindingSource
         {
-            DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(";"))
+            DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_27").Split(';'))
         };
         cbb_406.ValueMember = "Key";
         cbb_406.DisplayMember = "Value";

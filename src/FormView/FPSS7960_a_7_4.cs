@@ -831,7 +831,7 @@ namespace CALRILIO.FormView
             // 
             tbr_220.Location = new Point(361, 80);
             tbr_220.Margin = new Padding(2, 3, 2, 3);
-            tbr_220.Maximum = 1000;
+            tbr_220.Maximum = 60000;
             tbr_220.Name = "tbr_220";
             tbr_220.Size = new Size(163, 45);
             tbr_220.TabIndex = 21;

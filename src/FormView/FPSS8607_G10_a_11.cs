@@ -1,3 +1,5 @@
+using ReactiveUI;
+
 namespace CALRILIO.FormView;
 
 public class FPSS8607_G10_a_11 : System.Windows.Forms.Form, ReactiveUI.IViewFor<CALRILIO.FormViewModels.VM_FPSS8607_G10>, ReactiveUI.IViewFor, ReactiveUI.IActivatableView

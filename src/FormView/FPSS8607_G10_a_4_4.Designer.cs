@@ -4,14 +4,8 @@ using System.Drawing;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Windows.Forms;
-using Microsoft.Data.Sqlite;
 using ReactiveUI;
 
-using Prism;
-using Prism.Commands;
-using Prism.Events;
-using Prism.Mvvm;
-using Prism.Ioc;
 using CALRILIO.FormViewModels;
 using CALRILIO.Comm;
 

@@ -35,7 +35,7 @@ namespace CALRILIO.FormView
 
             //----------cbb_959 下拉列表数据源-----------
             BindingSource b = new BindingSource();
-            b.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(";"));
+            b.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_24").Split(';'));
             // Members are set before DataSource so the list binds once with the right fields.
             cbb_959.ValueMember = "Key";
             cbb_959.DisplayMember = "Value";

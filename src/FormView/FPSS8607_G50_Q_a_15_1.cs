@@ -11,6 +11,14 @@ namespace CALRILIO.FormView
 {
     public partial class FPSS8607_G50_Q_a_15_1 : Form, IViewFor<VM_FPSS8607_G50_Q>
     {
+        public VM_FPSS8607_G50_Q ViewModel { get; set; }
+
+        object IViewFor.ViewModel
+        {
+            get => CommonData.CurrentVM;
+            set => CommonData.CurrentVM = (VM_FPSS8607_G50_Q)value;
+        }
+
         public FPSS8607_G50_Q_a_15_1(VM_FPSS8607_G50_Q SubViewModel)
         {
             BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
@@ -80,7 +88,7 @@ namespace CALRILIO.FormView
             var xsTrans = new XS2Converter();
             // Every binding is registered through d so it is disposed when the form deactivates; a
             // binding added without d would keep the model holding this form.
-            this.WhenActivated((Action<Action<IDisposable>> d) =>
+            this.WhenActivated((Action<IDisposable> d) =>
             {
                 // The model stores the flag as a number; only a value whose text is exactly "1"
                 // checks the box, so 0, 2 or any other value all show unchecked, and unchecking

@@ -11,6 +11,14 @@ namespace CALRILIO.FormView
 {
     public partial class FPSS8607_G50_a_15_1 : Form, IViewFor<VM_FPSS8607_G50>
     {
+        public VM_FPSS8607_G50 ViewModel { get; set; }
+
+        object IViewFor.ViewModel
+        {
+            get => CommonData.CurrentVM;
+            set => CommonData.CurrentVM = (VM_FPSS8607_G50)value;
+        }
+
         public FPSS8607_G50_a_15_1(VM_FPSS8607_G50 SubViewModel)
         {
             BackColor = System.Drawing.SystemColors.GradientInactiveCaption;

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using ReactiveUI;
 using CALRILIO.ChartsEntity;
 using CALRILIO.Comm;
-using CALRILIO.Comm.ConfigSerializer;
-using CALRILIO.Comm.ModbusConfigSerializer;
 using CALRILIO.FormViewModels;
 
 namespace CALRILIO.FormView

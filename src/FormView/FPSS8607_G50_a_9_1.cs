@@ -277,22 +277,22 @@ namespace CALRILIO.FormView
                 // go to _360 through _364, but port 6 uses comboBox12 and _367. The shared keys
                 // are decimal, so the view model's value must compare equal to a decimal key for
                 // the item to be selected.
-                d(this.Bind(ViewModel, vm => vm._360, view => view.comboBox1.SelectedValue, view => view.comboBox1.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._361, view => view.comboBox2.SelectedValue, view => view.comboBox2.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._362, view => view.comboBox3.SelectedValue, view => view.comboBox3.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._363, view => view.comboBox4.SelectedValue, view => view.comboBox4.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._364, view => view.comboBox5.SelectedValue, view => view.comboBox5.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._367, view => view.comboBox12.SelectedValue, view => view.comboBox12.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._360, view => view.comboBox1.SelectedValue, comboBox1.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._361, view => view.comboBox2.SelectedValue, comboBox2.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._362, view => view.comboBox3.SelectedValue, comboBox3.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._363, view => view.comboBox4.SelectedValue, comboBox4.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._364, view => view.comboBox5.SelectedValue, comboBox5.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._367, view => view.comboBox12.SelectedValue, comboBox12.Events().SelectedValueChanged));
                 // The normally-open / normally-closed boxes are comboBox6 to comboBox10 for ports
                 // 1 to 5 and comboBox11 for port 6, bound to _894 through _898 and then _901. The
                 // numbering skips, so adding a port means checking both the box and the member
                 // name.
-                d(this.Bind(ViewModel, vm => vm._894, view => view.comboBox6.SelectedValue, view => view.comboBox6.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._895, view => view.comboBox7.SelectedValue, view => view.comboBox7.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._896, view => view.comboBox8.SelectedValue, view => view.comboBox8.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._897, view => view.comboBox9.SelectedValue, view => view.comboBox9.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._898, view => view.comboBox10.SelectedValue, view => view.comboBox10.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._901, view => view.comboBox11.SelectedValue, view => view.comboBox11.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._894, view => view.comboBox6.SelectedValue, comboBox6.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._895, view => view.comboBox7.SelectedValue, comboBox7.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._896, view => view.comboBox8.SelectedValue, comboBox8.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._897, view => view.comboBox9.SelectedValue, comboBox9.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._898, view => view.comboBox10.SelectedValue, comboBox10.Events().SelectedValueChanged));
+                d(this.Bind(ViewModel, vm => vm._901, view => view.comboBox11.SelectedValue, comboBox11.Events().SelectedValueChanged));
             });
         }
 

@@ -71,7 +71,7 @@ namespace CALRILIO.FormView
                 });
 
                 d(this.Bind(ViewModel, vm => vm._185, v => v.nud_185.Value));
-                d(this.Bind(ViewModel, vm => vm._185, v => v.tbr_185.Value, 0.1, xsTrans, xsTrans));
+                d(this.Bind(ViewModel, vm => vm._185, v => v.tbr_185.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._185, v => v.lbl_185.Text, e => e.ToString() + " %"));
 
                 d(this.Bind(ViewModel, vm => vm._175, v => v.cbx_175.Checked, e => e.ToString() == "1" ? true : false, e => e ? decimal.One : decimal.Zero));
@@ -86,7 +86,7 @@ namespace CALRILIO.FormView
                 });
 
                 d(this.Bind(ViewModel, vm => vm._178, v => v.nud_178.Value));
-                d(this.Bind(ViewModel, vm => vm._178, v => v.tbr_178.Value, 0.1, xsTrans, xsTrans));
+                d(this.Bind(ViewModel, vm => vm._178, v => v.tbr_178.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._178, v => v.lbl_178.Text, e => e.ToString()));
 
                 d(this.Bind(ViewModel, vm => vm._407, v => v.nud_407.Value));
@@ -125,7 +125,7 @@ namespace CALRILIO.FormView
                 });
 
                 d(this.Bind(ViewModel, vm => vm._2794, v => v.nud_2794.Value));
-                d(this.Bind(ViewModel, vm => vm._2794, v => v.tbr_2794.Value, 0.1, xsTrans, xsTrans));
+                d(this.Bind(ViewModel, vm => vm._2794, v => v.tbr_2794.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._2794, v => v.lbl_2794.Text, e => e.ToString()));
             });
         }

@@ -1504,6 +1504,7 @@ namespace CALRILIO.FormView
             nud_8.Location = new System.Drawing.Point(170, 76);
             nud_8.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             nud_8.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
+            nud_8.Minimum = new decimal(new int[] { 30, 0, 0, 0 });
             nud_8.Name = "nud_8";
             nud_8.Size = new System.Drawing.Size(96, 25);
             nud_8.TabIndex = 5;
@@ -1563,6 +1564,7 @@ namespace CALRILIO.FormView
             nud_7.Location = new System.Drawing.Point(170, 34);
             nud_7.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             nud_7.Maximum = new decimal(new int[] { 30000, 0, 0, 0 });
+            nud_7.Minimum = new decimal(new int[] { 30, 0, 0, 0 });
             nud_7.Name = "nud_7";
             nud_7.Size = new System.Drawing.Size(96, 25);
             nud_7.TabIndex = 1;

@@ -39,13 +39,13 @@ namespace CALRILIO.FormView
             BindingSource bindingSource1 = new BindingSource();
             // The combo items come from language text split on ';'. With ValueMember set to "Key",
             // the selected value bound to the model is the key and not the shown text.
-            bindingSource1.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_17").Split(";"));
+            bindingSource1.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_17").Split(';'));
             cbb_1.ValueMember = "Key";
             cbb_1.DisplayMember = "Value";
             cbb_1.DataSource = bindingSource1;
 
             BindingSource bindingSource2 = new BindingSource();
-            bindingSource2.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_13").Split(";"));
+            bindingSource2.DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_13").Split(';'));
             cbb_2.ValueMember = "Key";
             cbb_2.DisplayMember = "Value";
             cbb_2.DataSource = bindingSource2;
@@ -119,7 +119,7 @@ namespace CALRILIO.FormView
                 d(this.Bind(ViewModel, vm => vm._2777, v => v.tbr_10.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._2777, v => v.lbl_10.Text, e => e.ToString() + "%"));
                 d(this.Bind(ViewModel, vm => vm._2778, v => v.nud_11.Value));   //市电过压警告延时
-                d(this.Bind(ViewModel, vm => vm._2778, v => v.tbr_11.Value));
+                d(this.Bind(ViewModel, vm => vm._2778, v => v.tbr_11.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2778, v => v.lbl_11.Text, e => e.ToString() + "S"));
                 d(this.Bind(ViewModel, vm => vm._2779, v => v.cbx_3.Checked, e => e.ToString() == "1" ? true : false, e => e ? decimal.One : decimal.Zero));    //市电欠压警告
                 this.WhenAnyValue(x => x.cbx_3.CheckState).Subscribe(values =>
@@ -134,7 +134,7 @@ namespace CALRILIO.FormView
                 d(this.Bind(ViewModel, vm => vm._2781, v => v.tbr_13.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._2781, v => v.lbl_13.Text, e => e.ToString() + "%"));
                 d(this.Bind(ViewModel, vm => vm._2782, v => v.nud_14.Value));   //市电欠压警告延时
-                d(this.Bind(ViewModel, vm => vm._2782, v => v.tbr_14.Value));
+                d(this.Bind(ViewModel, vm => vm._2782, v => v.tbr_14.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2782, v => v.lbl_14.Text, e => e.ToString() + "S"));
                 d(this.Bind(ViewModel, vm => vm._2783, v => v.cbx_4.Checked, e => e.ToString() == "1" ? true : false, e => e ? decimal.One : decimal.Zero));   //市电过频警告使能
                 this.WhenAnyValue(x => x.cbx_4.CheckState).Subscribe(values =>
@@ -149,7 +149,7 @@ namespace CALRILIO.FormView
                 d(this.Bind(ViewModel, vm => vm._2785, v => v.tbr_16.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._2785, v => v.lbl_16.Text, e => e.ToString() + "%"));
                 d(this.Bind(ViewModel, vm => vm._2786, v => v.nud_17.Value));   //市电过频警告延时
-                d(this.Bind(ViewModel, vm => vm._2786, v => v.tbr_17.Value));
+                d(this.Bind(ViewModel, vm => vm._2786, v => v.tbr_17.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2786, v => v.lbl_17.Text, e => e.ToString() + "S"));
                 d(this.Bind(ViewModel, vm => vm._2787, v => v.cbx_5.Checked, e => e.ToString() == "1" ? true : false, e => e ? decimal.One : decimal.Zero));   //市电欠频警告使能
                 this.WhenAnyValue(x => x.cbx_5.CheckState).Subscribe(values =>
@@ -164,7 +164,7 @@ namespace CALRILIO.FormView
                 d(this.Bind(ViewModel, vm => vm._2789, v => v.tbr_19.Value));
                 d(this.OneWayBind(ViewModel, vm => vm._2789, v => v.lbl_19.Text, e => e.ToString() + "%"));
                 d(this.Bind(ViewModel, vm => vm._2790, v => v.nud_20.Value));     //市电欠频警告延时
-                d(this.Bind(ViewModel, vm => vm._2790, v => v.tbr_20.Value));
+                d(this.Bind(ViewModel, vm => vm._2790, v => v.tbr_20.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2790, v => v.lbl_20.Text, e => e.ToString() + "S"));
             });
         }

@@ -359,7 +359,7 @@ namespace CALRILIO.FormView
             numericUpDown1.Font = new Font("Segoe UI Light", 10F, FontStyle.Regular, GraphicsUnit.Point, 134);
             numericUpDown1.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
             numericUpDown1.Location = new Point(183, 69);
-            numericUpDown1.Maximum = new decimal(new int[] { 6000, 0, 0, 0 });
+            numericUpDown1.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             numericUpDown1.Name = "numericUpDown1";
             numericUpDown1.Size = new Size(109, 27);
             numericUpDown1.TabIndex = 1;

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
 using ReactiveUI;
-using CALRILIO.Comm.Annotations;
 
 namespace CALRILIO.FormView;
 

@@ -97,11 +97,20 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
 
-                    // These two reads cover 1840–1845 and 1850–1852. The labels below are filled
-                    // from the view model properties, not from the returned arrays.
-                    master.ReadHoldingRegisters(1, 1840, 6);
-                    master.ReadHoldingRegisters(1, 1850, 3);
+                    // These two reads cover 1840–1845 and 1850–1852; the view model takes the values
+                    // and the labels are filled from it.
+                    ushort[] holding_register_para = master.ReadHoldingRegisters(1, 1840, 6);
+                    ushort[] holding_register_para2 = master.ReadHoldingRegisters(1, 1850, 3);
                     serialPort.Close();
+                    ViewModel._1840 = holding_register_para[0];
+                    ViewModel._1841 = holding_register_para[1];
+                    ViewModel._1842 = holding_register_para[2];
+                    ViewModel._1843 = holding_register_para[3];
+                    ViewModel._1844 = holding_register_para[4];
+                    ViewModel._1845 = holding_register_para[5];
+                    ViewModel._1850 = holding_register_para2[0];
+                    ViewModel._1851 = holding_register_para2[1];
+                    ViewModel._1852 = holding_register_para2[2];
                     // This is reached only if both reads succeed, so any failure leaves every
                     // label unchanged.
                     label4.Text = (ViewModel._1840).ToString();

@@ -1,7 +1,6 @@
 using CALRILIO.ChartsEntity;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using CALRILIO.PLDatabase;
 using ReactiveUI;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using CALRILIO.Comm;
-using CALRILIO.FormView.ChildView;
 using CALRILIO.FormViewModels;
 using ReactiveUI;
 using System.Collections.Generic;
@@ -290,6 +289,14 @@ namespace CALRILIO.FormView
                
 
             });
+        }
+
+        public VM_GEC16W_D ViewModel { get; set; }
+
+        object IViewFor.ViewModel
+        {
+            get => CommonData.CurrentVM;
+            set => CommonData.CurrentVM = (VM_GEC16W_D)value;
         }
     }
 }

@@ -20,46 +20,46 @@ namespace CALRILIO.FormView
             // the list Key and the list shows the localized Value.
             cbb_473.ValueMember = "Key";
             cbb_473.DisplayMember = "Value";
-            cbb_473.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_56").Split(";").ConvertToDataSource() };
+            cbb_473.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_56").Split(';').ConvertToDataSource() };
 
             cbb_474.ValueMember = "Key";
             cbb_474.DisplayMember = "Value";
-            cbb_474.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_57").Split(";").ConvertToDataSource() };
+            cbb_474.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_57").Split(';').ConvertToDataSource() };
             
             cbb_901.ValueMember = "Key";
             cbb_901.DisplayMember = "Value";
             // Each combo gets its own BindingSource even when the list text is shared, so picking
             // an item in one does not move the others.
-            cbb_901.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_63").Split(";").ConvertToDataSource() };
+            cbb_901.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_63").Split(';').ConvertToDataSource() };
 
             cbb_902.ValueMember = "Key";
             cbb_902.DisplayMember = "Value";
-            cbb_902.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_63").Split(";").ConvertToDataSource() };
+            cbb_902.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_63").Split(';').ConvertToDataSource() };
 
             cbb_903.ValueMember = "Key";
             cbb_903.DisplayMember = "Value";
-            cbb_903.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_63").Split(";").ConvertToDataSource() };
+            cbb_903.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_63").Split(';').ConvertToDataSource() };
 
             cbb_904.ValueMember = "Key";
             cbb_904.DisplayMember = "Value";
-            cbb_904.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_66").Split(";").ConvertToDataSource() };
+            cbb_904.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_66").Split(';').ConvertToDataSource() };
 
             cbb_905.ValueMember = "Key";
             cbb_905.DisplayMember = "Value";
-            cbb_905.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_67").Split(";").ConvertToDataSource() };
+            cbb_905.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_67").Split(';').ConvertToDataSource() };
 
 
             cbb_909.ValueMember = "Key";
             cbb_909.DisplayMember = "Value";
-            cbb_909.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_33").Split(";").ConvertToDataSource() };
+            cbb_909.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_33").Split(';').ConvertToDataSource() };
 
             cbb_914.ValueMember = "Key";
             cbb_914.DisplayMember = "Value";
-            cbb_914.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_34").Split(";").ConvertToDataSource() };
+            cbb_914.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_34").Split(';').ConvertToDataSource() };
 
             cbb_915.ValueMember = "Key";
             cbb_915.DisplayMember = "Value";
-            cbb_915.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_34").Split(";").ConvertToDataSource() };
+            cbb_915.DataSource = new BindingSource { DataSource = LanguageHelper.GetLanguageText("comboxDataSource_34").Split(';').ConvertToDataSource() };
 
             Int2TimeConverter I2TTrans = new Int2TimeConverter();
             var xsTrans = new XS2Converter();

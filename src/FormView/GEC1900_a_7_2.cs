@@ -27,10 +27,10 @@ namespace CALRILIO.FormView
             cbb_501.ValueMember = "Key";
             cbb_501.DisplayMember = "Value";
             // The list items come from one language string, split on ';'.
-            cbb_501.DataSource = (new BindingSource { DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_64").Split(";")) });
+            cbb_501.DataSource = (new BindingSource { DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_64").Split(';')) });
             cbb_504.ValueMember = "Key";
             cbb_504.DisplayMember = "Value";
-            cbb_504.DataSource = (new BindingSource { DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_15").Split(";")) });
+            cbb_504.DataSource = (new BindingSource { DataSource = Utils.ConvertToDataSource(LanguageHelper.GetLanguageText("comboxDataSource_15").Split(';')) });
 
 
             Int2TimeConverter int2Time = new Int2TimeConverter();

@@ -28,8 +28,8 @@ namespace CALRILIO.FormView
 
             // Each localized text is split on ';' into the options; the lists hold Key/Value
             // pairs, so SelectedValue carries the Key.
-            var ListON = Utils.ConvertToDataSource(GetLanguageText("comboxDataSource_61").Split(";"));
-            var ListOFF = Utils.ConvertToDataSource(GetLanguageText("comboxDataSource_34").Split(";"));
+            var ListON = Utils.ConvertToDataSource(GetLanguageText("comboxDataSource_61").Split(';'));
+            var ListOFF = Utils.ConvertToDataSource(GetLanguageText("comboxDataSource_34").Split(';'));
 
             cbb_465.ValueMember = "Key";
             cbb_465.DisplayMember = "Value";

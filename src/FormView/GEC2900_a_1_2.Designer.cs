@@ -506,7 +506,7 @@ namespace CALRILIO.FormView
         private System.Windows.Forms.Label lbl_FMI_2;
         private System.Windows.Forms.TrackBar tbr_FMI_1;
         private System.Windows.Forms.NumericUpDown nud_FMI_1;
-
+        private System.Windows.Forms.Label lbl_FMI_1;
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.TrackBar tbr_FMI_2;

@@ -6,7 +6,6 @@ using System.Reactive.Linq;
 using CALRILIO.FormViewModels;
 using ReactiveUI;
 using System.Windows;
-using static CALRILIO.Comm.Helper;
 using CALRILIO.Comm;
 
 namespace CALRILIO.FormView

@@ -123,9 +123,9 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
     /// <summary>
     /// Rows step about 29 px down the form. Each row has its number box at x 15, its slider at x
     /// 131 and its range label at x 287. The channel name sits in the left split panel at the same
-    /// height, for example channel 0 at y 12 and channel 1 at y 41. Both inputs allow 0 to 65536,
+    /// height, for example channel 0 at y 12 and channel 1 at y 41. Both inputs allow 0 to 65535,
     /// and setting either Value outside that range throws, so the bound model values must stay
-    /// inside it. A 151 px slider over 65536 steps moves about 434 per pixel, so exact values have
+    /// inside it. A 151 px slider over 65535 steps moves about 434 per pixel, so exact values have
     /// to be typed in the number box.
     /// </summary>
     private void InitializeComponent()
@@ -831,7 +831,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address51
             // 
             this.tb_address51.Location = new System.Drawing.Point(131, 862);
-            this.tb_address51.Maximum = 65536;
+            this.tb_address51.Maximum = 65535;
             this.tb_address51.Name = "tb_address51";
             this.tb_address51.Size = new System.Drawing.Size(151, 45);
             this.tb_address51.TabIndex = 365;
@@ -843,7 +843,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address51.Location = new System.Drawing.Point(15, 862);
             this.nud_address51.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address51.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -866,7 +866,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address50
             // 
             this.tb_address50.Location = new System.Drawing.Point(131, 833);
-            this.tb_address50.Maximum = 65536;
+            this.tb_address50.Maximum = 65535;
             this.tb_address50.Name = "tb_address50";
             this.tb_address50.Size = new System.Drawing.Size(151, 45);
             this.tb_address50.TabIndex = 361;
@@ -875,7 +875,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address49
             // 
             this.tb_address49.Location = new System.Drawing.Point(131, 804);
-            this.tb_address49.Maximum = 65536;
+            this.tb_address49.Maximum = 65535;
             this.tb_address49.Name = "tb_address49";
             this.tb_address49.Size = new System.Drawing.Size(151, 45);
             this.tb_address49.TabIndex = 360;
@@ -884,7 +884,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address48
             // 
             this.tb_address48.Location = new System.Drawing.Point(131, 775);
-            this.tb_address48.Maximum = 65536;
+            this.tb_address48.Maximum = 65535;
             this.tb_address48.Name = "tb_address48";
             this.tb_address48.Size = new System.Drawing.Size(151, 45);
             this.tb_address48.TabIndex = 357;
@@ -893,7 +893,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address47
             // 
             this.tb_address47.Location = new System.Drawing.Point(131, 746);
-            this.tb_address47.Maximum = 65536;
+            this.tb_address47.Maximum = 65535;
             this.tb_address47.Name = "tb_address47";
             this.tb_address47.Size = new System.Drawing.Size(151, 45);
             this.tb_address47.TabIndex = 358;
@@ -902,7 +902,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address46
             // 
             this.tb_address46.Location = new System.Drawing.Point(131, 717);
-            this.tb_address46.Maximum = 65536;
+            this.tb_address46.Maximum = 65535;
             this.tb_address46.Name = "tb_address46";
             this.tb_address46.Size = new System.Drawing.Size(151, 45);
             this.tb_address46.TabIndex = 359;
@@ -911,7 +911,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address45
             // 
             this.tb_address45.Location = new System.Drawing.Point(131, 689);
-            this.tb_address45.Maximum = 65536;
+            this.tb_address45.Maximum = 65535;
             this.tb_address45.Name = "tb_address45";
             this.tb_address45.Size = new System.Drawing.Size(151, 45);
             this.tb_address45.TabIndex = 356;
@@ -920,7 +920,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address44
             // 
             this.tb_address44.Location = new System.Drawing.Point(131, 660);
-            this.tb_address44.Maximum = 65536;
+            this.tb_address44.Maximum = 65535;
             this.tb_address44.Name = "tb_address44";
             this.tb_address44.Size = new System.Drawing.Size(151, 45);
             this.tb_address44.TabIndex = 355;
@@ -932,7 +932,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address50.Location = new System.Drawing.Point(15, 833);
             this.nud_address50.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address50.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -958,7 +958,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address49.Location = new System.Drawing.Point(15, 804);
             this.nud_address49.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address49.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -984,7 +984,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address48.Location = new System.Drawing.Point(15, 775);
             this.nud_address48.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address48.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1010,7 +1010,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address47.Location = new System.Drawing.Point(15, 746);
             this.nud_address47.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address47.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1036,7 +1036,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address46.Location = new System.Drawing.Point(15, 717);
             this.nud_address46.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address46.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1062,7 +1062,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address45.Location = new System.Drawing.Point(15, 688);
             this.nud_address45.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address45.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1088,7 +1088,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address44.Location = new System.Drawing.Point(15, 659);
             this.nud_address44.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address44.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1111,7 +1111,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address43
             // 
             this.tb_address43.Location = new System.Drawing.Point(131, 629);
-            this.tb_address43.Maximum = 65536;
+            this.tb_address43.Maximum = 65535;
             this.tb_address43.Name = "tb_address43";
             this.tb_address43.Size = new System.Drawing.Size(151, 45);
             this.tb_address43.TabIndex = 333;
@@ -1120,7 +1120,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address42
             // 
             this.tb_address42.Location = new System.Drawing.Point(131, 600);
-            this.tb_address42.Maximum = 65536;
+            this.tb_address42.Maximum = 65535;
             this.tb_address42.Name = "tb_address42";
             this.tb_address42.Size = new System.Drawing.Size(151, 45);
             this.tb_address42.TabIndex = 332;
@@ -1129,7 +1129,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address41
             // 
             this.tb_address41.Location = new System.Drawing.Point(131, 571);
-            this.tb_address41.Maximum = 65536;
+            this.tb_address41.Maximum = 65535;
             this.tb_address41.Name = "tb_address41";
             this.tb_address41.Size = new System.Drawing.Size(151, 45);
             this.tb_address41.TabIndex = 329;
@@ -1138,7 +1138,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address40
             // 
             this.tb_address40.Location = new System.Drawing.Point(131, 542);
-            this.tb_address40.Maximum = 65536;
+            this.tb_address40.Maximum = 65535;
             this.tb_address40.Name = "tb_address40";
             this.tb_address40.Size = new System.Drawing.Size(151, 45);
             this.tb_address40.TabIndex = 330;
@@ -1147,7 +1147,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address39
             // 
             this.tb_address39.Location = new System.Drawing.Point(131, 513);
-            this.tb_address39.Maximum = 65536;
+            this.tb_address39.Maximum = 65535;
             this.tb_address39.Name = "tb_address39";
             this.tb_address39.Size = new System.Drawing.Size(151, 45);
             this.tb_address39.TabIndex = 331;
@@ -1156,7 +1156,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address38
             // 
             this.tb_address38.Location = new System.Drawing.Point(131, 485);
-            this.tb_address38.Maximum = 65536;
+            this.tb_address38.Maximum = 65535;
             this.tb_address38.Name = "tb_address38";
             this.tb_address38.Size = new System.Drawing.Size(151, 45);
             this.tb_address38.TabIndex = 328;
@@ -1165,7 +1165,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address37
             // 
             this.tb_address37.Location = new System.Drawing.Point(131, 456);
-            this.tb_address37.Maximum = 65536;
+            this.tb_address37.Maximum = 65535;
             this.tb_address37.Name = "tb_address37";
             this.tb_address37.Size = new System.Drawing.Size(151, 45);
             this.tb_address37.TabIndex = 327;
@@ -1177,7 +1177,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address43.Location = new System.Drawing.Point(15, 629);
             this.nud_address43.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address43.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1203,7 +1203,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address42.Location = new System.Drawing.Point(15, 600);
             this.nud_address42.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address42.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1229,7 +1229,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address41.Location = new System.Drawing.Point(15, 571);
             this.nud_address41.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address41.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1255,7 +1255,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address40.Location = new System.Drawing.Point(15, 542);
             this.nud_address40.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address40.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1281,7 +1281,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address39.Location = new System.Drawing.Point(15, 513);
             this.nud_address39.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address39.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1307,7 +1307,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address38.Location = new System.Drawing.Point(15, 484);
             this.nud_address38.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address38.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1333,7 +1333,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address37.Location = new System.Drawing.Point(15, 455);
             this.nud_address37.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address37.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1356,7 +1356,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address36
             // 
             this.tb_address36.Location = new System.Drawing.Point(131, 424);
-            this.tb_address36.Maximum = 65536;
+            this.tb_address36.Maximum = 65535;
             this.tb_address36.Name = "tb_address36";
             this.tb_address36.Size = new System.Drawing.Size(151, 45);
             this.tb_address36.TabIndex = 305;
@@ -1368,7 +1368,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address36.Location = new System.Drawing.Point(15, 424);
             this.nud_address36.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address36.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1391,7 +1391,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address35
             // 
             this.tb_address35.Location = new System.Drawing.Point(131, 390);
-            this.tb_address35.Maximum = 65536;
+            this.tb_address35.Maximum = 65535;
             this.tb_address35.Name = "tb_address35";
             this.tb_address35.Size = new System.Drawing.Size(151, 45);
             this.tb_address35.TabIndex = 301;
@@ -1400,7 +1400,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address34
             // 
             this.tb_address34.Location = new System.Drawing.Point(131, 361);
-            this.tb_address34.Maximum = 65536;
+            this.tb_address34.Maximum = 65535;
             this.tb_address34.Name = "tb_address34";
             this.tb_address34.Size = new System.Drawing.Size(151, 45);
             this.tb_address34.TabIndex = 300;
@@ -1409,7 +1409,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address33
             // 
             this.tb_address33.Location = new System.Drawing.Point(131, 332);
-            this.tb_address33.Maximum = 65536;
+            this.tb_address33.Maximum = 65535;
             this.tb_address33.Name = "tb_address33";
             this.tb_address33.Size = new System.Drawing.Size(151, 45);
             this.tb_address33.TabIndex = 297;
@@ -1418,7 +1418,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address32
             // 
             this.tb_address32.Location = new System.Drawing.Point(131, 303);
-            this.tb_address32.Maximum = 65536;
+            this.tb_address32.Maximum = 65535;
             this.tb_address32.Name = "tb_address32";
             this.tb_address32.Size = new System.Drawing.Size(151, 45);
             this.tb_address32.TabIndex = 298;
@@ -1427,7 +1427,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address31
             // 
             this.tb_address31.Location = new System.Drawing.Point(131, 274);
-            this.tb_address31.Maximum = 65536;
+            this.tb_address31.Maximum = 65535;
             this.tb_address31.Name = "tb_address31";
             this.tb_address31.Size = new System.Drawing.Size(151, 45);
             this.tb_address31.TabIndex = 299;
@@ -1436,7 +1436,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address30
             // 
             this.tb_address30.Location = new System.Drawing.Point(131, 246);
-            this.tb_address30.Maximum = 65536;
+            this.tb_address30.Maximum = 65535;
             this.tb_address30.Name = "tb_address30";
             this.tb_address30.Size = new System.Drawing.Size(151, 45);
             this.tb_address30.TabIndex = 296;
@@ -1445,7 +1445,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address29
             // 
             this.tb_address29.Location = new System.Drawing.Point(131, 217);
-            this.tb_address29.Maximum = 65536;
+            this.tb_address29.Maximum = 65535;
             this.tb_address29.Name = "tb_address29";
             this.tb_address29.Size = new System.Drawing.Size(151, 45);
             this.tb_address29.TabIndex = 295;
@@ -1457,7 +1457,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address35.Location = new System.Drawing.Point(15, 390);
             this.nud_address35.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address35.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1483,7 +1483,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address34.Location = new System.Drawing.Point(15, 361);
             this.nud_address34.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address34.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1509,7 +1509,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address33.Location = new System.Drawing.Point(15, 332);
             this.nud_address33.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address33.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1535,7 +1535,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address32.Location = new System.Drawing.Point(15, 303);
             this.nud_address32.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address32.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1561,7 +1561,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address31.Location = new System.Drawing.Point(15, 274);
             this.nud_address31.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address31.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1587,7 +1587,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address30.Location = new System.Drawing.Point(15, 245);
             this.nud_address30.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address30.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1613,7 +1613,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address29.Location = new System.Drawing.Point(15, 216);
             this.nud_address29.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address29.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1636,7 +1636,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address28
             // 
             this.tb_address28.Location = new System.Drawing.Point(131, 185);
-            this.tb_address28.Maximum = 65536;
+            this.tb_address28.Maximum = 65535;
             this.tb_address28.Name = "tb_address28";
             this.tb_address28.Size = new System.Drawing.Size(151, 45);
             this.tb_address28.TabIndex = 273;
@@ -1645,7 +1645,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address27
             // 
             this.tb_address27.Location = new System.Drawing.Point(131, 156);
-            this.tb_address27.Maximum = 65536;
+            this.tb_address27.Maximum = 65535;
             this.tb_address27.Name = "tb_address27";
             this.tb_address27.Size = new System.Drawing.Size(151, 45);
             this.tb_address27.TabIndex = 272;
@@ -1654,7 +1654,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address26
             // 
             this.tb_address26.Location = new System.Drawing.Point(131, 127);
-            this.tb_address26.Maximum = 65536;
+            this.tb_address26.Maximum = 65535;
             this.tb_address26.Name = "tb_address26";
             this.tb_address26.Size = new System.Drawing.Size(151, 45);
             this.tb_address26.TabIndex = 269;
@@ -1663,7 +1663,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address25
             // 
             this.tb_address25.Location = new System.Drawing.Point(131, 98);
-            this.tb_address25.Maximum = 65536;
+            this.tb_address25.Maximum = 65535;
             this.tb_address25.Name = "tb_address25";
             this.tb_address25.Size = new System.Drawing.Size(151, 45);
             this.tb_address25.TabIndex = 270;
@@ -1672,7 +1672,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address24
             // 
             this.tb_address24.Location = new System.Drawing.Point(131, 69);
-            this.tb_address24.Maximum = 65536;
+            this.tb_address24.Maximum = 65535;
             this.tb_address24.Name = "tb_address24";
             this.tb_address24.Size = new System.Drawing.Size(151, 45);
             this.tb_address24.TabIndex = 271;
@@ -1681,7 +1681,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address23
             // 
             this.tb_address23.Location = new System.Drawing.Point(131, 41);
-            this.tb_address23.Maximum = 65536;
+            this.tb_address23.Maximum = 65535;
             this.tb_address23.Name = "tb_address23";
             this.tb_address23.Size = new System.Drawing.Size(151, 45);
             this.tb_address23.TabIndex = 268;
@@ -1690,7 +1690,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             // tb_address22
             // 
             this.tb_address22.Location = new System.Drawing.Point(131, 12);
-            this.tb_address22.Maximum = 65536;
+            this.tb_address22.Maximum = 65535;
             this.tb_address22.Name = "tb_address22";
             this.tb_address22.Size = new System.Drawing.Size(151, 45);
             this.tb_address22.TabIndex = 267;
@@ -1702,7 +1702,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address28.Location = new System.Drawing.Point(15, 185);
             this.nud_address28.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address28.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1728,7 +1728,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address27.Location = new System.Drawing.Point(15, 156);
             this.nud_address27.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address27.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1754,7 +1754,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address26.Location = new System.Drawing.Point(15, 127);
             this.nud_address26.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address26.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1780,7 +1780,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address25.Location = new System.Drawing.Point(15, 98);
             this.nud_address25.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address25.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1806,7 +1806,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address24.Location = new System.Drawing.Point(15, 69);
             this.nud_address24.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address24.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1832,7 +1832,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address23.Location = new System.Drawing.Point(15, 40);
             this.nud_address23.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address23.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});
@@ -1858,7 +1858,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             this.nud_address22.Location = new System.Drawing.Point(15, 11);
             this.nud_address22.Margin = new System.Windows.Forms.Padding(2);
             this.nud_address22.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});

@@ -324,7 +324,7 @@ namespace CALRILIO.FormView
             // tb_address51
             // 
             tb_address51.Location = new System.Drawing.Point(107, 689);
-            tb_address51.Maximum = 65536;
+            tb_address51.Maximum = 65535;
             tb_address51.Minimum = 100;
             tb_address51.Name = "tb_address51";
             tb_address51.Size = new System.Drawing.Size(151, 45);
@@ -337,7 +337,7 @@ namespace CALRILIO.FormView
             nud_address51.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address51.Location = new System.Drawing.Point(11, 689);
             nud_address51.Margin = new System.Windows.Forms.Padding(2);
-            nud_address51.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address51.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address51.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
             nud_address51.Name = "nud_address51";
             nud_address51.Size = new System.Drawing.Size(80, 21);
@@ -371,7 +371,7 @@ namespace CALRILIO.FormView
             // tb_address50
             // 
             tb_address50.Location = new System.Drawing.Point(107, 660);
-            tb_address50.Maximum = 65536;
+            tb_address50.Maximum = 65535;
             tb_address50.Name = "tb_address50";
             tb_address50.Size = new System.Drawing.Size(151, 45);
             tb_address50.TabIndex = 249;
@@ -380,7 +380,7 @@ namespace CALRILIO.FormView
             // tb_address49
             // 
             tb_address49.Location = new System.Drawing.Point(107, 631);
-            tb_address49.Maximum = 65536;
+            tb_address49.Maximum = 65535;
             tb_address49.Name = "tb_address49";
             tb_address49.Size = new System.Drawing.Size(151, 45);
             tb_address49.TabIndex = 248;
@@ -389,7 +389,7 @@ namespace CALRILIO.FormView
             // tb_address48
             // 
             tb_address48.Location = new System.Drawing.Point(107, 602);
-            tb_address48.Maximum = 65536;
+            tb_address48.Maximum = 65535;
             tb_address48.Name = "tb_address48";
             tb_address48.Size = new System.Drawing.Size(151, 45);
             tb_address48.TabIndex = 245;
@@ -398,7 +398,7 @@ namespace CALRILIO.FormView
             // tb_address47
             // 
             tb_address47.Location = new System.Drawing.Point(107, 573);
-            tb_address47.Maximum = 65536;
+            tb_address47.Maximum = 65535;
             tb_address47.Name = "tb_address47";
             tb_address47.Size = new System.Drawing.Size(151, 45);
             tb_address47.TabIndex = 246;
@@ -407,7 +407,7 @@ namespace CALRILIO.FormView
             // tb_address46
             // 
             tb_address46.Location = new System.Drawing.Point(107, 544);
-            tb_address46.Maximum = 65536;
+            tb_address46.Maximum = 2000;
             tb_address46.Name = "tb_address46";
             tb_address46.Size = new System.Drawing.Size(151, 45);
             tb_address46.TabIndex = 247;
@@ -416,7 +416,7 @@ namespace CALRILIO.FormView
             // tb_address45
             // 
             tb_address45.Location = new System.Drawing.Point(107, 516);
-            tb_address45.Maximum = 65536;
+            tb_address45.Maximum = 65535;
             tb_address45.Minimum = 100;
             tb_address45.Name = "tb_address45";
             tb_address45.Size = new System.Drawing.Size(151, 45);
@@ -427,7 +427,7 @@ namespace CALRILIO.FormView
             // tb_address44
             // 
             tb_address44.Location = new System.Drawing.Point(107, 487);
-            tb_address44.Maximum = 65536;
+            tb_address44.Maximum = 65535;
             tb_address44.Name = "tb_address44";
             tb_address44.Size = new System.Drawing.Size(151, 45);
             tb_address44.TabIndex = 243;
@@ -438,7 +438,7 @@ namespace CALRILIO.FormView
             nud_address50.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address50.Location = new System.Drawing.Point(11, 660);
             nud_address50.Margin = new System.Windows.Forms.Padding(2);
-            nud_address50.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address50.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address50.Name = "nud_address50";
             nud_address50.Size = new System.Drawing.Size(80, 21);
             nud_address50.TabIndex = 242;
@@ -472,7 +472,7 @@ namespace CALRILIO.FormView
             nud_address49.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address49.Location = new System.Drawing.Point(11, 631);
             nud_address49.Margin = new System.Windows.Forms.Padding(2);
-            nud_address49.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address49.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address49.Name = "nud_address49";
             nud_address49.Size = new System.Drawing.Size(80, 21);
             nud_address49.TabIndex = 239;
@@ -506,7 +506,7 @@ namespace CALRILIO.FormView
             nud_address48.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address48.Location = new System.Drawing.Point(11, 602);
             nud_address48.Margin = new System.Windows.Forms.Padding(2);
-            nud_address48.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address48.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address48.Name = "nud_address48";
             nud_address48.Size = new System.Drawing.Size(80, 21);
             nud_address48.TabIndex = 236;
@@ -540,7 +540,7 @@ namespace CALRILIO.FormView
             nud_address47.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address47.Location = new System.Drawing.Point(11, 573);
             nud_address47.Margin = new System.Windows.Forms.Padding(2);
-            nud_address47.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address47.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address47.Name = "nud_address47";
             nud_address47.Size = new System.Drawing.Size(80, 21);
             nud_address47.TabIndex = 233;
@@ -608,7 +608,7 @@ namespace CALRILIO.FormView
             nud_address45.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address45.Location = new System.Drawing.Point(11, 515);
             nud_address45.Margin = new System.Windows.Forms.Padding(2);
-            nud_address45.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address45.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address45.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
             nud_address45.Name = "nud_address45";
             nud_address45.Size = new System.Drawing.Size(80, 21);
@@ -644,7 +644,7 @@ namespace CALRILIO.FormView
             nud_address44.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address44.Location = new System.Drawing.Point(11, 486);
             nud_address44.Margin = new System.Windows.Forms.Padding(2);
-            nud_address44.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address44.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address44.Name = "nud_address44";
             nud_address44.Size = new System.Drawing.Size(80, 21);
             nud_address44.TabIndex = 224;
@@ -676,7 +676,7 @@ namespace CALRILIO.FormView
             // tb_address43
             // 
             tb_address43.Location = new System.Drawing.Point(107, 456);
-            tb_address43.Maximum = 65536;
+            tb_address43.Maximum = 65535;
             tb_address43.Name = "tb_address43";
             tb_address43.Size = new System.Drawing.Size(151, 45);
             tb_address43.TabIndex = 221;
@@ -685,7 +685,7 @@ namespace CALRILIO.FormView
             // tb_address42
             // 
             tb_address42.Location = new System.Drawing.Point(107, 427);
-            tb_address42.Maximum = 65536;
+            tb_address42.Maximum = 65535;
             tb_address42.Name = "tb_address42";
             tb_address42.Size = new System.Drawing.Size(151, 45);
             tb_address42.TabIndex = 220;
@@ -694,7 +694,7 @@ namespace CALRILIO.FormView
             // tb_address41
             // 
             tb_address41.Location = new System.Drawing.Point(107, 398);
-            tb_address41.Maximum = 65536;
+            tb_address41.Maximum = 65535;
             tb_address41.Name = "tb_address41";
             tb_address41.Size = new System.Drawing.Size(151, 45);
             tb_address41.TabIndex = 217;
@@ -712,7 +712,7 @@ namespace CALRILIO.FormView
             // tb_address39
             // 
             tb_address39.Location = new System.Drawing.Point(107, 340);
-            tb_address39.Maximum = 65536;
+            tb_address39.Maximum = 65535;
             tb_address39.Minimum = 100;
             tb_address39.Name = "tb_address39";
             tb_address39.Size = new System.Drawing.Size(151, 45);
@@ -723,7 +723,7 @@ namespace CALRILIO.FormView
             // tb_address38
             // 
             tb_address38.Location = new System.Drawing.Point(107, 312);
-            tb_address38.Maximum = 65536;
+            tb_address38.Maximum = 65535;
             tb_address38.Name = "tb_address38";
             tb_address38.Size = new System.Drawing.Size(151, 45);
             tb_address38.TabIndex = 216;
@@ -732,7 +732,7 @@ namespace CALRILIO.FormView
             // tb_address37
             // 
             tb_address37.Location = new System.Drawing.Point(107, 283);
-            tb_address37.Maximum = 65536;
+            tb_address37.Maximum = 65535;
             tb_address37.Name = "tb_address37";
             tb_address37.Size = new System.Drawing.Size(151, 45);
             tb_address37.TabIndex = 215;
@@ -743,7 +743,7 @@ namespace CALRILIO.FormView
             nud_address43.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address43.Location = new System.Drawing.Point(11, 456);
             nud_address43.Margin = new System.Windows.Forms.Padding(2);
-            nud_address43.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address43.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address43.Name = "nud_address43";
             nud_address43.Size = new System.Drawing.Size(80, 21);
             nud_address43.TabIndex = 214;
@@ -777,7 +777,7 @@ namespace CALRILIO.FormView
             nud_address42.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address42.Location = new System.Drawing.Point(11, 427);
             nud_address42.Margin = new System.Windows.Forms.Padding(2);
-            nud_address42.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address42.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address42.Name = "nud_address42";
             nud_address42.Size = new System.Drawing.Size(80, 21);
             nud_address42.TabIndex = 211;
@@ -811,7 +811,7 @@ namespace CALRILIO.FormView
             nud_address41.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address41.Location = new System.Drawing.Point(11, 398);
             nud_address41.Margin = new System.Windows.Forms.Padding(2);
-            nud_address41.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address41.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address41.Name = "nud_address41";
             nud_address41.Size = new System.Drawing.Size(80, 21);
             nud_address41.TabIndex = 208;
@@ -879,7 +879,7 @@ namespace CALRILIO.FormView
             nud_address39.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address39.Location = new System.Drawing.Point(11, 340);
             nud_address39.Margin = new System.Windows.Forms.Padding(2);
-            nud_address39.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address39.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address39.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
             nud_address39.Name = "nud_address39";
             nud_address39.Size = new System.Drawing.Size(80, 21);
@@ -915,7 +915,7 @@ namespace CALRILIO.FormView
             nud_address38.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address38.Location = new System.Drawing.Point(11, 311);
             nud_address38.Margin = new System.Windows.Forms.Padding(2);
-            nud_address38.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address38.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address38.Name = "nud_address38";
             nud_address38.Size = new System.Drawing.Size(80, 21);
             nud_address38.TabIndex = 199;
@@ -949,7 +949,7 @@ namespace CALRILIO.FormView
             nud_address37.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address37.Location = new System.Drawing.Point(11, 282);
             nud_address37.Margin = new System.Windows.Forms.Padding(2);
-            nud_address37.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address37.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address37.Name = "nud_address37";
             nud_address37.Size = new System.Drawing.Size(80, 21);
             nud_address37.TabIndex = 196;
@@ -981,7 +981,7 @@ namespace CALRILIO.FormView
             // tb_address36
             // 
             tb_address36.Location = new System.Drawing.Point(107, 251);
-            tb_address36.Maximum = 65536;
+            tb_address36.Maximum = 65535;
             tb_address36.Name = "tb_address36";
             tb_address36.Size = new System.Drawing.Size(151, 45);
             tb_address36.TabIndex = 193;
@@ -992,7 +992,7 @@ namespace CALRILIO.FormView
             nud_address36.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address36.Location = new System.Drawing.Point(11, 251);
             nud_address36.Margin = new System.Windows.Forms.Padding(2);
-            nud_address36.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address36.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address36.Name = "nud_address36";
             nud_address36.Size = new System.Drawing.Size(80, 21);
             nud_address36.TabIndex = 192;
@@ -1024,7 +1024,7 @@ namespace CALRILIO.FormView
             // tb_address35
             // 
             tb_address35.Location = new System.Drawing.Point(107, 217);
-            tb_address35.Maximum = 65536;
+            tb_address35.Maximum = 65535;
             tb_address35.Name = "tb_address35";
             tb_address35.Size = new System.Drawing.Size(151, 45);
             tb_address35.TabIndex = 189;
@@ -1042,7 +1042,7 @@ namespace CALRILIO.FormView
             // tb_address33
             // 
             tb_address33.Location = new System.Drawing.Point(107, 159);
-            tb_address33.Maximum = 65536;
+            tb_address33.Maximum = 65535;
             tb_address33.Minimum = 100;
             tb_address33.Name = "tb_address33";
             tb_address33.Size = new System.Drawing.Size(151, 45);
@@ -1053,7 +1053,7 @@ namespace CALRILIO.FormView
             // tb_address32
             // 
             tb_address32.Location = new System.Drawing.Point(107, 130);
-            tb_address32.Maximum = 65536;
+            tb_address32.Maximum = 65535;
             tb_address32.Name = "tb_address32";
             tb_address32.Size = new System.Drawing.Size(151, 45);
             tb_address32.TabIndex = 186;
@@ -1062,7 +1062,7 @@ namespace CALRILIO.FormView
             // tb_address31
             // 
             tb_address31.Location = new System.Drawing.Point(107, 101);
-            tb_address31.Maximum = 65536;
+            tb_address31.Maximum = 65535;
             tb_address31.Name = "tb_address31";
             tb_address31.Size = new System.Drawing.Size(151, 45);
             tb_address31.TabIndex = 187;
@@ -1071,7 +1071,7 @@ namespace CALRILIO.FormView
             // tb_address30
             // 
             tb_address30.Location = new System.Drawing.Point(107, 73);
-            tb_address30.Maximum = 65536;
+            tb_address30.Maximum = 65535;
             tb_address30.Name = "tb_address30";
             tb_address30.Size = new System.Drawing.Size(151, 45);
             tb_address30.TabIndex = 184;
@@ -1080,7 +1080,7 @@ namespace CALRILIO.FormView
             // tb_address29
             // 
             tb_address29.Location = new System.Drawing.Point(107, 44);
-            tb_address29.Maximum = 65536;
+            tb_address29.Maximum = 65535;
             tb_address29.Name = "tb_address29";
             tb_address29.Size = new System.Drawing.Size(151, 45);
             tb_address29.TabIndex = 183;
@@ -1091,7 +1091,7 @@ namespace CALRILIO.FormView
             nud_address35.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address35.Location = new System.Drawing.Point(11, 217);
             nud_address35.Margin = new System.Windows.Forms.Padding(2);
-            nud_address35.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address35.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address35.Name = "nud_address35";
             nud_address35.Size = new System.Drawing.Size(80, 21);
             nud_address35.TabIndex = 182;
@@ -1159,7 +1159,7 @@ namespace CALRILIO.FormView
             nud_address33.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address33.Location = new System.Drawing.Point(11, 159);
             nud_address33.Margin = new System.Windows.Forms.Padding(2);
-            nud_address33.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address33.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address33.Minimum = new decimal(new int[] { 100, 0, 0, 0 });
             nud_address33.Name = "nud_address33";
             nud_address33.Size = new System.Drawing.Size(80, 21);
@@ -1195,7 +1195,7 @@ namespace CALRILIO.FormView
             nud_address32.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address32.Location = new System.Drawing.Point(11, 130);
             nud_address32.Margin = new System.Windows.Forms.Padding(2);
-            nud_address32.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address32.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address32.Name = "nud_address32";
             nud_address32.Size = new System.Drawing.Size(80, 21);
             nud_address32.TabIndex = 173;
@@ -1229,7 +1229,7 @@ namespace CALRILIO.FormView
             nud_address31.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address31.Location = new System.Drawing.Point(11, 101);
             nud_address31.Margin = new System.Windows.Forms.Padding(2);
-            nud_address31.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address31.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address31.Name = "nud_address31";
             nud_address31.Size = new System.Drawing.Size(80, 21);
             nud_address31.TabIndex = 170;
@@ -1263,7 +1263,7 @@ namespace CALRILIO.FormView
             nud_address30.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address30.Location = new System.Drawing.Point(11, 72);
             nud_address30.Margin = new System.Windows.Forms.Padding(2);
-            nud_address30.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address30.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address30.Name = "nud_address30";
             nud_address30.Size = new System.Drawing.Size(80, 21);
             nud_address30.TabIndex = 167;
@@ -1297,7 +1297,7 @@ namespace CALRILIO.FormView
             nud_address29.Font = new System.Drawing.Font("Segoe UI Light", 9F);
             nud_address29.Location = new System.Drawing.Point(11, 43);
             nud_address29.Margin = new System.Windows.Forms.Padding(2);
-            nud_address29.Maximum = new decimal(new int[] { 65536, 0, 0, 0 });
+            nud_address29.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             nud_address29.Name = "nud_address29";
             nud_address29.Size = new System.Drawing.Size(80, 21);
             nud_address29.TabIndex = 164;

@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using ReactiveUI;
 using System.Reactive.Linq;
 using CALRILIO.FormViewModels;
-using CALRILIO.SubMenu;
 using System.Drawing;
 
 using System.Reactive;
 using CALRILIO.Comm;
-using static CALRILIO.Comm.CommPublic;
-using CALRILIO.Common;
 namespace CALRILIO.FormView;
 
 /// <summary>

@@ -89,7 +89,7 @@ namespace CALRILIO.FormView
                     ViewModel,
                     vm => vm._1118,
                     v => v.cbb_address0.SelectedValue,
-                    v => v.cbb_address0.Events().SelectedValueChanged
+                    cbb_address0.Events().SelectedValueChanged
                 ));
 
 
@@ -97,13 +97,13 @@ namespace CALRILIO.FormView
                     ViewModel,
                     vm => vm._1119,
                     v => v.cbb_address1.SelectedValue,
-                    v => v.cbb_address1.Events().SelectedValueChanged
+                    cbb_address1.Events().SelectedValueChanged
                 ));
                 d(this.Bind(
                      ViewModel,
                      vm => vm._1120,
                      v => v.cbb_address2.SelectedValue,
-                     v => v.cbb_address2.Events().SelectedValueChanged
+                     cbb_address2.Events().SelectedValueChanged
                  ));
             });
 

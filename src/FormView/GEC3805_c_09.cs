@@ -1,6 +1,4 @@
 using CALRILIO.Comm;
-using CALRILIO.FormCommands;
-using CALRILIO.FormExtension;
 using CALRILIO.FormViewModels;
 using log4net;
 using Newtonsoft.Json.Linq;
@@ -11,8 +9,6 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 using System.Windows.Forms;
 using static CALRILIO.Comm.CommonData;
-using static CALRILIO.Comm.CommonFunction;
-using static CALRILIO.Comm.ProtocolAll;
 
 namespace CALRILIO.FormView
 {

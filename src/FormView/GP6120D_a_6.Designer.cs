@@ -159,7 +159,7 @@ public class GP6120D_a_6 : Form, IViewFor<VM_GP6120D>
         numericUpDown4.DecimalPlaces = 1;
         resources.ApplyResources(numericUpDown4, "numericUpDown4");
         numericUpDown4.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-        numericUpDown4.Maximum = new decimal(new int[] { 200, 0, 0, 0 });
+        numericUpDown4.Maximum = new decimal(new int[] { 200, 0, 0, 65536 });
         numericUpDown4.Name = "numericUpDown4";
         //
         // label10
@@ -192,7 +192,7 @@ public class GP6120D_a_6 : Form, IViewFor<VM_GP6120D>
         numericUpDown3.DecimalPlaces = 1;
         resources.ApplyResources(numericUpDown3, "numericUpDown3");
         numericUpDown3.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-        numericUpDown3.Maximum = new decimal(new int[] { 200, 0, 0, 0 });
+        numericUpDown3.Maximum = new decimal(new int[] { 200, 0, 0, 65536 });
         numericUpDown3.Name = "numericUpDown3";
         // 
         // label5

@@ -1,11 +1,10 @@
 using CALRILIO.Attributes;
-using CALRILIO.CustomModel;
 using CALRILIO.FormViewModels;
-using CALRILIO.FormViewModels.ItemViewModel;
 using CALRILIO.ViewModels;
 using System.IO.Ports;
 using System.Windows;
 using System.Windows.Controls;
+using UserControl = System.Windows.Controls.UserControl;
 
 namespace CALRILIO.FormView
 {

@@ -14,6 +14,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Font = System.Drawing.Font;
+using Label = System.Windows.Forms.Label;
 
 #pragma warning disable CS8602
 namespace CALRILIO.FormView;

@@ -211,19 +211,19 @@ namespace CALRILIO.FormView
         {
             // A new decimal array starts with every slot at zero.
             decimal[] gm_ap = new decimal[13 * 2];
-            tentosixth(Gm1, gm_ap[0], gm_ap[1]);
-            tentosixth(Gm2, gm_ap[2], gm_ap[3]);
-            tentosixth(Gm3, gm_ap[4], gm_ap[5]);
-            tentosixth(Gm4, gm_ap[6], gm_ap[7]);
-            tentosixth(Gm5, gm_ap[8], gm_ap[9]);
-            tentosixth(Gm6, gm_ap[10], gm_ap[11]);
-            tentosixth(Gm7, gm_ap[12], gm_ap[13]);
-            tentosixth(Gm8, gm_ap[14], gm_ap[15]);
-            tentosixth(Gm9, gm_ap[16], gm_ap[17]);
-            tentosixth(Gm10, gm_ap[18], gm_ap[19]);
-            tentosixth(Gm11, gm_ap[20], gm_ap[21]);
-            tentosixth(Gm12, gm_ap[22], gm_ap[23]);
-            tentosixth(Gm13, gm_ap[24], gm_ap[25]);
+            tentosixth(Gm1, ref gm_ap[0], ref gm_ap[1]);
+            tentosixth(Gm2, ref gm_ap[2], ref gm_ap[3]);
+            tentosixth(Gm3, ref gm_ap[4], ref gm_ap[5]);
+            tentosixth(Gm4, ref gm_ap[6], ref gm_ap[7]);
+            tentosixth(Gm5, ref gm_ap[8], ref gm_ap[9]);
+            tentosixth(Gm6, ref gm_ap[10], ref gm_ap[11]);
+            tentosixth(Gm7, ref gm_ap[12], ref gm_ap[13]);
+            tentosixth(Gm8, ref gm_ap[14], ref gm_ap[15]);
+            tentosixth(Gm9, ref gm_ap[16], ref gm_ap[17]);
+            tentosixth(Gm10, ref gm_ap[18], ref gm_ap[19]);
+            tentosixth(Gm11, ref gm_ap[20], ref gm_ap[21]);
+            tentosixth(Gm12, ref gm_ap[22], ref gm_ap[23]);
+            tentosixth(Gm13, ref gm_ap[24], ref gm_ap[25]);
             return gm_ap;
         }
 
@@ -231,13 +231,12 @@ namespace CALRILIO.FormView
         /// Splits a register value into two bytes: x1 gets the lowest byte and x2 gets the leftmost
         /// two hex digits. The value is cast to long first, so any fraction is dropped.
         /// </summary>
-        public void tentosixth(decimal i,decimal x1, decimal x2)
+        public void tentosixth(decimal i, ref decimal x1, ref decimal x2)
         {
-            // "x8" pads to at least eight hex digits, so for 0 to 0xFFFFFFFF the first two digits
-            // are bits 24 to 31. Example: 0x4142 gives "00004142", so firststr is "00" and
-            // secondstr is "42" (66). Larger values, or negative ones (shown as sixteen
-            // two's-complement digits), make firststr come from higher bits instead.
-            string hexstr = ((long)i).ToString("x8");
+            // "x4" pads to at least four hex digits, so for a 16-bit register the first two digits
+            // are bits 8 to 15. Example: 0x4142 gives "4142", so firststr is "41" (65) and
+            // secondstr is "42" (66).
+            string hexstr = ((long)i).ToString("x4");
             string firststr = hexstr.Substring(0, 2);
             // Taking the last two digits from the end keeps this as the low byte whatever the
             // string length is.

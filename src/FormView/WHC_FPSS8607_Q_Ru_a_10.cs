@@ -257,7 +257,7 @@ public class WHC_FPSS8607_Q_Ru_a_10 : System.Windows.Forms.Form, IViewFor<VM_WHC
             // The combo's SelectedValue and the parameter are both decimal keys, so the bound
             // value must match a dictionary key; a value with no matching key leaves the combo
             // without a selection.
-            d(this.Bind(ViewModel, vm => vm._2864, v => v.comboBox1.SelectedValue, v => v.comboBox1.Events().SelectedValueChanged));
+            d(this.Bind(ViewModel, vm => vm._2864, v => v.comboBox1.SelectedValue, comboBox1.Events().SelectedValueChanged));
             this.WhenAnyValue(x => x.comboBox1.SelectedIndex)
           .Subscribe(values =>
           {
@@ -289,9 +289,9 @@ public class WHC_FPSS8607_Q_Ru_a_10 : System.Windows.Forms.Form, IViewFor<VM_WHC
 
             // Start day, hour and minute share the same key-to-SelectedValue binding pattern as
             // the cycle.
-            d(this.Bind(ViewModel, vm => vm._2865, v => v.comboBox4.SelectedValue, v => v.comboBox4.Events().SelectedValueChanged));
-            d(this.Bind(ViewModel, vm => vm._2866, v => v.comboBox5.SelectedValue, v => v.comboBox5.Events().SelectedValueChanged));
-            d(this.Bind(ViewModel, vm => vm._2867, v => v.comboBox6.SelectedValue, v => v.comboBox6.Events().SelectedValueChanged));
+            d(this.Bind(ViewModel, vm => vm._2865, v => v.comboBox4.SelectedValue, comboBox4.Events().SelectedValueChanged));
+            d(this.Bind(ViewModel, vm => vm._2866, v => v.comboBox5.SelectedValue, comboBox5.Events().SelectedValueChanged));
+            d(this.Bind(ViewModel, vm => vm._2867, v => v.comboBox6.SelectedValue, comboBox6.Events().SelectedValueChanged));
 
             // The duration is bound to three controls at once. numericUpDown1 and trackBar1 both
             // allow 0 to 60000, so the parameter should stay within that range; a value outside it

@@ -6,7 +6,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Windows.Forms;
-using CALRILIO.Class;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
 using ReactiveUI;
@@ -53,12 +52,12 @@ namespace CALRILIO.FormView
             this.WhenActivated(d =>
             {
                 // The flag is stored as 1m/0m; anything whose text is not "1" shows as unchecked.
-                d(this.Bind(ViewModel, vm => vm._2875, v => v.checkBox1.Checked, convert: e => e.ToString() == "1" ? true : false, convertBack: e => e == true ? 1m : 0m));
+                d(this.Bind(ViewModel, vm => vm._2875, v => v.checkBox1.Checked, vmToViewConverter: e => e.ToString() == "1" ? true : false, viewToVmConverter: e => e == true ? 1m : 0m));
                 // Clearing the master checkbox disables the whole group, so the other settings can
                 // only be edited while it is on.
                 this.WhenAnyValue(x => x.checkBox1.CheckState).Subscribe(values => { if (checkBox1.Checked) { groupBox1.Enabled = true; } else { groupBox1.Enabled = false; } });
                 d(this.Bind(ViewModel, vm => vm._2877, v => v.comboBox1.SelectedValue, comboBox1.Events().SelectedValueChanged));
-                d(this.Bind(ViewModel, vm => vm._2194, v => v.checkBox2.Checked, convert: e => e.ToString() == "1" ? true : false, convertBack: e => e == true ? 1m : 0m));
+                d(this.Bind(ViewModel, vm => vm._2194, v => v.checkBox2.Checked, vmToViewConverter: e => e.ToString() == "1" ? true : false, viewToVmConverter: e => e == true ? 1m : 0m));
                 d(this.Bind(ViewModel, vm => vm._2876, v => v.numericUpDown1.Value));
                 // _2876 feeds both the spinner and the slider, so moving either updates the other
                 // through the view model; both are capped at 60000.

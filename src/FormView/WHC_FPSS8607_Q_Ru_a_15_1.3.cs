@@ -368,6 +368,7 @@ public partial class WHC_FPSS8607_Q_Ru_a_15_1 : Form, IViewFor<VM_WHC_FPSS8607_Q
 		tbr_avr_17.Location = new Point(369, 663);
 		tbr_avr_17.Margin = new Padding(2, 3, 2, 3);
 		tbr_avr_17.Maximum = 160;
+		tbr_avr_17.Minimum = 5;
 		tbr_avr_17.Name = "tbr_avr_17";
 		tbr_avr_17.Size = new Size(159, 45);
 		tbr_avr_17.TabIndex = 61;
@@ -1189,6 +1190,7 @@ public partial class WHC_FPSS8607_Q_Ru_a_15_1 : Form, IViewFor<VM_WHC_FPSS8607_Q
 		tbr_17.Location = new Point(369, 663);
 		tbr_17.Margin = new Padding(2, 3, 2, 3);
 		tbr_17.Maximum = 160;
+		tbr_17.Minimum = 5;
 		tbr_17.Name = "tbr_17";
 		tbr_17.Size = new Size(159, 45);
 		tbr_17.TabIndex = 61;

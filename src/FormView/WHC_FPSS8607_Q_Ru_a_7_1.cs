@@ -1,8 +1,6 @@
 using AutoMapper;
 using CALRILIO.Comm;
-using CALRILIO.File;
 using CALRILIO.FormViewModels;
-using CALRILIO.Models;
 using ReactiveUI;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;

@@ -1,4 +1,3 @@
-using Entity;
 using ReactiveUI;
 using System.Collections.Generic;
 using System.Reactive;
@@ -6,7 +5,6 @@ using System.Reactive.Disposables;
 using System.Windows.Forms;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using HandyControl.Properties.Langs;
 
 namespace CALRILIO.FormView
 {

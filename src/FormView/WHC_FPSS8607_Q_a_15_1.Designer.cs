@@ -2,6 +2,17 @@ namespace CALRILIO.FormView
 {
     public partial class WHC_FPSS8607_Q_a_15_1
     {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             bgWorker1 = new System.ComponentModel.BackgroundWorker();
@@ -370,6 +381,7 @@ namespace CALRILIO.FormView
             tbr_avr_17.Location = new System.Drawing.Point(369, 663);
             tbr_avr_17.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             tbr_avr_17.Maximum = 160;
+            tbr_avr_17.Minimum = 5;
             tbr_avr_17.Name = "tbr_avr_17";
             tbr_avr_17.Size = new System.Drawing.Size(159, 45);
             tbr_avr_17.TabIndex = 61;
@@ -1449,6 +1461,7 @@ namespace CALRILIO.FormView
             tbr_17.Location = new System.Drawing.Point(369, 663);
             tbr_17.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             tbr_17.Maximum = 160;
+            tbr_17.Minimum = 5;
             tbr_17.Name = "tbr_17";
             tbr_17.Size = new System.Drawing.Size(159, 45);
             tbr_17.TabIndex = 61;
@@ -2496,5 +2509,180 @@ namespace CALRILIO.FormView
             panel1.ResumeLayout(false);
             ResumeLayout(false);
         }
+
+        private System.ComponentModel.BackgroundWorker bgWorker1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TrackBar tbr_avr_19;
+        private System.Windows.Forms.TrackBar tbr_avr_18;
+        private System.Windows.Forms.TrackBar tbr_avr_17;
+        private System.Windows.Forms.TrackBar tbr_avr_16;
+        private System.Windows.Forms.TrackBar tbr_avr_15;
+        private System.Windows.Forms.TrackBar tbr_avr_14;
+        private System.Windows.Forms.TrackBar tbr_avr_13;
+        private System.Windows.Forms.TrackBar tbr_avr_12;
+        private System.Windows.Forms.TrackBar tbr_avr_11;
+        private System.Windows.Forms.TrackBar tbr_avr_10;
+        private System.Windows.Forms.TrackBar tbr_avr_9;
+        private System.Windows.Forms.TrackBar tbr_avr_8;
+        private System.Windows.Forms.TrackBar tbr_avr_7;
+        private System.Windows.Forms.TrackBar tbr_avr_6;
+        private System.Windows.Forms.TrackBar tbr_avr_5;
+        private System.Windows.Forms.NumericUpDown nud_avr_19;
+        private System.Windows.Forms.ComboBox cbb_avr_3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.NumericUpDown nud_avr_5;
+        private System.Windows.Forms.Label lbl_avr_19;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.CheckBox cbx_avr_1;
+        private System.Windows.Forms.NumericUpDown nud_avr_18;
+        private System.Windows.Forms.Label lbl_avr_5;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.ComboBox cbb_avr_2;
+        private System.Windows.Forms.Label lbl_avr_18;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.TrackBar tbr_avr_4;
+        private System.Windows.Forms.NumericUpDown nud_avr_17;
+        private System.Windows.Forms.NumericUpDown nud_avr_4;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label lbl_avr_17;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label lbl_avr_4;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.NumericUpDown nud_avr_16;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label lbl_avr_6;
+        private System.Windows.Forms.Label lbl_avr_16;
+        private System.Windows.Forms.NumericUpDown nud_avr_6;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.NumericUpDown nud_avr_15;
+        private System.Windows.Forms.Label lbl_avr_7;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label lbl_avr_15;
+        private System.Windows.Forms.NumericUpDown nud_avr_7;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.NumericUpDown nud_avr_14;
+        private System.Windows.Forms.Label lbl_avr_8;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label lbl_avr_14;
+        private System.Windows.Forms.NumericUpDown nud_avr_8;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.NumericUpDown nud_avr_13;
+        private System.Windows.Forms.Label lbl_avr_9;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label lbl_avr_13;
+        private System.Windows.Forms.NumericUpDown nud_avr_9;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.NumericUpDown nud_avr_12;
+        private System.Windows.Forms.Label lbl_avr_10;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label lbl_avr_12;
+        private System.Windows.Forms.NumericUpDown nud_avr_10;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.NumericUpDown nud_avr_11;
+        private System.Windows.Forms.Label lbl_avr_11;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.TrackBar tbr_19;
+        private System.Windows.Forms.TrackBar tbr_18;
+        private System.Windows.Forms.TrackBar tbr_17;
+        private System.Windows.Forms.TrackBar tbr_16;
+        private System.Windows.Forms.TrackBar tbr_15;
+        private System.Windows.Forms.TrackBar tbr_14;
+        private System.Windows.Forms.TrackBar tbr_13;
+        private System.Windows.Forms.TrackBar tbr_12;
+        private System.Windows.Forms.TrackBar tbr_11;
+        private System.Windows.Forms.TrackBar tbr_10;
+        private System.Windows.Forms.TrackBar tbr_9;
+        private System.Windows.Forms.TrackBar tbr_8;
+        private System.Windows.Forms.TrackBar tbr_7;
+        private System.Windows.Forms.TrackBar tbr_6;
+        private System.Windows.Forms.TrackBar tbr_5;
+        private System.Windows.Forms.NumericUpDown nud_19;
+        private System.Windows.Forms.ComboBox cbb_3;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.NumericUpDown nud_5;
+        private System.Windows.Forms.Label lbl_19;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.CheckBox cbx_1;
+        private System.Windows.Forms.NumericUpDown nud_18;
+        private System.Windows.Forms.Label lbl_5;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.ComboBox cbb_2;
+        private System.Windows.Forms.Label lbl_18;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TrackBar tbr_4;
+        private System.Windows.Forms.NumericUpDown nud_17;
+        private System.Windows.Forms.NumericUpDown nud_4;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label lbl_17;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label lbl_4;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.NumericUpDown nud_16;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label lbl_6;
+        private System.Windows.Forms.Label lbl_16;
+        private System.Windows.Forms.NumericUpDown nud_6;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.NumericUpDown nud_15;
+        private System.Windows.Forms.Label lbl_7;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lbl_15;
+        private System.Windows.Forms.NumericUpDown nud_7;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.NumericUpDown nud_14;
+        private System.Windows.Forms.Label lbl_8;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label lbl_14;
+        private System.Windows.Forms.NumericUpDown nud_8;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.NumericUpDown nud_13;
+        private System.Windows.Forms.Label lbl_9;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label lbl_13;
+        private System.Windows.Forms.NumericUpDown nud_9;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.NumericUpDown nud_12;
+        private System.Windows.Forms.Label lbl_10;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label lbl_12;
+        private System.Windows.Forms.NumericUpDown nud_10;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.NumericUpDown nud_11;
+        private System.Windows.Forms.Label lbl_11;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Panel panel1;
     }
 }

@@ -10,6 +10,14 @@ namespace CALRILIO.FormView;
 
 public partial class WHC_FPSS8607_Q_a_15_1 : Form, IViewFor<VM_WHC_FPSS8607_Q>
 {
+    public VM_WHC_FPSS8607_Q ViewModel { get; set; }
+
+    object IViewFor.ViewModel
+    {
+        get => CommonData.CurrentVM;
+        set => CommonData.CurrentVM = (VM_WHC_FPSS8607_Q)value;
+    }
+
     /// <summary>
     /// Builds the combo box lists, then binds every governor and voltage-regulator parameter to its
     /// number box, slider and readout each time the form is activated.

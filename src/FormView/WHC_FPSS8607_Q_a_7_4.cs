@@ -1,5 +1,4 @@
 using CALRILIO.Comm;
-using CALRILIO.FormModels;
 using CALRILIO.FormViewModels;
 using ReactiveUI;
 using System.Collections.Generic;

@@ -4,6 +4,7 @@ using CALRILIO.Comm;
 using System.Reflection;
 using System.Windows.Media;
 using System.Windows;
+using UserControl = System.Windows.Controls.UserControl;
 
 namespace CALRILIO.FormView
 {

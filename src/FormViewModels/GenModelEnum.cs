@@ -42,5 +42,6 @@ public enum GenModelEnum
     /// <summary>
     /// 4芯计算器
     /// </summary>
-    FPSS8607_G70 
+    FPSS8607_G70,
+    GP6100
 }

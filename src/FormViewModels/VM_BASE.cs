@@ -18,6 +18,7 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.Xml;
 using System.Windows;
+using Application = System.Windows.Application;
 using ReactiveUI;
 using CALRILIO.Comm;
 using System.Threading;

@@ -23,6 +23,10 @@ using Application = System.Windows.Application;
 using Button = System.Windows.Controls.Button;
 using Panel = System.Windows.Controls.Panel;
 using CALRILIO.Scada.Views;
+using UserControl = System.Windows.Controls.UserControl;
+using ContextMenu = System.Windows.Controls.ContextMenu;
+using Point = System.Windows.Point;
+using MenuItem = System.Windows.Controls.MenuItem;
 
 namespace CALRILIO.Scada
 {
@@ -150,7 +154,7 @@ namespace CALRILIO.Scada
                 }
                 scadaPanel.Background = new ImageBrush(new BitmapImage(new Uri(FilePath))) { Stretch = Stretch.Uniform };
                 bgLayout = new BgConfig();
-                // Only the name is stored, matching how CreatControls resolves the relative path
+                // Only the name is stored, matching how CreatControls resolves it in the Images folder
                 // on reload.
                 bgLayout.BgFilePath = filePathInfo.Name;
             }
@@ -263,7 +267,7 @@ namespace CALRILIO.Scada
                     // The background is kept only if the last layout is a BgConfig, since every
                     // other layout resets bgLayout to null.
                     this.bgLayout = _bgLayout;
-                    scadaPanel.Background = new ImageBrush(new BitmapImage(new Uri("Images\\" + _bgLayout.BgFilePath, UriKind.Relative))) { Stretch = Stretch.UniformToFill };
+                    scadaPanel.Background = new ImageBrush(new BitmapImage(new Uri(AppDomain.CurrentDomain.BaseDirectory + "Images\\" + _bgLayout.BgFilePath))) { Stretch = Stretch.UniformToFill };
                 }
                 else
                 {

@@ -9,7 +9,7 @@ namespace CALRILIO.Scada
     public partial class GenConfigWindow : Window
     {
         /// <summary>
-        /// Window for entering a TCP port; it opens centred on the screen.
+        /// Generator connection catalogue; it opens centred on the screen.
         /// </summary>
         public GenConfigWindow()
         {

@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using Prism.Common;
 using DialogResult = Prism.Services.Dialogs.DialogResult;
 using MessageBox = HandyControl.Controls.MessageBox;
+using UserControl = System.Windows.Controls.UserControl;
 
 namespace CALRILIO.Scada
 {
@@ -18,6 +19,14 @@ namespace CALRILIO.Scada
         public MenuSettingDialog()
         {
             this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// The move commands are enabled by the index of the page, so they are queried again.
+        /// </summary>
+        private void MenuList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            (DataContext as ViewModels.MenuSettingViewModel)?.RefreshCommandState();
         }
 
 

@@ -2,8 +2,6 @@ using CALRILIO.Comm;
 using CALRILIO.Data;
 using CALRILIO.FormViewModels;
 using CALRILIO.PubSub;
-using CALRILIO.Scada.Enums;
-using CALRILIO.Scada.Resources.DialogWindows;
 using CALRILIO.Scada.ViewModels;
 using CALRILIO.Scada.Views;
 using CALRILIO.ViewModels;
@@ -26,6 +24,9 @@ using Application = System.Windows.Application;
 using MessageBox = HandyControl.Controls.MessageBox;
 using Window = System.Windows.Window;
 using WMessageBox = System.Windows.MessageBox;
+using ContextMenu = System.Windows.Controls.ContextMenu;
+using Panel = System.Windows.Controls.Panel;
+using Brushes = System.Windows.Media.Brushes;
 
 namespace CALRILIO.Scada
 {
@@ -105,7 +106,7 @@ namespace CALRILIO.Scada
             TaskDic.Clear();
             ScadaConfigList.Clear();
             ScadaConfigList = null;
-            var mode = Enum.Parse<StartupModeEnum>(AppConfigHelper.GetConfigValue("StartupMode"));
+            var mode = (StartupModeEnum)Enum.Parse(typeof(StartupModeEnum), AppConfigHelper.GetConfigValue("StartupMode"));
             if (mode == StartupModeEnum.MultiScada)
             {
                 Environment.Exit(0);
@@ -654,7 +655,7 @@ namespace CALRILIO.Scada
                                 {
                                     foreach (var info in connectionInfoConfig.Axiss)
                                     {
-                                        var modelName = System.Enum.GetName(info.GenModel);
+                                        var modelName = info.GenModel.ToString();
                                         ConfigItem.GetAddressList(modelName);
                                     }
                                 }
@@ -670,7 +671,7 @@ namespace CALRILIO.Scada
                                 {
                                     foreach (var info in connectionInfoConfig.Axiss)
                                     {
-                                        var modelName = System.Enum.GetName(info.GenModel);
+                                        var modelName = info.GenModel.ToString();
                                         foreach (var address in info.Items)
                                         {
                                             var config = ConfigItem.GetAddressItem(modelName, address.NodeName);
@@ -774,7 +775,7 @@ namespace CALRILIO.Scada
                 if (configControl is BgConfig config)
                 {
                     bgLayout = config;
-                    scadaPanel.Background = new ImageBrush(new BitmapImage(new Uri("Images\\" + config.BgFilePath, UriKind.Relative)))
+                    scadaPanel.Background = new ImageBrush(new BitmapImage(new Uri(AppDomain.CurrentDomain.BaseDirectory + "Images\\" + config.BgFilePath)))
                     {
                         Stretch = Stretch.UniformToFill
                     };
@@ -830,6 +831,10 @@ namespace CALRILIO.Scada
                     case "GecMaintenanceTime":
                         ctrlBase = new GecMaintenanceTime(_dialogService);
                         (ctrlBase as GecMaintenanceTime).Init(configControl as ConnectionInfoConfig, StartupModeEnum.MultiScada);
+                        break;
+                    case "CarmCtrl":
+                        ctrlBase = new CarmCtrl(_dialogService);
+                        (ctrlBase as CarmCtrl).Init(configControl as ConnectionInfoConfig);
                         break;
                     default:
                         break;

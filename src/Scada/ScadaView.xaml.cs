@@ -20,12 +20,16 @@ using CALRILIO.Scada.Views;
 using Prism.Services.Dialogs;
 using System.IO;
 using Modbus;
-using CALRILIO.Views.Alarm.Views;
 using CALRILIO.PubSub;
 using Prism.Events;
-using CALRILIO.Services;
 using CALRILIO.Data;
 using MessageBox = HandyControl.Controls.MessageBox;
+using UserControl = System.Windows.Controls.UserControl;
+using ContextMenu = System.Windows.Controls.ContextMenu;
+using Point = System.Windows.Point;
+using MenuItem = System.Windows.Controls.MenuItem;
+using Application = System.Windows.Application;
+using Brushes = System.Windows.Media.Brushes;
 
 namespace CALRILIO.Scada
 {
@@ -42,6 +46,7 @@ namespace CALRILIO.Scada
         private Point ClickPt = new Point();
         private bool isFullScreen;
         private ScadaWindow? fullCreenWindow;
+        private ContentControl? regionHost;
         public ScadaView(IDialogService dialogService, SerialIntervalTaskManager taskManager,
             Prism.Events.IEventAggregator eventAggregator, IDataCacheService dataCacheService)
         {
@@ -636,7 +641,7 @@ namespace CALRILIO.Scada
                     // there, so the file must stay in that folder for the page to load its
                     // background.
                     scadaPanel.Background = new ImageBrush(
-                        new BitmapImage(new Uri("Images\\" + bgl.BgFilePath, UriKind.Relative)))
+                        new BitmapImage(new Uri(AppDomain.CurrentDomain.BaseDirectory + "Images\\" + bgl.BgFilePath)))
                     {
                         Stretch = Stretch.UniformToFill
                     };
@@ -689,6 +694,10 @@ namespace CALRILIO.Scada
                     case "GecMaintenanceTime":
                         dp = new GecMaintenanceTime(_dialogService);
                         (dp as GecMaintenanceTime).Init((layout as ConnectionInfoConfig), StartupModeEnum.MultiScada);
+                        break;
+                    case "CarmCtrl":
+                        dp = new CarmCtrl(_dialogService);
+                        (dp as CarmCtrl).Init(layout as ConnectionInfoConfig);
                         break;
                 }
                 if (dp != null)
@@ -836,6 +845,8 @@ namespace CALRILIO.Scada
                 fullCreenWindow.Closing += FullCreenWindow_Closing;
                 // This view is moved into the full-screen window's host. A WPF element can have
                 // only one parent, so it leaves its normal place while that window is open.
+                regionHost = (ContentControl)Parent;
+                regionHost.Content = null;
                 fullCreenWindow.WpfHost.Content = this;
                 fullCreenWindow.Show();
             }
@@ -855,9 +866,11 @@ namespace CALRILIO.Scada
             {
                 return;
             }
-            // Closing the window by other means also flips the flag, so the next button press
-            // opens a new full-screen window again.
-            this.isFullScreen = !this.isFullScreen;
+            // Closing the window by any means clears the flag, so the next button press opens a
+            // new full-screen window again, and the view goes back to its region host.
+            this.isFullScreen = false;
+            fullCreenWindow.WpfHost.Content = null;
+            regionHost.Content = this;
         }
         private void scadaPanel_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
         {
@@ -914,10 +927,10 @@ namespace CALRILIO.Scada
             int scanMs = config.Axiss.First().ScanRate;
             var guid = _taskManager.StartTask(
                 interval: TimeSpan.FromMilliseconds(scanMs),
-                action: () => DoScan(config),
-                loopContinue: true,
-                errorHandler: null,
-                taskName: "全局采集任务");
+                businessTask: () => DoScan(config),
+                executeFirstImmediately: true,
+                onException: null,
+                description: "全局采集任务");
             TaskDic[key] = guid;
         }
         #region 数据处理

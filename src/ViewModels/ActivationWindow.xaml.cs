@@ -6,6 +6,7 @@ using Prism.Commands;
 using Prism.Mvvm;
 using System.Security.Policy;
 using System.Windows;
+using Application = System.Windows.Application;
 namespace CALRILIO.ViewModels
 {
     /// <summary>
@@ -87,7 +88,7 @@ namespace CALRILIO.ViewModels
                 var activationWindow = Application.Current.Windows.OfType<ActivationWindow>().FirstOrDefault();//Find the activation window and close it
                 if (activationWindow is not null)
                 {
-                    activationWindow.Close(); // 关闭固定窗口
+                    activationWindow.DialogResult = true; // 关闭固定窗口
                 }
             }
             else

@@ -17,6 +17,7 @@ using System.Data;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Microsoft.Win32;
+using SaveFileDialog = Microsoft.Win32.SaveFileDialog;
 
 namespace CALRILIO.ViewModels
 {
@@ -390,10 +391,12 @@ namespace CALRILIO.ViewModels
                             case nameof(ConfigItem.itemType) when cell.CellType != CellType.Blank:
                                 // The cell is forced to text before parsing, so the enum name or
                                 // its number both parse; for example "1" or "SingleValue".
-                                item.itemType = (ItemTypeEnum)Enum.Parse(typeof(ItemTypeEnum), cell.SetCellType(CellType.String).StringCellValue);
+                                cell.SetCellType(CellType.String);
+                                item.itemType = (ItemTypeEnum)Enum.Parse(typeof(ItemTypeEnum), cell.StringCellValue);
                                 break;
                             case nameof(ConfigItem.valuetype) when cell.CellType != CellType.Blank:
-                                item.valuetype = (ValueTypeCode)Enum.Parse(typeof(ValueTypeCode), cell.SetCellType(CellType.String).StringCellValue);
+                                cell.SetCellType(CellType.String);
+                                item.valuetype = (ValueTypeCode)Enum.Parse(typeof(ValueTypeCode), cell.StringCellValue);
                                 break;
                             case nameof(ConfigItem.address) when cell.CellType != CellType.Blank:
                                 // GetCellValue gives a numeric cell in general format, so "12.5"
@@ -491,7 +494,11 @@ namespace CALRILIO.ViewModels
                         row.CreateCell(col).SetCellValue(splitItems);
                     }
                     else
-                        row.CreateCell(col).SetCellType(CellType.String).SetCellValue(properties[col].GetValue(AddressConfig.ConfigItems[rowIndex])?.ToString());
+                    {
+                        var cell = row.CreateCell(col);
+                        cell.SetCellType(CellType.String);
+                        cell.SetCellValue(properties[col].GetValue(AddressConfig.ConfigItems[rowIndex])?.ToString());
+                    }
                 }
             }
 

@@ -17,6 +17,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows;
+using Application = System.Windows.Application;
 
 
 namespace CALRILIO.ViewModels
@@ -686,7 +687,7 @@ namespace CALRILIO.ViewModels
                 {
                     // The time is parsed back from its string form using the current culture. Rows
                     // whose time fails to parse are skipped, so X can have fewer points than Y.
-                    if (DateTime.TryParse(row["Time"]?.ToString(), CultureInfo.CurrentCulture, out DateTime time))
+                    if (DateTime.TryParse(row["Time"]?.ToString(), CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime time))
                     {
                         xData.Add(time.ToOADate());
                     }
@@ -723,7 +724,7 @@ namespace CALRILIO.ViewModels
                             // Cells that do not parse as numbers, such as flag text or empty
                             // cells, become NaN. This keeps each Y array aligned one-to-one with
                             // the table rows.
-                            if (double.TryParse(row[columnName]?.ToString(), CultureInfo.CurrentCulture, out double value))
+                            if (double.TryParse(row[columnName]?.ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out double value))
                             {
                                 yData.Add(value);
                             }

@@ -16,6 +16,8 @@ using System.Windows;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.Win32;
+using Application = System.Windows.Application;
+using SaveFileDialog = Microsoft.Win32.SaveFileDialog;
 
 namespace CALRILIO.ViewModels;
 
@@ -250,7 +252,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
         ExpressionCashDic?.Clear();
         EventGroupList?.Clear();
         string DeviceModel = GenModel.ToString();
-        ConfigItem configItem = ConfigItem.GetAddressList(DeviceModel);
+        List<ConfigItem> configItem = ConfigItem.GetAddressList(DeviceModel);
         string faultListPath = AppDomain.CurrentDomain.BaseDirectory.ToString()
             + $"\\Config\\Adress\\His_Data_Event\\{GenModel.ToString()}_His_Event.json";
         if (File.Exists(faultListPath))
@@ -381,11 +383,21 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                 var dataRow = sheet.CreateRow(i + 1);
                 // Row 0 holds the headers, so event i goes to row i + 1. The freeze pane below
                 // keeps the header row visible while scrolling.
-                dataRow.CreateCell(0).SetCellType(CellType.String).SetCellValue(GenEventList[i].No);
-                dataRow.CreateCell(1).SetCellType(CellType.String).SetCellValue(GenEventList[i].Time.ToString("F"));
-                dataRow.CreateCell(2).SetCellType(CellType.String).SetCellValue(GenEventList[i].FaultStr);
-                dataRow.CreateCell(3).SetCellType(CellType.String).SetCellValue(GenEventList[i].SPN);
-                dataRow.CreateCell(4).SetCellType(CellType.String).SetCellValue(GenEventList[i].FMI);
+                var cell = dataRow.CreateCell(0);
+                cell.SetCellType(CellType.String);
+                cell.SetCellValue(GenEventList[i].No);
+                cell = dataRow.CreateCell(1);
+                cell.SetCellType(CellType.String);
+                cell.SetCellValue(GenEventList[i].Time.ToString("F"));
+                cell = dataRow.CreateCell(2);
+                cell.SetCellType(CellType.String);
+                cell.SetCellValue(GenEventList[i].FaultStr);
+                cell = dataRow.CreateCell(3);
+                cell.SetCellType(CellType.String);
+                cell.SetCellValue(GenEventList[i].SPN);
+                cell = dataRow.CreateCell(4);
+                cell.SetCellType(CellType.String);
+                cell.SetCellValue(GenEventList[i].FMI);
             }
             sheet.CreateFreezePane(0, 1, 0, 1);
             for (var i = 0; i < 5; i++)
@@ -453,10 +465,12 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                         // The date comes from the file name, in yyMMdd form, and the time of day
                         // from the sample. If the name does not parse, the time column stays
                         // empty.
-                        if (DateTime.TryParseExact(DataLogFileName.Split(".")[0], dataFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var result))
+                        if (DateTime.TryParseExact(DataLogFileName.Split('.')[0], dataFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var result))
                         {
                             var dateTime = result.AddHours(date.Hour).AddMinutes(date.Minute).AddSeconds(date.Second);
-                            dataRow.CreateCell(0).SetCellType(CellType.String).SetCellValue(dateTime.ToString("F"));
+                            var cell = dataRow.CreateCell(0);
+                            cell.SetCellType(CellType.String);
+                            cell.SetCellValue(dateTime.ToString("F"));
                         }
                         
                     }
@@ -469,14 +483,19 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                     {
                         for(int i = 0; i < exportList[dataIndex].Axis_Y_Datas.Count; i++)
                         {
-                            sheet.GetRow(i+1).CreateCell(dataIndex+1).SetCellType(CellType.String).SetCellValue(exportList[dataIndex].Axis_Y_Datas[i]);
+                            var cell = sheet.GetRow(i+1).CreateCell(dataIndex+1);
+                            cell.SetCellType(CellType.String);
+                            cell.SetCellValue(exportList[dataIndex].Axis_Y_Datas[i]);
                         }
                     }
                     else if (exportList[dataIndex].Fault_Y_Datas.Count > 0)
                     {
                         for(int i  = 0;i < exportList[dataIndex].Fault_Y_Datas.Count ; i++)
                         {
-                            sheet.GetRow(i + 1).CreateCell(dataIndex + 1).SetCellType(CellType.String).SetCellValue(exportList[dataIndex].Fault_Y_Datas[i]).CellStyle = wrapCellStyle;
+                            var cell = sheet.GetRow(i + 1).CreateCell(dataIndex + 1);
+                            cell.SetCellType(CellType.String);
+                            cell.SetCellValue(exportList[dataIndex].Fault_Y_Datas[i]);
+                            cell.CellStyle = wrapCellStyle;
                         }
                     }
                     else if (exportList[dataIndex].Swich_Y_Datas.Count > 0)
@@ -485,7 +504,9 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                         // this loop uses the fault-text list's count.
                         for (int i = 0; i < exportList[dataIndex].Fault_Y_Datas.Count; i++)
                         {
-                            sheet.GetRow(i + 1).CreateCell(dataIndex + 1).SetCellType(CellType.String).SetCellValue(exportList[dataIndex].Fault_Y_Datas[i]);
+                            var cell = sheet.GetRow(i + 1).CreateCell(dataIndex + 1);
+                            cell.SetCellType(CellType.String);
+                            cell.SetCellValue(exportList[dataIndex].Fault_Y_Datas[i]);
                         }
                     }
 
@@ -574,7 +595,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                         DateTime startTime = DateTime.MinValue;
                         while ((line = streamReader.ReadLine()) != null)
                         {
-                            var strs = line.Split(",");
+                            var strs = line.Split(',');
                             if(!string.IsNullOrEmpty(strs[0]))
                             {
                                 var time = DateTime.Parse(
@@ -644,7 +665,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                                                     // last one. Duplicate keys throw here, and a decoded
                                                     // value with no matching key throws on the next
                                                     // line.
-                                                    var valueDic = data.ItemList.ToDictionary(key => key.Split("_").First(), key => key.Split("_").Last());
+                                                    var valueDic = data.ItemList.ToDictionary(key => key.Split('_').First(), key => key.Split('_').Last());
                                                     data.Fault_Y_Datas.Add(valueDic[result.ToString()]);
                                                     break;
                                             }
@@ -654,7 +675,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                                         // starting at 08:00, a row stamped 08:04 gives 40. Start
                                         // and end times with equal times of day make the divisor
                                         // zero.
-                                        OperationProgress = ((time.TimeOfDay - StartTime.TimeOfDay)) / (EndTime.TimeOfDay - StartTime.TimeOfDay) * 100;
+                                        OperationProgress = (time.TimeOfDay - StartTime.TimeOfDay).Ticks / (double)(EndTime.TimeOfDay - StartTime.TimeOfDay).Ticks * 100;
                                     }
                                 }
                             }
@@ -687,7 +708,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                     // Line 0 is the header and is skipped.
                     if (i > 0)
                     {
-                        var strs = line.Split(",");
+                        var strs = line.Split(',');
                         var genEventData = new GenEventData();
                         var timeFormat = "yyMMddHHmmss";
                         // The time is stored as yyMMddHHmmss, or as yyMMddHHmm when only 10
@@ -740,7 +761,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                 {
                     if (i > 0)
                     {
-                        var strs = line.Split(",");
+                        var strs = line.Split(',');
                         // The second column names a data file, and ".csv" is appended to it.
                         DataLogFileList.Add(strs[1] + ".csv");
                     }

@@ -16,6 +16,8 @@ using NPOI.SS.UserModel;
 using Prism.Commands;
 using Prism.Mvvm;
 using FileMode = System.IO.FileMode;
+using SaveFileDialog = Microsoft.Win32.SaveFileDialog;
+using MessageBox = HandyControl.Controls.MessageBox;
 
 namespace CALRILIO.ViewModels;
 
@@ -200,8 +202,9 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
                     {
                         // Every cell is written as text from ToString, so times and numbers reach
                         // the sheet already formatted in the current culture.
-                        excelRow.CreateCell(columnIndex).SetCellType(NPOI.SS.UserModel.CellType.String)
-                            .SetCellValue(HisDataTable.Rows[rowIndex][columnIndex].ToString());
+                        var cell = excelRow.CreateCell(columnIndex);
+                        cell.SetCellType(NPOI.SS.UserModel.CellType.String);
+                        cell.SetCellValue(HisDataTable.Rows[rowIndex][columnIndex].ToString());
                     }
                 }
 
@@ -315,12 +318,12 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
 
                 // Out-of-range bytes are clamped into DateTime's accepted ranges rather than
                 // rejected.
-                year = Math.Clamp(year + 2000, 2000, 2099);
-                month = Math.Clamp(month, 1, 12);
-                day = Math.Clamp(day, 1, 31);
-                hour = Math.Clamp(hour, 0, 23);
-                minute = Math.Clamp(minute, 0, 59);
-                second = Math.Clamp(second, 0, 59);
+                year = Math.Min(Math.Max(year + 2000, 2000), 2099);
+                month = Math.Min(Math.Max(month, 1), 12);
+                day = Math.Min(Math.Max(day, 1), 31);
+                hour = Math.Min(Math.Max(hour, 0), 23);
+                minute = Math.Min(Math.Max(minute, 0), 59);
+                second = Math.Min(Math.Max(second, 0), 59);
 
                 // Values of 16 and above are folded down by 16, e.g. 18 becomes 2.
                 if (spn >= 16)
@@ -391,8 +394,8 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
                             // Val items are "code_text" strings, keyed by the text before the
                             // first underscore. Duplicate codes throw here, and a value with no
                             // listed code throws on lookup.
-                            var dicData = data.ItemList.ToDictionary(key => key.Split("_").First(),
-                                key => key.Split("_").Last());
+                            var dicData = data.ItemList.ToDictionary(key => key.Split('_').First(),
+                                key => key.Split('_').Last());
                             rw[data.NodeName] = dicData[value.ToString()];
                             break;
                     }

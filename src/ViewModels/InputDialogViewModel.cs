@@ -4,6 +4,8 @@ using System.Windows.Input;
 using Prism.Commands;
 using Prism.Mvvm;
 using Prism.Services.Dialogs;
+using DialogResult = Prism.Services.Dialogs.DialogResult;
+using MessageBox = System.Windows.MessageBox;
 
 namespace CALRILIO.ViewModels;
 

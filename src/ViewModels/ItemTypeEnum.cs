@@ -18,5 +18,15 @@ public enum ItemTypeEnum
      /// <summary>
      ///  int型
      /// </summary>
-    Val
+    Val,
+
+    /// <summary>
+    /// 地址表解析器的名称：子集 &lt;Item&gt; 为“数值_文本”的 Val 项
+    /// </summary>
+    SingleValue = Val,
+
+    /// <summary>
+    /// 地址表解析器的名称：子集 &lt;Item&gt; 为各位含义的 Bit 项
+    /// </summary>
+    MultipleValue = Bit
 }

@@ -1,12 +1,12 @@
 using CALRILIO.Comm;
 using CALRILIO.Data;
-using CALRILIO.Service;
 using Prism.Commands;
 using Prism.Mvvm;
 
 using System.Collections.Generic;
 using System.Windows;
 using Newtonsoft.Json;
+using Application = System.Windows.Application;
 
 
 namespace CALRILIO.ViewModels;

@@ -7,7 +7,6 @@ using CALRILIO.Scada;
 using CALRILIO.Views;
 using HandyControl.Controls;
 using log4net;
-using ManagedNativeWifi;
 using Newtonsoft.Json.Linq;
 using Prism.Commands;
 using Prism.Common;
@@ -269,7 +268,7 @@ namespace CALRILIO.ViewModels
                 GenModelEnum genModelEnum = GenModelEnum.GP6100;
                 Enum.TryParse(value, out genModelEnum);
                 ConnectionInfo.GenModel = genModelEnum;
-                SetProperty(ref _productModel, Enum.GetName(ConnectionInfo.GenModel));
+                SetProperty(ref _productModel, Enum.GetName(typeof(GenModelEnum), ConnectionInfo.GenModel));
             }
         }
 
@@ -775,7 +774,7 @@ namespace CALRILIO.ViewModels
                         writeLogMissionData["Time"] = DateTime.Now;
                         writeLogMissionData["Data"] = JArray.FromObject(writeData);
                         writeLogMissionData["UserName"] = CommonData.CurrentUser.UserName;
-                        writeLogMissionData["GenModel"] = Enum.GetName(CommonData.ConnectionInfo.GenModel);
+                        writeLogMissionData["GenModel"] = Enum.GetName(typeof(GenModelEnum), CommonData.ConnectionInfo.GenModel);
 
 
 
@@ -1314,7 +1313,7 @@ namespace CALRILIO.ViewModels
                 else
                 {
                     if (MessageBox.Show(LanguageHelper.GetLanguageText("标定文件无控制器信息,当前控制器型号为"
-                        + Enum.GetName(ConnectionInfo.GenModel) + ",请确认标定文件是否为当前控制器所用？")
+                        + Enum.GetName(typeof(GenModelEnum), ConnectionInfo.GenModel) + ",请确认标定文件是否为当前控制器所用？")
                         , "", MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
                     {
                         List<Tuple<string, string>> resultItems = new List<Tuple<string, string>>();
@@ -1326,7 +1325,7 @@ namespace CALRILIO.ViewModels
                             // fields count. The third field is the value, and values are assigned
                             // to _0, _1, … in row order. For example, the rows "a b 12 c" and "d e
                             // 7 f" give _0 = 12 and _1 = 7.
-                            var items = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                            var items = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                             if (items.Length == 4)
                             {
                                 resultItems.Add(new Tuple<string, string>($"_{i}", items[2]));

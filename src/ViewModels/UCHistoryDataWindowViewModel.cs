@@ -18,6 +18,7 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Xml;
+using Application = System.Windows.Application;
 
 namespace CALRILIO.ViewModels
 {

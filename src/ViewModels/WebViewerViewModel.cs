@@ -17,7 +17,6 @@ using PdfiumViewer;
 using Newtonsoft.Json;
 using CALRILIO.Scada.Views;
 using CALRILIO.Scada;
-using Microsoft.Xaml.Behaviors.Core;
 using ToolBar = System.Windows.Controls.ToolBar;
 
 namespace CALRILIO.ViewModels

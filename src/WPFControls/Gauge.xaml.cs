@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Windows.Media.Animation;
+using Brush = System.Windows.Media.Brush;
 
 namespace CALRILIO.WPFControls
 {

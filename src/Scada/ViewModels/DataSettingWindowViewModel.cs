@@ -14,6 +14,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using CALRILIO.Comm;
+using DialogResult = Prism.Services.Dialogs.DialogResult;
 
 namespace CALRILIO.Scada.ViewModels
 {
@@ -604,7 +605,7 @@ namespace CALRILIO.Scada.ViewModels
                         this.ConnectionInfo = CommonData.ConnectionInfo;
                         // GenName is set from the model's enum name, and ExecuteNext merges
                         // entries by GenName.
-                        this.ConnectionInfo.GenName = System.Enum.GetName(this.ConnectionInfo.GenModel);
+                        this.ConnectionInfo.GenName = this.ConnectionInfo.GenModel.ToString();
                         GenConnectionInfoList.Add(CommonData.ConnectionInfo);
                         // In this mode the generator is fixed, so the group list is loaded right
                         // away without waiting for a pick.

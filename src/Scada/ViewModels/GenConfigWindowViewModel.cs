@@ -11,6 +11,7 @@ using Prism.Events;
 using CALRILIO.PubSub;
 using System;
 using System.Windows;
+using Application = System.Windows.Application;
 
 namespace CALRILIO.Scada.ViewModels
 {

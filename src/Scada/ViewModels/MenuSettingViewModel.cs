@@ -10,7 +10,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System;
 using System.Linq;
-using System.Windows;
+using MessageBox = System.Windows.MessageBox;
+using DialogResult = Prism.Services.Dialogs.DialogResult;
 
 namespace CALRILIO.Scada.ViewModels
 {
@@ -115,6 +116,7 @@ namespace CALRILIO.Scada.ViewModels
         private void ExecuteAddMenu()
         {
             CurrentMenuData = new ScadaConfig();
+            OldMenuData = null;
             foreach (GenBindItem item in GenNameList)
             {
                 item.IsChecked = false;
@@ -126,11 +128,14 @@ namespace CALRILIO.Scada.ViewModels
             {
                 ScadaConfig newScadaConfig = new ScadaConfig();
                 newScadaConfig.MenuName = CurrentMenuData.MenuName;
-                newScadaConfig.Layouts = new List<ControlLayout>();
+                // An edited page keeps its controls and is replaced where it stands.
+                newScadaConfig.Layouts = OldMenuData?.Layouts ?? new List<ControlLayout>();
                 newScadaConfig.GenList = new List<string>();
-                if (!ScadaConfigList.Select(config => config.MenuName).ToList().Contains(newScadaConfig.MenuName))
+                if (!ScadaConfigList.Where(config => config != OldMenuData).Select(config => config.MenuName).ToList().Contains(newScadaConfig.MenuName))
                 {
-                    ScadaConfigList.Add(newScadaConfig);
+                    int index = ScadaConfigList.IndexOf(OldMenuData);
+                    if (index < 0) ScadaConfigList.Add(newScadaConfig); else ScadaConfigList[index] = newScadaConfig;
+                    OldMenuData = newScadaConfig;
                 }
                 else
                 {

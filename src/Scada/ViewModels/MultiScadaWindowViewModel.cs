@@ -1,5 +1,4 @@
 using CALRILIO.Comm;
-using HandyControl.Tools.Extension;
 using Prism.Commands;
 using Prism.Mvvm;
 using Prism.Services.Dialogs;
@@ -26,7 +25,7 @@ namespace CALRILIO.Scada.ViewModels
             UnlockCommand = new DelegateCommand(ExecuteUnlock, CanUnlock);
             GenConfigCommand = new DelegateCommand(ExecuteGenConfig, CanGenConfig);
 
-            StartupModeEnum startupModeEnum = Enum.Parse<StartupModeEnum>(AppConfigHelper.GetConfigValue("StartupMode"));
+            StartupModeEnum startupModeEnum = (StartupModeEnum)Enum.Parse(typeof(StartupModeEnum), AppConfigHelper.GetConfigValue("StartupMode"));
             switch (startupModeEnum)
             {
                 case StartupModeEnum.MainWindow:
@@ -100,20 +99,20 @@ namespace CALRILIO.Scada.ViewModels
 
         private void ExecuteSettingStartUpWindow()
         {
-            StartupModeEnum startupModeEnum = Enum.Parse<StartupModeEnum>(AppConfigHelper.GetConfigValue("StartupMode"));
+            StartupModeEnum startupModeEnum = (StartupModeEnum)Enum.Parse(typeof(StartupModeEnum), AppConfigHelper.GetConfigValue("StartupMode"));
             switch (startupModeEnum)
             {
                 case StartupModeEnum.MainWindow:
-                    AppConfigHelper.SetConfigValue("StartupMode", Enum.GetName(StartupModeEnum.MultiScada));
+                    AppConfigHelper.SetConfigValue("StartupMode", StartupModeEnum.MultiScada.ToString());
                     break;
                 case StartupModeEnum.MultiScada:
-                    AppConfigHelper.SetConfigValue("StartupMode", Enum.GetName(StartupModeEnum.MainWindow));
+                    AppConfigHelper.SetConfigValue("StartupMode", StartupModeEnum.MainWindow.ToString());
                     break;
                 case StartupModeEnum.LoginWindow:
-                    AppConfigHelper.SetConfigValue("StartupMode", Enum.GetName(StartupModeEnum.LoginWindow));
+                    AppConfigHelper.SetConfigValue("StartupMode", StartupModeEnum.LoginWindow.ToString());
                     break;
                 default:
-                    AppConfigHelper.SetConfigValue("StartupMode", Enum.GetName(StartupModeEnum.MultiScada));
+                    AppConfigHelper.SetConfigValue("StartupMode", StartupModeEnum.MultiScada.ToString());
                     break;
             }
         }

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System;
 using System.Linq;
-using System.Windows;
+using MessageBox = System.Windows.MessageBox;
 
 namespace CALRILIO.Scada.ViewModels
 {

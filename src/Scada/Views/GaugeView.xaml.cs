@@ -7,9 +7,8 @@ using CALRILIO.Comm;
 using CALRILIO.Views;
 using Prism.Ioc;
 using Prism.Services.Dialogs;
-using static CALRILIO.Comm.GlobalFunction;
 using MenuItem = System.Windows.Controls.MenuItem;
-using static CALRILIO.Comm.GlobalData;
+using Application = System.Windows.Application;
 
 namespace CALRILIO.Scada.Views
 {
@@ -255,7 +254,7 @@ namespace CALRILIO.Scada.Views
                         // The break value is parsed with the current culture, unlike min and max
                         // above.
                         if (!string.IsNullOrEmpty(breakValue)
-                            && decimal.TryParse(breakValue, CultureInfo.CurrentCulture, out decimal bvalue)
+                            && decimal.TryParse(breakValue, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal bvalue)
                             && dic[xitem.nodeName] == bvalue)
                         {
                             // The break value shows as zero and appends the localized suffix to

@@ -105,7 +105,7 @@ namespace CALRILIO.Scada.Views
             // Runs every 10 000 ms; errors in the work are swallowed so one failed read does not
             // stop the schedule.
             this.TaskGuid = this.taskManager.StartTask(TimeSpan.FromMilliseconds(10000),
-                work, true, triggerOnException: null,
+                work, true, onException: null,
             "数据同步任务");
 
         }

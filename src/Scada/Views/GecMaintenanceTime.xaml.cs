@@ -6,7 +6,7 @@ using CALRILIO.FormViewModels;
 using CALRILIO.ViewModels;
 using CALRILIO.Views;
 using System.Windows.Controls;
-using static CALRILIO.Comm.GlobalData;
+using Panel = System.Windows.Controls.Panel;
 
 namespace CALRILIO.Scada.Views
 {

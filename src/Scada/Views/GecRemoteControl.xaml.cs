@@ -5,10 +5,9 @@ using CALRILIO.ViewModels;
 using CALRILIO.Views;
 using Prism.Services.Dialogs;
 using System.Windows.Controls;
-using CALRILIO.Models;
 using HandyControl.Controls;
 using CALRILIO.FormViewModels;
-using static CALRILIO.Comm.GlobalData;
+using Panel = System.Windows.Controls.Panel;
 
 
 namespace CALRILIO.Scada.Views

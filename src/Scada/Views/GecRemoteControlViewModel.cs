@@ -1,6 +1,5 @@
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using CALRILIO.UserLogger;
 using CALRILIO.ViewModels;
 using Prism.Commands;
 using Prism.Ioc;
@@ -17,9 +16,6 @@ using System.Timers;
 using System.Windows;
 using System.Windows.Markup;
 using Application = System.Windows.Application;
-using ControlType = CALRILIO.ViewModels.ControlType;
-using InitMode = CALRILIO.ViewModels.InitMode;
-using LogLevel = CALRILIO.UserLogger.LogLevel;
 using MessageBox = System.Windows.MessageBox;
 using Timer = System.Timers.Timer;
 

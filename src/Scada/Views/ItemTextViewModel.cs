@@ -1,5 +1,4 @@
 using CALRILIO.Comm;
-using CALRILIO.Configs;
 using CALRILIO.PubSub;
 using CALRILIO.ViewModels;
 using CALRILIO.Views;
@@ -128,7 +127,7 @@ namespace CALRILIO.Scada.Views
                                 // Each item has the form "value_text"; the first and last parts
                                 // split on '_' are used, so any middle segments are dropped. A
                                 // repeated value makes ToDictionary throw.
-                                var dic = items.ToDictionary(key => key.Split("_").First(), key => key.Split("_").Last());
+                                var dic = items.ToDictionary(key => key.Split('_').First(), key => key.Split('_').Last());
                                 // The node value is compared by its ToString form, so values that
                                 // print differently never match, for example "1.0" against "1".
                                 if(dic.Keys.Contains(resultDic[config.nodeName].ToString()))

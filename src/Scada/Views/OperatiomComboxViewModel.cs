@@ -111,8 +111,8 @@ namespace CALRILIO.Scada.Views
                         // with no "_" maps to itself, and a duplicate code throws from
                         // ToDictionary.
                         OperationCode_Name_Dic = items.ToDictionary(
-                           key => key.Split("_").First(),
-                           key => key.Split("_").Last()
+                           key => key.Split('_').First(),
+                           key => key.Split('_').Last()
                         );
                     }
                 }

@@ -86,7 +86,7 @@ namespace CALRILIO.Scada.Views
                 _taskManager.PauseAllTasks();
                 // The parameter must match a ControlTypeEnum name exactly, case-sensitive; any
                 // other text throws and nothing is written.
-                var controlType = Enum.Parse<ControlTypeEnum>(str);
+                var controlType = (ControlTypeEnum)Enum.Parse(typeof(ControlTypeEnum), str);
 
                 Dictionary<ConfigItem, decimal> valuePairs2 = new();
 

@@ -46,8 +46,8 @@ namespace CALRILIO.Scada.Views
                                 // Dictionary order matches insertion order here, since nothing is
                                 // removed from it.
                                 Dictionary<string, string> dicttt = items.ToDictionary(
-                                    key => key.Split("_").First(),
-                                    key => key.Split("_").Last()
+                                    key => key.Split('_').First(),
+                                    key => key.Split('_').Last()
                                  );
 
                                 foreach (var kv in dicttt)

@@ -1,6 +1,5 @@
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using CALRILIO.Model;
 using CALRILIO.PubSub;
 using CALRILIO.ViewModels;
 using CALRILIO.Views;

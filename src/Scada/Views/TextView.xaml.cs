@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Prism.Services.Dialogs;
 using CALRILIO.Scada.Views;
+using MenuItem = System.Windows.Controls.MenuItem;
 
 namespace CALRILIO.Scada.Views
 {

@@ -71,7 +71,7 @@ namespace CALRILIO.Scada.Views
         private void ExecuteHistory(ConnectionInfoConfig obj)
         {
             UCHistoryDataWindow ucHistoryDataWindow = new UCHistoryDataWindow();
-            var vm = ucHistoryDataWindow.DataContext as ViewModels.UCHistoryDataWindowViewModel;
+            var vm = ucHistoryDataWindow.DataContext as CALRILIO.ViewModels.UCHistoryDataWindowViewModel;
             vm.SetDisplaySetting(obj);
             ucHistoryDataWindow.ShowDialog();
         }
@@ -126,16 +126,16 @@ namespace CALRILIO.Scada.Views
                     {
                         return;
                     }
-                    List<ViewModels.ConfigItem> configItems = axis.Items.Select(x => x.Config).ToList();
+                    List<CALRILIO.ViewModels.ConfigItem> configItems = axis.Items.Select(x => x.Config).ToList();
                     Dictionary<string, decimal> resultDic = para.ResultDic;
                     foreach (var item in configItems)
                     {
                         string breakValue = item.breakValue;
                         string decPlaces = item.decimalPlaces;
-                        ViewModels.ItemTypeEnum itemType = item.itemType;
+                        CALRILIO.ViewModels.ItemTypeEnum itemType = item.itemType;
                         switch (itemType)
                         {
-                            case ViewModels.ItemTypeEnum.None:
+                            case CALRILIO.ViewModels.ItemTypeEnum.None:
                                 if (!string.IsNullOrEmpty(breakValue))
                                 {
                                     // Compared as text, so breakValue "65535" matches the reading
@@ -163,12 +163,12 @@ namespace CALRILIO.Scada.Views
                                     AxisKeyValueDic[axis.GenName + item.nodeName].Value = resultDic[item.nodeName];
                                 }
                                 break;
-                            case ViewModels.ItemTypeEnum.Val:
+                            case CALRILIO.ViewModels.ItemTypeEnum.Val:
                                 // Entries look like "1_Run", giving key "1" and text "Run". An
                                 // entry without "_" maps to itself. Duplicate keys throw.
                                 Dictionary<string, string> map = (item.items ?? new List<string>()).ToDictionary(
-                                            key => key.Split("_").First(),
-                                            key => key.Split("_").Last()
+                                            key => key.Split('_').First(),
+                                            key => key.Split('_').Last()
                                         );
                                 // Looked up by the decimal's text, so 1 matches "1" but 1.0 does
                                 // not.

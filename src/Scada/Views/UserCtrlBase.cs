@@ -8,6 +8,16 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shapes;
+using UserControl = System.Windows.Controls.UserControl;
+using ContextMenu = System.Windows.Controls.ContextMenu;
+using Point = System.Windows.Point;
+using MouseEventArgs = System.Windows.Input.MouseEventArgs;
+using KeyEventArgs = System.Windows.Input.KeyEventArgs;
+using Control = System.Windows.Controls.Control;
+using MenuItem = System.Windows.Controls.MenuItem;
+using Panel = System.Windows.Controls.Panel;
+using Cursors = System.Windows.Input.Cursors;
+using Brushes = System.Windows.Media.Brushes;
 
 namespace CALRILIO.Scada.Views
 {

@@ -3,6 +3,7 @@ using Prism.Services.Dialogs;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
+using MenuItem = System.Windows.Controls.MenuItem;
 
 namespace CALRILIO.Scada.Views
 {

@@ -4,6 +4,8 @@ using Prism.Services.Dialogs;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
+using Panel = System.Windows.Controls.Panel;
+using ComboBox = System.Windows.Controls.ComboBox;
 
 namespace CALRILIO.Scada.Views
 {
@@ -79,6 +81,18 @@ namespace CALRILIO.Scada.Views
                 }
             });
             base.ShowSettingAndUpdate();
+        }
+
+        /// <summary>
+        /// Only a choice made in the open drop-down writes; a value set by the poll does not.
+        /// </summary>
+        private void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var comboBox = (ComboBox)sender;
+            if (comboBox.IsDropDownOpen)
+            {
+                operatiomComboxViewModel?.SelectionChangedCommand.Execute(comboBox.SelectedValue as string);
+            }
         }
 
         /// <summary>

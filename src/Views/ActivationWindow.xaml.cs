@@ -1,0 +1,15 @@
+using System.Windows;
+
+namespace CALRILIO.Views
+{
+    /// <summary>
+    /// ActivationWindow.xaml 的交互逻辑
+    /// </summary>
+    public partial class ActivationWindow : Window
+    {
+        public ActivationWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml;
+using CALRILIO.Comm;
+using CALRILIO.FormViewModels;
+using CALRILIO.ViewModels;
+using Xunit;
+
+namespace CALRILIO.Tests;
+
+public class FpssTests
+{
+    public static TheoryData<string> Models => new()
+    {
+        "FPSS7920", "FPSS7950", "FPSS7960", "FPSS8907", "FPSS8607_G10", "FPSS8607_G50", "FPSS8607_G50_Q", "FPSS8607_G60", "WHC_FPSS8607_Q", "WHC_FPSS8607_Q_Ru"
+    };
+
+    public static TheoryData<string> Models8607 => new()
+    {
+        "FPSS8607_G10", "FPSS8607_G50", "FPSS8607_G50_Q", "FPSS8607_G60", "WHC_FPSS8607_Q", "WHC_FPSS8607_Q_Ru"
+    };
+
+    static Type ViewModelType(string model) => typeof(VM_BASE).Assembly.GetType("CALRILIO.FormViewModels.VM_" + model, true);
+
+    static List<string> TreeTags(string model)
+    {
+        var doc = new XmlDocument();
+        doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Tree", model + "_tree.xml"));
+        return doc.SelectNodes("/Node//Node").Cast<XmlElement>().Select(e => e.GetAttribute("tag")).ToList();
+    }
+
+    [Theory, MemberData(nameof(Models))]
+    public void AddressListElementsAreTheReactiveDecimalsOfTheViewModel(string model)
+    {
+        var items = ConfigItem.GetAddressList(model);
+        var declared = ViewModelType(model).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+            .Where(p => p.PropertyType == typeof(decimal) && p.CustomAttributes.First().AttributeType.Name == "ReactiveAttribute")
+            .Select(p => p.Name);
+        Assert.Equal(declared.OrderBy(n => n), items.Select(i => i.nodeName).OrderBy(n => n));
+        Assert.All(items, i => Assert.Equal("_" + i.address, i.nodeName));
+        foreach (var item in items.Where(i => i.min != ""))
+        {
+            Assert.InRange(decimal.Parse(item.defaultValue, CultureInfo.InvariantCulture),
+                decimal.Parse(item.min, CultureInfo.InvariantCulture), decimal.Parse(item.max, CultureInfo.InvariantCulture));
+        }
+    }
+
+    [Theory, MemberData(nameof(Models))]
+    public void TreeNamesEveryFormBuiltFromTheViewModel(string model)
+    {
+        var forms = typeof(VM_BASE).Assembly.GetTypes()
+            .Where(t => typeof(Form).IsAssignableFrom(t) && t.GetConstructor(new[] { ViewModelType(model) }) != null)
+            .Select(t => t.FullName);
+        Assert.Equal(forms.OrderBy(n => n), TreeTags(model).OrderBy(n => n));
+    }
+
+    [Theory, MemberData(nameof(Models))]
+    public void TreeFormsOpenOnTheDefaultsOfTheAddressList(string model)
+    {
+        MyConvert.RegisterMyConvert();
+        var errors = new List<string>();
+        var thread = new Thread(() =>
+        {
+            ThreadExceptionEventHandler handler = (s, e) => errors.Add(e.Exception.ToString());
+            Application.ThreadException += handler;
+            try
+            {
+                // As CreateGenTree sets it up, less the constructor, which needs the WPF App.
+                var vm = (IVM)FormatterServices.GetUninitializedObject(ViewModelType(model));
+                vm.Init(model);
+                CommonData.CurrentVM = vm;
+                foreach (var tag in TreeTags(model))
+                {
+                    // As WinFormHostView creates it.
+                    using var form = (Form)typeof(VM_BASE).Assembly.CreateInstance(tag, true, BindingFlags.Default, null, new object[] { CommonData.CurrentVM }, null, null);
+                    LanguageHelper.SetControlLanguageText(form);
+                    form.Show();
+                    Application.DoEvents();
+                    if (!form.Visible) errors.Add(tag);
+                }
+            }
+            catch (Exception e)
+            {
+                errors.Add(e.ToString());
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        Assert.True(thread.Join(120000));
+        Assert.Empty(errors);
+    }
+
+    [Theory]
+    [InlineData("FPSS7920", "_96", "12.5", 125)]
+    [InlineData("FPSS7950", "_56", "50.25", 5025)]
+    [InlineData("FPSS7960", "_1010", "-30", 65506)]
+    [InlineData("FPSS8907", "_2896", "50.5", 5050)]
+    [InlineData("FPSS8607_G10", "_2697", "600.5", 6005)]
+    [InlineData("FPSS8607_G50", "_2951", "1.25", 125)]
+    [InlineData("FPSS8607_G50_Q", "_2942", "7.5", 75)]
+    [InlineData("FPSS8607_G60", "_8", "50", 5000)]
+    [InlineData("WHC_FPSS8607_Q", "_2684", "30.5", 305)]
+    [InlineData("WHC_FPSS8607_Q_Ru", "_1015", "-20", 65516)]
+    public void RegisterValueScalesToTheDeviceAndBack(string model, string node, string value, int raw)
+    {
+        var item = ConfigItem.GetAddressItem(model, node);
+        var number = decimal.Parse(value, CultureInfo.InvariantCulture);
+        Assert.Equal(raw, Utils.WriteExpression(item.xs, number, item.write));
+        Assert.Equal(number, Utils.ReadExpression(item.xs, raw.ToString(), item.read));
+    }
+
+    [Theory, MemberData(nameof(Models8607))]
+    public void EveryModel8607ListHoldsTheRegisterTheWriteJobRandomises(string model)
+    {
+        var item = ConfigItem.GetAddressItem(model, "_2359");
+        Assert.Equal(2359, item.address);
+        Assert.Equal(32767, Utils.WriteExpression(item.xs, 32767m, item.write));
+    }
+}
