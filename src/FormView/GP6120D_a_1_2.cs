@@ -1,7 +1,6 @@
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
 using ReactiveUI;
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,7 +8,7 @@ namespace CALRILIO.FormView
 {
     /// <summary>
     /// OEM settings: the group model that OEM decodes from registers _940 to _952, two characters
-    /// per register, shown read-only and refreshed whenever the view model changes.
+    /// per register, shown read-only.
     /// </summary>
     public class GP6120D_a_1_2 : Form, IViewFor<VM_GP6120D>
     {
@@ -22,14 +21,26 @@ namespace CALRILIO.FormView
             Controls.Add(new Label { Text = "Group model", Location = new Point(20, 23), AutoSize = true });
             Controls.Add(textBox1);
             ViewModel = SubViewModel;
+            // Every register re-decodes the whole group model, so the text follows any of them.
             this.WhenActivated(d =>
             {
-                ShowGroupModel();
-                d(ViewModel.Changed.Subscribe(_ => BeginInvoke(new Action(ShowGroupModel))));
+                d(this.OneWayBind(ViewModel, vm => vm._940, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._941, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._942, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._943, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._944, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._945, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._946, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._947, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._948, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._949, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._950, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._951, v => v.textBox1.Text, _ => GroupModel()));
+                d(this.OneWayBind(ViewModel, vm => vm._952, v => v.textBox1.Text, _ => GroupModel()));
             });
         }
 
-        private void ShowGroupModel()
+        private string GroupModel()
         {
             var oem = new OEM
             {
@@ -38,7 +49,7 @@ namespace CALRILIO.FormView
                 Gm9 = ViewModel._948, Gm10 = ViewModel._949, Gm11 = ViewModel._950, Gm12 = ViewModel._951,
                 Gm13 = ViewModel._952
             };
-            textBox1.Text = oem.buildstring_Groupmodel();
+            return oem.buildstring_Groupmodel();
         }
 
         public VM_GP6120D ViewModel { get; set; }

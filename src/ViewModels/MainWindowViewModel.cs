@@ -778,7 +778,7 @@ namespace CALRILIO.ViewModels
 
 
 
-                        MyWriteLog_Table.Save(writeLogMissionData);
+                        MyWriteLog_Table.Save(writeLogMissionData, 1);
 
                         // After an edited write, only the items just sent are read back, so the
                         // displayed values and the cache reflect the device.

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using CALRILIO.ChartsEntity;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
-using CALRILIO.Properties;
 using CALRILIO.ViewModels;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -73,22 +72,23 @@ public class CoreTests
     [Fact]
     public void RecentFilesPutTheLatestFirstWithoutRepeatsUpToTheCap()
     {
-        var saved = Settings.Default.FilePaths;
+        // Properties.Settings is internal; under Mono a friend assembly cannot be resolved from CALRILIO.exe.
+        var settings = (System.Configuration.ApplicationSettingsBase)typeof(FileHandler).Assembly
+            .GetType("CALRILIO.Properties.Settings").GetProperty("Default").GetValue(null);
+        var saved = settings["FilePaths"];
         try
         {
-            for (int i = 0; i < Settings.Default.FileNember + 2; i++)
+            for (int i = 0; i < (int)settings["FileNember"] + 2; i++)
             {
                 FileHandler.AddRecentFile("f" + i);
             }
             FileHandler.AddRecentFile("f3");
-            var list = Settings.Default.FilePaths.Cast<string>().ToList();
-            Assert.Equal(Settings.Default.FileNember, list.Count);
-            Assert.Equal(new[] { "f3", "f6", "f5", "f4", "f2" }, list);
+            Assert.Equal(new[] { "f3", "f6", "f5", "f4", "f2" }, ((System.Collections.Specialized.StringCollection)settings["FilePaths"]).Cast<string>());
         }
         finally
         {
-            Settings.Default.FilePaths = saved;
-            Settings.Default.Save();
+            settings["FilePaths"] = saved;
+            settings.Save();
         }
     }
 
@@ -104,6 +104,8 @@ public class CoreTests
     [Fact]
     public void ChartEntitiesAreMappedFromTheModelByName()
     {
+        // The profile holds the three curve maps of each model.
+        Assert.Equal(3, MapperHelper.Mapper.ConfigurationProvider.GetAllTypeMaps().Count(m => m.SourceType == typeof(VM_FPSS7920)));
         var vm = (VM_FPSS7920)FormatterServices.GetUninitializedObject(typeof(VM_FPSS7920));
         typeof(VM_FPSS7920).GetProperty("_1003").SetValue(vm, 48m);
         typeof(VM_FPSS7920).GetProperty("_1013").SetValue(vm, 120m);
@@ -183,6 +185,7 @@ public class CoreTests
             "<_3 address=\"3\" itemType=\"None\" min=\"0\" max=\"10\"/>" +
             "</AddressList>");
         var list = ConfigItem.GetAddressList("CoreTestList");
+        File.Delete(Path.Combine(dir, "CoreTestList.xml"));
 
         Assert.Equal(new[] { "_1", "_2", "_3" }, list.Select(i => i.nodeName));
         Assert.Equal(new[] { "0_关闭", "1_开启" }, list[0].items);
