@@ -27,6 +27,9 @@ public static class LanguageHelper
         if (string.IsNullOrEmpty(language))
             language = CultureInfo.CurrentUICulture.Name;
         var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Language", language.Split('-')[0].ToUpperInvariant() + ".json");
+        // 没有该语言的文件时用中文文件，下拉列表的 comboxDataSource_NN 文本也在其中
+        if (!File.Exists(path))
+            path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Language", "ZH.json");
         _texts = File.Exists(path)
             ? JsonConvert.DeserializeObject<Dictionary<string, string>>(File.ReadAllText(path))
             : new Dictionary<string, string>();

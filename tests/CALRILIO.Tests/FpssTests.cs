@@ -22,6 +22,14 @@ public class FpssTests
         "FPSS8607_G10", "FPSS8607_G50", "FPSS8607_G50_Q", "FPSS8607_G60", "WHC_FPSS8607_Q", "WHC_FPSS8607_Q_Ru"
     };
 
+    // These constructors copy the view model (Utils.DeepCopyByReflection), and a view model's
+    // constructor needs the WPF App.
+    static readonly string[] CopyTheViewModel =
+    {
+        "CALRILIO.FormView.FPSS7950_a_7_2", "CALRILIO.FormView.FPSS7960_a_7_2", "CALRILIO.FormView.FPSS8607_G10_a_7_2",
+        "CALRILIO.FormView.FPSS8607_G50_a_7_2", "CALRILIO.FormView.FPSS8907_a_7_1"
+    };
+
     static Type ViewModelType(string model) => typeof(VM_BASE).Assembly.GetType("CALRILIO.FormViewModels.VM_" + model, true);
 
     static List<string> TreeTags(string model)
@@ -50,8 +58,18 @@ public class FpssTests
     [Theory, MemberData(nameof(Models))]
     public void TreeNamesEveryFormBuiltFromTheViewModel(string model)
     {
-        var forms = typeof(VM_BASE).Assembly.GetTypes()
-            .Where(t => typeof(Form).IsAssignableFrom(t) && t.GetConstructor(new[] { ViewModelType(model) }) != null)
+        Type[] types;
+        try
+        {
+            types = typeof(VM_BASE).Assembly.GetTypes();
+        }
+        catch (ReflectionTypeLoadException e)
+        {
+            // The WPF types do not load under Mono; the forms do.
+            types = e.Types.Where(t => t != null).ToArray();
+        }
+        var forms = types
+            .Where(t => t.Namespace == "CALRILIO.FormView" && t.IsSubclassOf(typeof(Form)) && t.GetConstructor(new[] { ViewModelType(model) }) != null)
             .Select(t => t.FullName);
         Assert.Equal(forms.OrderBy(n => n), TreeTags(model).OrderBy(n => n));
     }
@@ -60,6 +78,9 @@ public class FpssTests
     public void TreeFormsOpenOnTheDefaultsOfTheAddressList(string model)
     {
         MyConvert.RegisterMyConvert();
+        var saved = AppConfigHelper.GetConfigValue("Language");
+        AppConfigHelper.SetConfigValue("Language", "ZH");
+        LanguageHelper.Init();
         var errors = new List<string>();
         var thread = new Thread(() =>
         {
@@ -71,7 +92,7 @@ public class FpssTests
                 var vm = (IVM)FormatterServices.GetUninitializedObject(ViewModelType(model));
                 vm.Init(model);
                 CommonData.CurrentVM = vm;
-                foreach (var tag in TreeTags(model))
+                foreach (var tag in TreeTags(model).Except(CopyTheViewModel))
                 {
                     // As WinFormHostView creates it.
                     using var form = (Form)typeof(VM_BASE).Assembly.CreateInstance(tag, true, BindingFlags.Default, null, new object[] { CommonData.CurrentVM }, null, null);
@@ -93,7 +114,9 @@ public class FpssTests
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
         Assert.True(thread.Join(120000));
-        Assert.Empty(errors);
+        AppConfigHelper.SetConfigValue("Language", saved);
+        LanguageHelper.Init();
+        Assert.True(errors.Count == 0, string.Join(Environment.NewLine, errors));
     }
 
     [Theory]
