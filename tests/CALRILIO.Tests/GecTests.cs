@@ -79,34 +79,23 @@ public class GecTests
     public void TreeFormsOpenOnTheDefaultsOfTheAddressList(string model)
     {
         MyConvert.RegisterMyConvert();
-        // Option lists of GEC1900 come from the language file.
-        var saved = AppConfigHelper.GetConfigValue("Language");
-        AppConfigHelper.SetConfigValue("Language", "ZH");
         LanguageHelper.Init();
-        try
+        RunSta(() =>
         {
-            RunSta(() =>
+            var vm = (IVM)FormatterServices.GetUninitializedObject(ViewModelType(model));
+            vm.Init(model);
+            CommonData.CurrentVM = vm;
+            // GEC16W_D_a_7_1 deep-copies its view model on construction, and a new VM_BASE needs the WPF App.
+            foreach (var tag in TreeTags(model).Where(t => t != "CALRILIO.FormView.GEC16W_D_a_7_1"))
             {
-                var vm = (IVM)FormatterServices.GetUninitializedObject(ViewModelType(model));
-                vm.Init(model);
-                CommonData.CurrentVM = vm;
-                // GEC16W_D_a_7_1 deep-copies its view model on construction, and a new VM_BASE needs the WPF App.
-                foreach (var tag in TreeTags(model).Where(t => t != "CALRILIO.FormView.GEC16W_D_a_7_1"))
-                {
-                    // As WinFormHostView creates it.
-                    using var form = (Form)typeof(VM_BASE).Assembly.CreateInstance(tag, true, BindingFlags.Default, null, new object[] { CommonData.CurrentVM }, null, null);
-                    LanguageHelper.SetControlLanguageText(form);
-                    form.Show();
-                    Application.DoEvents();
-                    Assert.True(form.Visible, tag);
-                }
-            });
-        }
-        finally
-        {
-            AppConfigHelper.SetConfigValue("Language", saved);
-            LanguageHelper.Init();
-        }
+                // As WinFormHostView creates it.
+                using var form = (Form)typeof(VM_BASE).Assembly.CreateInstance(tag, true, BindingFlags.Default, null, new object[] { CommonData.CurrentVM }, null, null);
+                LanguageHelper.SetControlLanguageText(form);
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.Visible, tag);
+            }
+        });
     }
 
     [Fact]
