@@ -155,6 +155,19 @@ public class ScadaTests
     }
 
     [Fact]
+    public void PointPickerGroupsTheDisplayPointsOfAShippedAddressList()
+    {
+        var vm = new DataSettingWindowViewModel();
+        vm.OnDialogOpened(new DialogParameters { { "ControlType", ScadaControlTypeEnum.GaugeView } });
+        vm.ConnectionInfo = new ConnectionInfo { GenModel = GenModelEnum.GEC3805 };
+        // The group list itself (NextCommand "0") shares a method with App.Current, which Mono cannot load.
+        vm.SeletedGroup = new KeyValuePair<string, string>("1", "稳定性/调速率");
+
+        Assert.Equal(new[] { "_632", "_633", "_634", "_635", "_636", "_637", "_638" }, vm.AddressList.Select(a => a.NodeName));
+        Assert.All(vm.AddressList, a => Assert.True(a.Config.function == "03" && a.AddressName != "" && a.Config.groupName != ""));
+    }
+
+    [Fact]
     public void PointPickerSubmitsItsEntriesOnlyWhileItHasSome()
     {
         var entry = new ConnectionInfo { GenName = "G1", Items = new ObservableCollection<AddressItem> { new AddressItem("Speed", "_1", null) } };
