@@ -42,7 +42,7 @@ namespace AutoUpdater
             }
             catch
             {
-                // 离线或更新信息无效时不提示
+                // Offline or invalid update information: no message
             }
         }
 

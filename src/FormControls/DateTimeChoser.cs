@@ -1,7 +1,8 @@
 namespace CALRILIO.FormControls;
 
 /// <summary>
-/// MySimpleDateTimePicker 的弹出框：在控件下方选择日期时间，确定后写回控件，失去焦点即关闭
+/// Pop-up of MySimpleDateTimePicker: picks a date and time below the control, writes it back on
+/// OK and closes when it loses focus.
 /// </summary>
 public class DateTimeChoser : Form
 {
