@@ -77,6 +77,8 @@ namespace CALRILIO
                     else
                     {
                         Shutdown();
+                        // A closed window cannot be shown again, so no shell is handed back.
+                        window = null;
                     }
 
                     break;
