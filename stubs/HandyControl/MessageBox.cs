@@ -1,12 +1,8 @@
-// Stand-in for HandyControl's MessageBox (HandyControl.Controls): static Show/Error/Success/Warning/Info over
+// Stand-in for HandyControl's MessageBox (HandyControl.Controls): static Show/Error/Success/Warning over
 // WPF's own MessageBox, each call marshalled to the UI dispatcher so worker threads may call it.
 // Written from the callers in src/.
 using System.Windows;
-using System.Windows.Markup;
 using HandyControl.Data;
-
-[assembly: XmlnsDefinition("https://handyorg.github.io/handycontrol", "HandyControl.Controls")]
-[assembly: XmlnsPrefix("https://handyorg.github.io/handycontrol", "hc")]
 
 namespace HandyControl.Controls
 {
@@ -24,9 +20,6 @@ namespace HandyControl.Controls
 
         public static MessageBoxResult Warning(string messageBoxText, string caption = null) =>
             Show(new MessageBoxInfo(messageBoxText, caption ?? "Warning", MessageBoxButton.OK, MessageBoxImage.Warning, MessageBoxResult.OK));
-
-        public static MessageBoxResult Info(string messageBoxText, string caption = null) =>
-            Show(new MessageBoxInfo(messageBoxText, caption ?? "Info", MessageBoxButton.OK, MessageBoxImage.Information, MessageBoxResult.OK));
 
         static MessageBoxResult Show(MessageBoxInfo info) => Application.Current.Dispatcher.Invoke(() =>
         {

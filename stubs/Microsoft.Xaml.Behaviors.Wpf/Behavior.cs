@@ -8,7 +8,6 @@ using System.Windows.Markup;
 using System.Windows.Media.Animation;
 
 [assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors")]
-[assembly: XmlnsPrefix("http://schemas.microsoft.com/xaml/behaviors", "i")]
 
 namespace Microsoft.Xaml.Behaviors
 {

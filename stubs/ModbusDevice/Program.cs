@@ -3,9 +3,9 @@
 // every connection and by every slave id, which the answer echoes).
 //   ModbusDevice.exe <port> rtu   RTU frames (CRC-16) over TCP, as a serial-to-Ethernet gateway
 //   ModbusDevice.exe <port> tcp   Modbus TCP (MBAP header)
-// Functions: 01 read coils, 03 read holding registers, 04 read input registers, 05 write single coil,
-// 06 write single register, 15 write multiple coils, 16 write multiple registers. Other functions,
-// addresses past the table and quantities out of range get an exception response.
+// Functions: 01 read coils, 03 read holding registers, 04 read input registers, 15 write multiple coils,
+// 16 write multiple registers. Other functions, addresses past the table and quantities out of range
+// get an exception response.
 using System.Net;
 using System.Net.Sockets;
 
@@ -99,13 +99,6 @@ internal static class Program
                     ushort[] table = function == 3 ? HoldingRegisters : InputRegisters;
                     return new[] { function, (byte)(value * 2) }
                         .Concat(table.Skip(start).Take(value).SelectMany(v => new[] { (byte)(v >> 8), (byte)v })).ToArray();
-                case 5:
-                    if (value != 0 && value != 0xFF00) return Error(function, 3);
-                    Coils[start] = value == 0xFF00;
-                    return pdu.Take(5).ToArray();
-                case 6:
-                    HoldingRegisters[start] = (ushort)value;
-                    return pdu.Take(5).ToArray();
                 case 15:
                     if (value < 1 || value > 1968 || pdu[5] != (value + 7) / 8) return Error(function, 3);
                     if (start + value > Coils.Length) return Error(function, 2);

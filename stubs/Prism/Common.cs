@@ -1,7 +1,6 @@
 // Stand-in for Prism.Core / Prism.Wpf common parts: the parameter list shared by navigation and dialogs,
 // the view/view-model helpers, and the AddRange extension on Collection<T>. Written from the callers in src/.
 using System.Collections;
-using System.Globalization;
 using System.Windows;
 using Prism.Mvvm;
 
@@ -15,20 +14,8 @@ namespace Prism.Common
 
         public bool ContainsKey(string key) => _entries.Any(e => e.Key == key);
 
-        /// <summary>The first value under the key, converted to T; default(T) when the key is absent.</summary>
-        public T GetValue<T>(string key)
-        {
-            foreach (var entry in _entries)
-            {
-                if (entry.Key != key) continue;
-                if (entry.Value is T value) return value;
-                if (entry.Value == null) return default;
-                var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-                return (T)(type.IsEnum ? Enum.Parse(type, entry.Value.ToString())
-                    : Convert.ChangeType(entry.Value, type, CultureInfo.InvariantCulture));
-            }
-            return default;
-        }
+        /// <summary>The first value under the key; default(T) when the key is absent.</summary>
+        public T GetValue<T>(string key) => _entries.Where(e => e.Key == key).Select(e => (T)e.Value).FirstOrDefault();
 
         public IEnumerator<KeyValuePair<string, object>> GetEnumerator() => _entries.GetEnumerator();
 

@@ -8,12 +8,10 @@ using Prism.Ioc;
 
 namespace Prism.Services.Dialogs
 {
-    public enum ButtonResult { None = 0, OK = 1, Cancel = 2, Abort = 3, Retry = 4, Ignore = 5, Yes = 6, No = 7 }
+    public enum ButtonResult { None = 0, OK = 1, Cancel = 2 }
 
     public interface IDialogParameters
     {
-        void Add(string key, object value);
-
         bool ContainsKey(string key);
 
         T GetValue<T>(string key);
@@ -48,8 +46,6 @@ namespace Prism.Services.Dialogs
     /// <summary>The view model of a dialog.</summary>
     public interface IDialogAware
     {
-        string Title { get; }
-
         event Action<IDialogResult> RequestClose;
 
         bool CanCloseDialog();
@@ -68,19 +64,13 @@ namespace Prism.Services.Dialogs
 
         object DataContext { get; set; }
 
-        Style Style { get; set; }
-
         IDialogResult Result { get; set; }
-
-        event RoutedEventHandler Loaded;
 
         event EventHandler Closed;
 
         event CancelEventHandler Closing;
 
         void Close();
-
-        void Show();
 
         bool? ShowDialog();
     }

@@ -41,7 +41,6 @@ namespace Prism
 
         protected virtual void RegisterRequiredTypes(IContainerRegistry containerRegistry)
         {
-            containerRegistry.RegisterInstance(typeof(IContainerExtension), _containerExtension);
             containerRegistry.RegisterInstance(typeof(IContainerProvider), _containerExtension);
             containerRegistry.RegisterSingleton(typeof(IEventAggregator), typeof(EventAggregator));
             containerRegistry.RegisterSingleton(typeof(IRegionManager), typeof(RegionManager));

@@ -9,14 +9,7 @@ using Prism.Navigation;
 
 namespace Prism.Navigation
 {
-    public interface INavigationParameters
-    {
-        void Add(string key, object value);
-
-        bool ContainsKey(string key);
-
-        T GetValue<T>(string key);
-    }
+    public interface INavigationParameters { }
 }
 
 namespace Prism.Regions
