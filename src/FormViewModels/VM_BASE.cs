@@ -1032,7 +1032,7 @@ namespace CALRILIO.FormViewModels
             //寄存器和线圈分别保存于字典，统一合批写入
             Dictionary<int, ushort> registerDataDic = new Dictionary<int, ushort>();
             Dictionary<int, ushort> coilDataDic = new Dictionary<int, ushort>();
-            foreach (KeyValuePair<ConfigItem, decimal> kv in writeDic)
+            foreach (KeyValuePair<ConfigItem, decimal> kv in writeDic.ToList())
             {
                 decimal value = decimal.Parse(kv.Value.ToString(), CultureInfo.InvariantCulture);
                 {

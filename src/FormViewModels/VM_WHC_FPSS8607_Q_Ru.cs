@@ -248,15 +248,3 @@ namespace CALRILIO.FormViewModels
         }
     }
 }
-
-namespace CALRILIO.Enums
-{
-    public static class Enum_Common
-    {
-        public enum Enum_CommunicationType
-        {
-            ComPort,
-            Socket
-        }
-    }
-}

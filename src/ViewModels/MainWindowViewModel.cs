@@ -1389,7 +1389,7 @@ namespace CALRILIO.ViewModels
                         // line break does not produce an empty row.
                         for (int i = 1; i < lines.Length; i++)
                         {
-                            var items = lines[i].Split(',');
+                            var items = lines[i].Split(new[] { ',' }, 2);
                             resultItems.Add(new Tuple<string, string>(items[0], items[1]));
                         }
 

@@ -264,9 +264,10 @@ namespace CALRILIO.ViewModels
         {
             // Each record's stored UserName is used as the lookup key in the user table. When a
             // match is found, it is replaced by the UserName inside that row's "Data" JSON.
-            // Records without a match keep their stored value.
+            // Records without a match, or without a UserName, keep their stored value.
             foreach (WriteMissionData writeMissionData in OperationItems)
             {
+                if (writeMissionData.UserName is null) continue;
                 Dictionary<string, string> keyValuePairs = new Dictionary<string, string>();
                 keyValuePairs.Add("UserName", writeMissionData.UserName);
                 UserDataMissionData userData = UserDataTable.GetByJsonField<UserDataMissionData>(keyValuePairs);

@@ -1,4 +1,12 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
 using CALRILIO.Comm;
+using CALRILIO.FormViewModels;
+using CALRILIO.ViewModels;
+using Modbus.Device;
+using Prism.Events;
 using Xunit;
 
 namespace CALRILIO.Tests;
@@ -35,6 +43,71 @@ public class CommTests
         Assert.Equal(7, Utils.WriteExpression("", 7m, ""));
         Assert.Throws<OverflowException>(() => Utils.WriteExpression("", 70000m, ""));
         Assert.ThrowsAny<Exception>(() => Utils.ReadExpression("", "5", "X+"));
+    }
+
+    /// <summary>
+    /// Starts the device stand-in on a free loopback port and returns a client connected to it.
+    /// </summary>
+    private static TcpClient StartDevice(string framing)
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        var main = Assembly.Load("ModbusDevice").EntryPoint;
+        new Thread(() => main.Invoke(null, new object[] { new[] { port.ToString(), framing } })) { IsBackground = true }.Start();
+        for (int tries = 0; ; tries++)
+        {
+            try { return new TcpClient("127.0.0.1", port); }
+            catch (SocketException) when (tries < 50) { Thread.Sleep(100); }
+        }
+    }
+
+    // Under Mono VM_BASE's constructor and the write wrappers' catch blocks reach WPF types, so the
+    // connection that CommonRead/CommonWrite would build is made here, its fields set by reflection.
+    private static VM_BASE Connection(TcpClient client, ModbusMaster master)
+    {
+        var vm = (VM_BASE)FormatterServices.GetUninitializedObject(typeof(VM_BASE));
+        var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(VM_BASE).GetField("_syncObj", flags).SetValue(vm, new object());
+        typeof(VM_BASE).GetField("_eventAggregator", flags).SetValue(vm, new EventAggregator());
+        typeof(VM_BASE).GetProperty("MyTcpClient", flags).SetValue(vm, client);
+        typeof(VM_BASE).GetProperty("MyModbusMaster", flags).SetValue(vm, master);
+        return vm;
+    }
+
+    [Fact]
+    public void ReadReturnsTheDeviceRegistersScaledByXs()
+    {
+        using var client = StartDevice("rtu");
+        var info = new ConnectionInfo { ProtocolType = ProtocolTypeEnum.Modbus_RTU_TCP, IP = "127.0.0.1", Port = (ushort)((IPEndPoint)client.Client.RemoteEndPoint).Port, SlaveID = 1 };
+        var master = ModbusSerialMaster.CreateRtu(client);
+        VM_BASE.ConnectionManagers[info.IP + info.Port] = Connection(client, master);
+        master.WriteMultipleRegisters(1, 46, new ushort[] { 7 });
+        master.WriteMultipleRegisters(1, 96, new ushort[] { 125 });
+
+        var list = ConfigItem.GetAddressList("FPSS7920");
+        var values = VM_BASE.CommonRead(list, info);
+        Assert.Equal(list.Count, values.Count);
+        Assert.Equal(7m, values["_46"]);
+        Assert.Equal(12.5m, values["_96"]);
+    }
+
+    [Fact]
+    public void WriteSendsValuesWithoutRangeAsTheyAreAndClampsOutOfRangeValues()
+    {
+        using var client = StartDevice("tcp");
+        var master = ModbusIpMaster.CreateIp(client);
+        var writeDic = new Dictionary<ConfigItem, decimal>
+        {
+            [ConfigItem.GetAddressItem("GEC4500", "_588")] = 7,
+            [ConfigItem.GetAddressItem("GEC4500", "_476")] = 999,
+        };
+        typeof(VM_BASE).GetMethod("ModbusWrite", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(Connection(client, master), new object[] { writeDic, (byte)1, false });
+
+        Assert.Equal(new ushort[] { 7 }, master.ReadHoldingRegisters(1, 588, 1));
+        Assert.Equal(new ushort[] { 400 }, master.ReadHoldingRegisters(1, 476, 1));
     }
 
     [Fact]

@@ -73,18 +73,21 @@ public class ShellTests
     [Fact]
     public void OperationLogListsTodaysWritesWithTheirData()
     {
-        var entry = new WriteLogMissionData();
-        entry["Time"] = DateTime.Now.AddSeconds(-1);
-        entry["Data"] = JArray.FromObject(new List<WriteData> { new() { TagName = "_2359", Value = 7 } });
-        entry["UserName"] = "admin";
         string model = Guid.NewGuid().ToString();
-        entry["GenModel"] = model;
-        new WriteLog_Table().Save(entry, 1);
+        // A write made without logging in stores no user name.
+        foreach (string user in new[] { "admin", null })
+        {
+            var entry = new WriteLogMissionData();
+            entry["Time"] = DateTime.Now.AddSeconds(-1);
+            entry["Data"] = JArray.FromObject(new List<WriteData> { new() { TagName = "_2359", Value = 7 } });
+            entry["UserName"] = user;
+            entry["GenModel"] = model;
+            new WriteLog_Table().Save(entry, 1);
+        }
 
-        var item = Assert.Single(new OperationLogWindowViewModel().OperationItems, i => i.GenModel == model);
-        Assert.Equal("admin", item.UserName);
-        Assert.Equal("_2359", item.Data[0].TagName);
-        Assert.Equal(7, item.Data[0].Value);
+        var items = new OperationLogWindowViewModel().OperationItems.Where(i => i.GenModel == model).ToList();
+        Assert.Equal(new[] { null, "admin" }, items.Select(i => i.UserName).OrderBy(n => n));
+        Assert.All(items, item => Assert.Equal(new WriteData { TagName = "_2359", Value = 7 }, Assert.Single(item.Data)));
     }
 
     [Fact]
