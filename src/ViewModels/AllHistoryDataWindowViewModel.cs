@@ -459,13 +459,12 @@ namespace CALRILIO.ViewModels
 
             // Results are rebuilt on each filter, with one table per selected unit, in list order.
             SheetCollection.Clear();
-            // Maps a bit-coded node name to its flag names. It is declared outside the unit loop,
-            // so it is shared by every unit in this filter run.
-            Dictionary<string, List<string>> bitNameDic = new Dictionary<string, List<string>>();
             foreach (GenConnectionInfo genConnectionInfo in GenConnectionInfoList)
             {
                 if (genConnectionInfo.IsSelected == true)
                 {
+                    // Maps a bit-coded node name to its flag names, one map per unit.
+                    Dictionary<string, List<string>> bitNameDic = new Dictionary<string, List<string>>();
                     DataTable table = new DataTable(genConnectionInfo.GenName);
                     // Column 0 is always Time. The chart code relies on this and starts reading
                     // values at column 1.
@@ -502,9 +501,8 @@ namespace CALRILIO.ViewModels
                     {
                         { "GenName", genConnectionInfo.GenName }
                     };
-                    // The time range is passed as OLE Automation dates, the same encoding the
-                    // chart uses for its X axis.
-                    List<SensorMissionData> sensorRtMissionDataList = RealDataSensorTable.QueryByTime<SensorMissionData>(dic, StartTime.ToOADate(), EndTime.ToOADate());
+                    // The chosen day's table is queried, within the time range on that day.
+                    List<SensorMissionData> sensorRtMissionDataList = RealDataSensorTable.QueryByDay<SensorMissionData>(dic, StartTime, EndTime);
                     foreach (var item in sensorRtMissionDataList)
                     {
                         DeviceDataPackage deviceDataPackage = JsonConvert.DeserializeObject<DeviceDataPackage>(item.ToString());
@@ -566,8 +564,7 @@ namespace CALRILIO.ViewModels
                         }
                     }
                     // Columns are renamed to address name plus unit, for example "Speed" and "rpm"
-                    // become "Speedrpm". Lookups by node name no longer work on this table after
-                    // this step.
+                    // become "Speedrpm"; the chart finds each column's config item by that name.
                     foreach (DataColumn column in table.Columns)
                     {
                         var matchingItem = AddressList.FirstOrDefault(a => a.NodeName == column.ColumnName);
@@ -697,25 +694,20 @@ namespace CALRILIO.ViewModels
                 List<double[]> yDatas = new List<double[]>();
                 List<string> chartNames = new List<string>();
 
-                // Node names of the signals that are currently selected. These may differ from the
-                // selection used when the table was filtered.
+                // The signals that are currently selected. These may differ from the selection
+                // used when the table was filtered.
                 var selectedAddressList = AddressList
                      .Where(x => x.IsSelected == true)
-                     .Select(x => x.NodeName)
                      .ToList();
 
                 // Starts at 1 to skip the Time column.
                 for (int i = 1; i < dataTableSelected.Columns.Count; i++)
                 {
                     var columnName = dataTableSelected.Columns[i].ColumnName;
-                    // A column is kept only if its name contains some selected node name.
-                    // Otherwise it is not plotted.
-                    if (string.IsNullOrEmpty(selectedAddressList.Find(x => columnName.Contains(x))))
-                        continue;
                     List<double> yData = new List<double>();
-                    // The unit's model is read from GenConnectionInfoList at the same index as the
-                    // tab. Columns with no matching config item are left out of the chart.
-                    ConfigItem config = ConfigItem.GetAddressItem(GenConnectionInfoList[SheetCollectionTabIndex].GenModel.ToString(), columnName.ToString());
+                    // A column is plotted only if it is named after a selected signal's address
+                    // name plus unit, as the filter names it.
+                    ConfigItem config = selectedAddressList.Find(x => x.Config.addressName + x.Config.unit == columnName)?.Config;
                     if (config != null)
                     {
                         chartNames.Add(LanguageHelper.GetLanguageText(config.addressName));

@@ -32,7 +32,11 @@ namespace CALRILIO.ViewModels
         public void ReadXml(XmlReader reader)
         {
 
+            // An empty <AddressList /> has no end tag for the loop below, so it reads as an empty
+            // list.
+            bool isEmpty = reader.IsEmptyElement;
             reader.ReadStartElement("AddressList");
+            if (isEmpty) return;
 
             while (reader.NodeType != XmlNodeType.EndElement)
             {

@@ -162,9 +162,8 @@ public class Data8607AnalysisWindowViewModel : BindableBase
         // groups. It must run before the event log is read, because fault texts are looked up in
         // EventGroupList.
         GenModel = GenModelEnum.WHC_FPSS8607_Q;
-        // StartTime is set after the PropertyChanged handler is attached, but EndTime is not
-        // recalculated here. TimeInterval was already set to Ten before the handler existed, so
-        // EndTime keeps its default until the interval is changed.
+        // StartTime is set after the PropertyChanged handler is attached, so EndTime is computed
+        // from it with the interval set above.
         StartTime = DateTime.Now - new TimeSpan(0, 15, 0);
 
         UsbObserver = new UsbObserverBase();
@@ -212,8 +211,8 @@ public class Data8607AnalysisWindowViewModel : BindableBase
             case "GenModel":
                 GenModelPropertyChanged();
                 break;
-            // EndTime is recomputed only when the interval changes, not when StartTime changes. A
-            // new StartTime with the same interval keeps the old EndTime.
+            // EndTime is recomputed when the interval or StartTime changes.
+            case "StartTime":
             case "TimeInterval":
                 TimeIntervalEnum timeInterval = TimeInterval;
                 switch (timeInterval)

@@ -508,7 +508,8 @@ namespace CALRILIO.ViewModels
             keyValuePairs.Add("GenName", CurrentGenConnectionInfo.GenName);
             List<SensorMissionData> rawHisRes = [];
 
-            rawHisRes = RealDataSensorTable.QueryByTime<SensorMissionData>(keyValuePairs, StartTime.ToOADate(), EndTime.ToOADate());
+            // The chosen day's table is queried, within the time range on that day.
+            rawHisRes = RealDataSensorTable.QueryByDay<SensorMissionData>(keyValuePairs, StartTime, EndTime);
 
             if (rawHisRes != null && rawHisRes.Any())
             {

@@ -119,5 +119,33 @@ public class ShellTests
         Assert.Equal("Mode", Cell(1, "addressName"));
         Assert.Equal("0_Off" + Environment.NewLine + "1_On", Cell(1, "items"));
         Assert.Equal("V", Cell(2, "unit"));
+
+        // A list saved empty reads back as an empty list.
+        vm.ExportToXml(new AddressConfigList(), saved);
+        Assert.Empty(Read(saved).ConfigItems);
+    }
+
+    [Fact]
+    public void AnalysisEndTimeFollowsStartTimeAndHistoryChartFindsTheFilteredColumns()
+    {
+        // The 8607 window's constructor needs WPF: its PropertyChanged handler is attached here as the constructor does.
+        var analysis = (Data8607AnalysisWindowViewModel)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Data8607AnalysisWindowViewModel));
+        analysis.PropertyChanged += (System.ComponentModel.PropertyChangedEventHandler)Delegate.CreateDelegate(
+            typeof(System.ComponentModel.PropertyChangedEventHandler), analysis, "DataAnalysisWindowViewModel_PropertyChanged");
+        analysis.TimeInterval = TimeIntervalEnum.Fifteen;
+        analysis.StartTime = new DateTime(2026, 1, 2, 8, 0, 0);
+        Assert.Equal(new DateTime(2026, 1, 2, 8, 15, 0), analysis.EndTime);
+
+        // The filter (WPF) names each column address name + unit; the chart finds the config item again by that name.
+        var history = new AllHistoryDataWindowViewModel { GenModel = GenModelEnum.GEC3805 };
+        var item = history.AddressList.First(a => a.Config.itemType == ItemTypeEnum.None);
+        item.IsSelected = true;
+        var table = new System.Data.DataTable("G1");
+        table.Columns.Add("Time", typeof(DateTime));
+        table.Columns.Add(item.Config.addressName + item.Config.unit);
+        table.Rows.Add(DateTime.Now, "5");
+        history.SheetCollection.Add(table);
+        typeof(AllHistoryDataWindowViewModel).GetMethod("ConvertDataTableToChartData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(history, null);
+        Assert.Equal(new[] { 5.0 }, Assert.Single(history.MultiAxisYDatas));
     }
 }
