@@ -102,6 +102,7 @@ namespace CALRILIO
             containerRegistry.RegisterForNavigation<ScadaView>();
             containerRegistry.RegisterForNavigation<ExtendedModel>();
             containerRegistry.RegisterForNavigation<WinFormHostView>();
+            containerRegistry.RegisterForNavigation<IOTC310>();
         }
 
         protected override void ConfigureViewModelLocator()

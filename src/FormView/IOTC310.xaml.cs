@@ -1,4 +1,5 @@
 using CALRILIO.Attributes;
+using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
 using CALRILIO.ViewModels;
 using System.IO.Ports;
@@ -15,12 +16,13 @@ namespace CALRILIO.FormView
     public partial class IOTC310 : UserControl
     {
         /// <summary>
-        /// The form is tied to the "IOTC310" key through FormAttribute; the code behind only builds
-        /// the XAML and holds no logic.
+        /// The tree opens this page through the wpfHost region, which keeps the view, so each time
+        /// it is shown it takes the model's view model, as the tree's forms do.
         /// </summary>
         public IOTC310()
         {
             InitializeComponent();
+            Loaded += (s, e) => DataContext = CommonData.CurrentVM;
         }
     }
 }

@@ -11,6 +11,10 @@ namespace CALRILIO.FormViewModels
         {
         }
 
+        [Reactive] public decimal _51 { get; set; }
+        [Reactive] public decimal _70 { get; set; }
+        [Reactive] public decimal _71 { get; set; }
+        [Reactive] public decimal _72 { get; set; }
         [Reactive] public decimal _434 { get; set; }
         [Reactive] public decimal _435 { get; set; }
         [Reactive] public decimal _464 { get; set; }
@@ -21,6 +25,11 @@ namespace CALRILIO.FormViewModels
         [Reactive] public decimal _499 { get; set; }
         [Reactive] public decimal _500 { get; set; }
         [Reactive] public decimal _501 { get; set; }
+        [Reactive] public decimal _530 { get; set; }
+        [Reactive] public decimal _532 { get; set; }
+        [Reactive] public decimal _552 { get; set; }
+        [Reactive] public decimal _553 { get; set; }
+        [Reactive] public decimal _554 { get; set; }
         [Reactive] public decimal _588 { get; set; }
         [Reactive] public decimal _589 { get; set; }
         [Reactive] public decimal _590 { get; set; }
@@ -69,6 +78,8 @@ namespace CALRILIO.FormViewModels
         [Reactive] public decimal _633 { get; set; }
         [Reactive] public decimal _634 { get; set; }
         [Reactive] public decimal _635 { get; set; }
+        [Reactive] public decimal _636 { get; set; }
+        [Reactive] public decimal _637 { get; set; }
         [Reactive] public decimal _940 { get; set; }
         [Reactive] public decimal _941 { get; set; }
         [Reactive] public decimal _942 { get; set; }

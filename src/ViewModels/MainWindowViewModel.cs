@@ -1153,6 +1153,11 @@ namespace CALRILIO.ViewModels
                 _regionManager.RequestNavigate("wpfHost", "ExtendedModel");
                 return;
             }
+            else if (stringFormName.Contains("FormView.IOTC310"))
+            {
+                _regionManager.RequestNavigate("wpfHost", "IOTC310");
+                return;
+            }
             else
             {
                 //判断是否来自配置文件的窗口
@@ -1220,14 +1225,14 @@ namespace CALRILIO.ViewModels
             System.Threading.Tasks.Task.Run(new Action(() =>
             {
                 var filePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "\\Config\\Adress\\" + ivm.productModel + ".xml";
-                var path = "/AddressList";
 
                 var xmlDoc = new XmlDocument();
                 using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     xmlDoc.Load(fs);
                 }
-                XmlNode xRoot = xmlDoc.SelectSingleNode(path);
+                // The root is <AddressList>, or <IOTC310> in the list VM_IOTC310 reads itself.
+                XmlNode xRoot = xmlDoc.DocumentElement;
 
                 var warningList = new List<string>();
                 foreach (XmlNode node in xRoot.ChildNodes)
@@ -1249,6 +1254,12 @@ namespace CALRILIO.ViewModels
                         // occurrence.
                         if (b.Any(it => it.Item1 == nodeName))
                         {
+                            // VM_IOTC310's properties are text, and its list has no range.
+                            if (propInfo.PropertyType == typeof(string))
+                            {
+                                propInfo.SetValue(ivm, b.Find(it => it.Item1 == nodeName).Item2);
+                                continue;
+                            }
                             var value = decimal.Parse(b.Find(it => it.Item1 == nodeName).Item2, CultureInfo.CurrentCulture);
                             // The range is enforced only when min, max and defaultValue are all
                             // given. Otherwise the file value is applied unchecked.

@@ -137,6 +137,7 @@ public class ScadaTests
                 [ScadaControlTypeEnum.GaugeView] = new[] { "_1" },
                 [ScadaControlTypeEnum.ItemTextView] = new[] { "_3" },
                 [ScadaControlTypeEnum.StatusSwith] = new[] { "_4" },
+                [ScadaControlTypeEnum.OperatiomComboxView] = new[] { "_4" },
                 [ScadaControlTypeEnum.RemoteControl] = new[] { "_1946" },
             };
             foreach (var kind in expected)
@@ -152,19 +153,40 @@ public class ScadaTests
         {
             File.Delete(xml);
         }
-    }
 
-    [Fact]
-    public void PointPickerGroupsTheDisplayPointsOfAShippedAddressList()
-    {
-        var vm = new DataSettingWindowViewModel();
-        vm.OnDialogOpened(new DialogParameters { { "ControlType", ScadaControlTypeEnum.GaugeView } });
-        vm.ConnectionInfo = new ConnectionInfo { GenModel = GenModelEnum.GEC3805 };
-        // The group list itself (NextCommand "0") shares a method with App.Current, which Mono cannot load.
-        vm.SeletedGroup = new KeyValuePair<string, string>("1", "稳定性/调速率");
-
-        Assert.Equal(new[] { "_632", "_633", "_634", "_635", "_636", "_637", "_638" }, vm.AddressList.Select(a => a.NodeName));
-        Assert.All(vm.AddressList, a => Assert.True(a.Config.function == "03" && a.AddressName != "" && a.Config.groupName != ""));
+        // Over every shipped list in the picker's shape, each group in turn (the group list itself, NextCommand
+        // "0", shares a method with App.Current, which Mono cannot load).
+        var offered = new List<(string Model, ScadaControlTypeEnum Kind, AddressItem Point)>();
+        var kinds = new[] { ScadaControlTypeEnum.TextView, ScadaControlTypeEnum.GaugeView, ScadaControlTypeEnum.Gram, ScadaControlTypeEnum.MyBar,
+            ScadaControlTypeEnum.ItemTextView, ScadaControlTypeEnum.GecRemoteControl, ScadaControlTypeEnum.GecMaintenanceTime };
+        foreach (var file in Directory.GetFiles(Path.GetDirectoryName(xml), "*.xml").Where(f => XDocument.Load(f).Root.Name == "AddressList"))
+        {
+            var model = Path.GetFileNameWithoutExtension(file);
+            foreach (var group in CALRILIO.ViewModels.ConfigItem.GetAddressList(model).Select(i => i.groupID).Where(g => g != "").Distinct())
+            {
+                foreach (var kind in kinds)
+                {
+                    var vm = new DataSettingWindowViewModel();
+                    vm.OnDialogOpened(new DialogParameters { { "ControlType", kind } });
+                    vm.ConnectionInfo = new ConnectionInfo { GenModel = (GenModelEnum)Enum.Parse(typeof(GenModelEnum), model) };
+                    vm.SeletedGroup = new KeyValuePair<string, string>(group, "");
+                    offered.AddRange(vm.AddressList.Select(a => (model, kind, a)));
+                }
+            }
+        }
+        Assert.All(kinds, k => Assert.Contains(offered, o => o.Kind == k));
+        Assert.All(offered, o => Assert.True(o.Point.AddressName != "" && o.Point.Config.groupName != ""));
+        Assert.Equal(new[] { "_51" }, offered.Where(o => o.Kind == ScadaControlTypeEnum.ItemTextView).Select(o => o.Point.NodeName));
+        // A list the control can be placed from also holds every register its view model reads or writes.
+        var named = new Dictionary<ScadaControlTypeEnum, string[]>
+        {
+            [ScadaControlTypeEnum.GecRemoteControl] = new[] { "_51", "_636", "_637" },
+            [ScadaControlTypeEnum.GecMaintenanceTime] = new[] { "_530", "_552", "_553", "_554", "_70", "_71", "_72" },
+        };
+        foreach (var kind in named)
+        {
+            Assert.Contains(offered, o => o.Kind == kind.Key && kind.Value.All(n => CALRILIO.ViewModels.ConfigItem.GetAddressItem(o.Model, n) != null));
+        }
     }
 
     [Fact]
