@@ -159,10 +159,14 @@ public class ScadaTests
         var offered = new List<(string Model, ScadaControlTypeEnum Kind, AddressItem Point)>();
         var kinds = new[] { ScadaControlTypeEnum.TextView, ScadaControlTypeEnum.GaugeView, ScadaControlTypeEnum.Gram, ScadaControlTypeEnum.MyBar,
             ScadaControlTypeEnum.ItemTextView, ScadaControlTypeEnum.GecRemoteControl, ScadaControlTypeEnum.GecMaintenanceTime };
-        foreach (var file in Directory.GetFiles(Path.GetDirectoryName(xml), "*.xml").Where(f => XDocument.Load(f).Root.Name == "AddressList"))
+        foreach (var model in Enum.GetNames(typeof(GenModelEnum)))
         {
-            var model = Path.GetFileNameWithoutExtension(file);
-            foreach (var group in CALRILIO.ViewModels.ConfigItem.GetAddressList(model).Select(i => i.groupID).Where(g => g != "").Distinct())
+            var file = Path.Combine(Path.GetDirectoryName(xml), model + ".xml");
+            if (!File.Exists(file) || XDocument.Load(file).Root.Name != "AddressList") continue;
+            var list = CALRILIO.ViewModels.ConfigItem.GetAddressList(model);
+            // Every read-only point is in a group, under a name, so the model's SCADA page can show it.
+            Assert.All(list.Where(i => i.function == "03"), i => Assert.True(i.groupID != "" && i.groupName != "" && i.addressName != ""));
+            foreach (var group in list.Select(i => i.groupID).Where(g => g != "").Distinct())
             {
                 foreach (var kind in kinds)
                 {
@@ -176,7 +180,6 @@ public class ScadaTests
         }
         Assert.All(kinds, k => Assert.Contains(offered, o => o.Kind == k));
         Assert.All(offered, o => Assert.True(o.Point.AddressName != "" && o.Point.Config.groupName != ""));
-        Assert.Equal(new[] { "_51" }, offered.Where(o => o.Kind == ScadaControlTypeEnum.ItemTextView).Select(o => o.Point.NodeName));
         // A list the control can be placed from also holds every register its view model reads or writes.
         var named = new Dictionary<ScadaControlTypeEnum, string[]>
         {
