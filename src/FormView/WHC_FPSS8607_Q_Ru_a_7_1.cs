@@ -261,18 +261,15 @@ namespace CALRILIO.FormView
                     }
                 });
                 d(this.Bind(ViewModel, vm => vm._2746, v => v.numericUpDown3.Value));
-                // Unlike the pairs above, this track bar binds without xsTrans or a hint. So _2746
-                // to _2748 and _2750 to _2752 reach their track bars through ReactiveUI's default
-                // type conversion.
-                d(this.Bind(ViewModel, vm => vm._2746, v => v.trackBar4.Value));
+                d(this.Bind(ViewModel, vm => vm._2746, v => v.trackBar4.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2746, v => v.label21.Text, e => e.ToString() + " " + "℃"));
 
                 d(this.Bind(ViewModel, vm => vm._2747, v => v.numericUpDown6.Value));
-                d(this.Bind(ViewModel, vm => vm._2747, v => v.trackBar3.Value));
+                d(this.Bind(ViewModel, vm => vm._2747, v => v.trackBar3.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2747, v => v.label18.Text, e => e.ToString() + " " + "℃"));
 
                 d(this.Bind(ViewModel, vm => vm._2748, v => v.numericUpDown7.Value));
-                d(this.Bind(ViewModel, vm => vm._2748, v => v.trackBar7.Value));
+                d(this.Bind(ViewModel, vm => vm._2748, v => v.trackBar7.Value, 0.1, xsTrans, xsTrans));
                 // Minutes label, for example 30 becomes "30 min".
                 d(this.OneWayBind(ViewModel, vm => vm._2748, v => v.label24.Text, e => e.ToString() + " " + "min"));
 
@@ -290,15 +287,15 @@ namespace CALRILIO.FormView
                     }
                 });
                 d(this.Bind(ViewModel, vm => vm._2750, v => v.numericUpDown13.Value));
-                d(this.Bind(ViewModel, vm => vm._2750, v => v.trackBar14.Value));
+                d(this.Bind(ViewModel, vm => vm._2750, v => v.trackBar14.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2750, v => v.label43.Text, e => e.ToString() + " " + "℃"));
 
                 d(this.Bind(ViewModel, vm => vm._2751, v => v.numericUpDown14.Value));
-                d(this.Bind(ViewModel, vm => vm._2751, v => v.trackBar13.Value));
+                d(this.Bind(ViewModel, vm => vm._2751, v => v.trackBar13.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2751, v => v.label40.Text, e => e.ToString() + " " + "℃"));
 
                 d(this.Bind(ViewModel, vm => vm._2752, v => v.numericUpDown12.Value));
-                d(this.Bind(ViewModel, vm => vm._2752, v => v.trackBar12.Value));
+                d(this.Bind(ViewModel, vm => vm._2752, v => v.trackBar12.Value, 0.1, xsTrans, xsTrans));
                 d(this.OneWayBind(ViewModel, vm => vm._2752, v => v.label37.Text, e => e.ToString() + " " + "min"));
 
                 // Same "1"-text rule. groupBox6 follows checkBox3.
