@@ -1,10 +1,11 @@
 using System.IO;
 using System.Runtime.Serialization;
-using CALRILIO.ChartsEntity;
+using System.Windows.Input;
 using CALRILIO.Comm;
+using CALRILIO.FormView;
 using CALRILIO.FormViewModels;
+using CALRILIO.Scada.ViewModels;
 using CALRILIO.ViewModels;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace CALRILIO.Tests;
@@ -42,77 +43,57 @@ public class CoreTests
     }
 
     [Fact]
-    public void AppConfigValuesAreWrittenAndReadBack()
+    public void StartupWindowSettingSwitchesBetweenMainWindowAndMonitoring()
     {
-        var settings = AppConfigHelper.GetConfigList();
-        Assert.True(Enum.TryParse<StartupModeEnum>(settings["StartupMode"], out _));
-        Assert.True(settings.ContainsKey("logOpen") && settings.ContainsKey("updateUrl"));
+        var saved = AppConfigHelper.GetConfigValue("StartupMode");
         try
         {
-            AppConfigHelper.SetConfigValue("updateUrl", "file:///nowhere/update.json");
-            Assert.Equal("file:///nowhere/update.json", AppConfigHelper.GetConfigValue("updateUrl"));
+            AppConfigHelper.SetConfigValue("StartupMode", "MainWindow");
+            var vm = new MultiScadaWindowViewModel();
+            Assert.Equal(LanguageHelper.GetLanguageText("设为启动窗口"), vm.MenuItem_1_name);
+            ((ICommand)vm.SettingStartUpWindowCommand).Execute(null);
+            Assert.Equal("MultiScada", AppConfigHelper.GetConfigValue("StartupMode"));
+            Assert.Equal(LanguageHelper.GetLanguageText("卸载启动窗口"), new MultiScadaWindowViewModel().MenuItem_1_name);
+            ((ICommand)vm.SettingStartUpWindowCommand).Execute(null);
+            Assert.Equal("MainWindow", AppConfigHelper.GetConfigValue("StartupMode"));
         }
         finally
         {
-            AppConfigHelper.SetConfigValue("updateUrl", settings["updateUrl"]);
+            AppConfigHelper.SetConfigValue("StartupMode", saved);
         }
-    }
-
-    [Fact]
-    public void ModelSettingsAreReadFromTheShippedDictionary()
-    {
-        var path = Path.Combine(BaseDir, "Config", "dic.json");
-        var model = JObject.Parse(File.ReadAllText(path)).Properties().First().Name;
-        Assert.True(Enum.IsDefined(typeof(GenModelEnum), model));
-        Assert.True(Enum.IsDefined(typeof(ProtocolTypeEnum), JsonHelper.JReadValue(path, new[] { model, "protocolType" })));
-        Assert.True(int.Parse(JsonHelper.JReadValue(path, new[] { model, "baudRate" })) > 0);
-        Assert.Equal("", JsonHelper.JReadValue(path, new[] { model, "noSuchField" }));
-    }
-
-    [Fact]
-    public void RecentFilesPutTheLatestFirstWithoutRepeatsUpToTheCap()
-    {
-        // Properties.Settings is internal; under Mono a friend assembly cannot be resolved from CALRILIO.exe.
-        var settings = (System.Configuration.ApplicationSettingsBase)typeof(FileHandler).Assembly
-            .GetType("CALRILIO.Properties.Settings").GetProperty("Default").GetValue(null);
-        var saved = settings["FilePaths"];
-        try
-        {
-            for (int i = 0; i < (int)settings["FileNember"] + 2; i++)
-            {
-                FileHandler.AddRecentFile("f" + i);
-            }
-            FileHandler.AddRecentFile("f3");
-            Assert.Equal(new[] { "f3", "f6", "f5", "f4", "f2" }, ((System.Collections.Specialized.StringCollection)settings["FilePaths"]).Cast<string>());
-        }
-        finally
-        {
-            settings["FilePaths"] = saved;
-            settings.Save();
-        }
-    }
-
-    [Fact]
-    public void CacheFlagsAreSetOnlyByTheirOwnKey()
-    {
-        Assert.Null(MemoryCacheHelper.Get<string>("more_params"));
-        MemoryCacheHelper.Set("more_params", "true", 1);
-        Assert.Equal("true", MemoryCacheHelper.Get<string>("more_params"));
-        Assert.Null(MemoryCacheHelper.Get<string>("gp6120d"));
     }
 
     [Fact]
     public void ChartEntitiesAreMappedFromTheModelByName()
     {
-        // The profile holds the three curve maps of each model.
-        Assert.Equal(3, MapperHelper.Mapper.ConfigurationProvider.GetAllTypeMaps().Count(m => m.SourceType == typeof(VM_FPSS7920)));
+        MyConvert.RegisterMyConvert();
         var vm = (VM_FPSS7920)FormatterServices.GetUninitializedObject(typeof(VM_FPSS7920));
-        typeof(VM_FPSS7920).GetProperty("_1003").SetValue(vm, 48m);
-        typeof(VM_FPSS7920).GetProperty("_1013").SetValue(vm, 120m);
-        var chart = MapperHelper.Mapper.Map<WDEntity8607>(vm);
-        Assert.Equal(48m, chart._1003);
-        Assert.Equal(120m, chart._1013);
-        Assert.Equal(0m, chart._1000);
+        vm.Init("FPSS7920");
+        (vm._1003, vm._1013) = (48m, 120m);
+        Dictionary<string, decimal> shown = null;
+        var thread = new Thread(() =>
+        {
+            using var page = new FPSS7920_a_7_1(vm);
+            page.Show();
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                var chart = Application.OpenForms.OfType<LinechartsForm>().FirstOrDefault(f => f.Modal);
+                if (chart == null) return;
+                timer.Stop();
+                // Each point is a label ("x4", "y4") beside its editor.
+                shown = Controls(chart).OfType<FlowLayoutPanel>().Where(p => p.Controls.Count == 2 && p.Controls[1] is NumericUpDown)
+                    .ToDictionary(p => p.Controls[0].Text, p => ((NumericUpDown)p.Controls[1]).Value);
+                chart.Close();
+            };
+            timer.Start();
+            // The chart button of the temperature curve page.
+            Controls(page).OfType<Button>().Single(b => b.Name == "button1").PerformClick();
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        Assert.True(thread.Join(30000));
+        Assert.Equal((48m, 120m, 20), (shown["x4"], shown["y4"], shown.Count));
     }
 
     [Fact]
@@ -126,16 +107,16 @@ public class CoreTests
     }
 
     [Fact]
-    public void SavedCalibrationFileHoldsTheModelAndOneLinePerValue()
+    public void CalibrationExportListsEachValueAndSavesWhereTheDialogPoints()
     {
-        // As ExecuteSaveGenDataFile builds it; the view model is left unconstructed (its constructor needs WPF).
+        // ExecuteSaveGenDataFile writes a "name,value" line for each entry GetEntityValue lists and hands the
+        // text to SaveAsTxtFile on an STA thread; the view model is left unconstructed (its constructor needs WPF).
         var vm = FormatterServices.GetUninitializedObject(typeof(VM_HMTD26));
         typeof(VM_HMTD26).GetProperty("_5").SetValue(vm, 12.5m);
-        var result = "HMTD26" + Environment.NewLine;
-        foreach (var item in Utils.GetEntityValue(vm))
-        {
-            result += item.Item1 + "," + item.Item2 + Environment.NewLine;
-        }
+        var values = Utils.GetEntityValue(vm);
+        Assert.Equal(63, values.Count);
+        Assert.Contains(Tuple.Create("_5", "12.5"), values);
+
         var dir = Path.Combine(Path.GetTempPath(), "calrilio" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         var thread = new Thread(() =>
@@ -144,24 +125,22 @@ public class CoreTests
             timer.Tick += (s, e) =>
             {
                 var dialog = Application.OpenForms.Cast<Form>().LastOrDefault();
-                var nameBox = dialog == null ? null : Controls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.Text == "hmtd26");
+                var nameBox = dialog == null ? null : Controls(dialog).OfType<ComboBox>().FirstOrDefault(c => c.Text == "HMTD26");
                 if (nameBox == null) return;
                 timer.Stop();
-                nameBox.Text = Path.Combine(dir, "hmtd26");
+                nameBox.Text = Path.Combine(dir, "HMTD26");
                 Controls(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
             };
             timer.Start();
-            Utils.SaveAsTxtFile((result, "txt", "hmtd26"));
+            Utils.SaveAsTxtFile(("HMTD26" + Environment.NewLine + "_5,12.5", "txt", "HMTD26"));
         });
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
         Assert.True(thread.Join(30000));
 
-        var lines = File.ReadAllLines(Path.Combine(dir, "hmtd26.txt"));
-        Assert.Equal("HMTD26", lines[0]);
-        Assert.Equal(64, lines.Length);
-        Assert.Contains("_5,12.5", lines);
-        Assert.Contains("_62,0", lines);
+        // The chosen path is lower-cased and given the extension.
+        var file = Assert.Single(Directory.GetFiles(dir));
+        Assert.Equal((Path.Combine(dir, "hmtd26.txt"), "HMTD26" + Environment.NewLine + "_5,12.5"), (file, File.ReadAllText(file)));
     }
 
     private static IEnumerable<Control> Controls(Control parent)

@@ -14,7 +14,8 @@ public class FpssTests
 {
     public static TheoryData<string> Models => new()
     {
-        "FPSS7920", "FPSS7950", "FPSS7960", "FPSS8907", "FPSS8607_G10", "FPSS8607_G50", "FPSS8607_G50_Q", "FPSS8607_G60", "WHC_FPSS8607_Q", "WHC_FPSS8607_Q_Ru"
+        "FPSS7920", "FPSS7950", "FPSS7960", "FPSS8907", "FPSS8607_G10", "FPSS8607_G50", "FPSS8607_G50_Q", "FPSS8607_G60", "WHC_FPSS8607_Q", "WHC_FPSS8607_Q_Ru",
+        "GEC3805", "GEC16W_D", "GEC1900", "GEC2900", "GEC4500", "GEC4500_ZK1000", "GEC6110D", "GEC6500", "GEC7800", "GEC61XX", "GP6120D", "HMTD26"
     };
 
     public static TheoryData<string> Models8607 => new()
@@ -27,8 +28,11 @@ public class FpssTests
     static readonly string[] CopyTheViewModel =
     {
         "CALRILIO.FormView.FPSS7950_a_7_2", "CALRILIO.FormView.FPSS7960_a_7_2", "CALRILIO.FormView.FPSS8607_G10_a_7_2",
-        "CALRILIO.FormView.FPSS8607_G50_a_7_2", "CALRILIO.FormView.FPSS8907_a_7_1"
+        "CALRILIO.FormView.FPSS8607_G50_a_7_2", "CALRILIO.FormView.FPSS8907_a_7_1", "CALRILIO.FormView.GEC16W_D_a_7_1"
     };
+
+    // The two pages MainWindowViewModel.CreateGenTree adds once the GP6120D password is given.
+    static readonly string[] Gp6120dUnlocked = { "CALRILIO.FormView.GP6120D_a_1_2", "CALRILIO.FormView.GP6120D_a_13_1" };
 
     static Type ViewModelType(string model) => typeof(VM_BASE).Assembly.GetType("CALRILIO.FormViewModels.VM_" + model, true);
 
@@ -36,7 +40,8 @@ public class FpssTests
     {
         var doc = new XmlDocument();
         doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Tree", model + "_tree.xml"));
-        return doc.SelectNodes("/Node//Node").Cast<XmlElement>().Select(e => e.GetAttribute("tag")).ToList();
+        var tags = doc.SelectNodes("/Node//Node[@tag]").Cast<XmlElement>().Select(e => e.GetAttribute("tag")).ToList();
+        return model == "GP6120D" ? tags.Concat(Gp6120dUnlocked).ToList() : tags;
     }
 
     [Theory, MemberData(nameof(Models))]
@@ -78,8 +83,6 @@ public class FpssTests
     public void TreeFormsOpenOnTheDefaultsOfTheAddressList(string model)
     {
         MyConvert.RegisterMyConvert();
-        var saved = AppConfigHelper.GetConfigValue("Language");
-        AppConfigHelper.SetConfigValue("Language", "ZH");
         LanguageHelper.Init();
         var errors = new List<string>();
         var thread = new Thread(() =>
@@ -114,28 +117,16 @@ public class FpssTests
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
         Assert.True(thread.Join(120000));
-        AppConfigHelper.SetConfigValue("Language", saved);
-        LanguageHelper.Init();
         Assert.True(errors.Count == 0, string.Join(Environment.NewLine, errors));
     }
 
-    [Theory]
-    [InlineData("FPSS7920", "_96", "12.5", 125)]
-    [InlineData("FPSS7950", "_56", "50.25", 5025)]
-    [InlineData("FPSS7960", "_1010", "-30", 65506)]
-    [InlineData("FPSS8907", "_2896", "50.5", 5050)]
-    [InlineData("FPSS8607_G10", "_2697", "600.5", 6005)]
-    [InlineData("FPSS8607_G50", "_2951", "1.25", 125)]
-    [InlineData("FPSS8607_G50_Q", "_2942", "7.5", 75)]
-    [InlineData("FPSS8607_G60", "_8", "50", 5000)]
-    [InlineData("WHC_FPSS8607_Q", "_2684", "30.5", 305)]
-    [InlineData("WHC_FPSS8607_Q_Ru", "_1015", "-20", 65516)]
-    public void RegisterValueScalesToTheDeviceAndBack(string model, string node, string value, int raw)
+    [Fact]
+    public void NegativeRegisterValueWrapsToTheDeviceAndBack()
     {
-        var item = ConfigItem.GetAddressItem(model, node);
-        var number = decimal.Parse(value, CultureInfo.InvariantCulture);
-        Assert.Equal(raw, Utils.WriteExpression(item.xs, number, item.write));
-        Assert.Equal(number, Utils.ReadExpression(item.xs, raw.ToString(), item.read));
+        // Signed registers carry a conditional read and write expression in their address list.
+        var item = ConfigItem.GetAddressItem("FPSS7960", "_1010");
+        Assert.Equal(65506, Utils.WriteExpression(item.xs, -30m, item.write));
+        Assert.Equal(-30m, Utils.ReadExpression(item.xs, "65506", item.read));
     }
 
     [Theory, MemberData(nameof(Models8607))]

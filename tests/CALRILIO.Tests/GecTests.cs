@@ -1,7 +1,4 @@
-using System.IO;
-using System.Reflection;
 using System.Runtime.Serialization;
-using System.Xml;
 using CALRILIO.ChartsEntity;
 using CALRILIO.Comm;
 using CALRILIO.FormView;
@@ -13,24 +10,6 @@ namespace CALRILIO.Tests;
 
 public class GecTests
 {
-    public static TheoryData<string> Models => new()
-    {
-        "GEC3805", "GEC16W_D", "GEC1900", "GEC2900", "GEC4500", "GEC4500_ZK1000", "GEC6110D", "GEC6500", "GEC7800", "GEC61XX", "GP6120D", "HMTD26"
-    };
-
-    // The two pages MainWindowViewModel.CreateGenTree adds once the GP6120D password is given.
-    static readonly string[] Gp6120dUnlocked = { "CALRILIO.FormView.GP6120D_a_1_2", "CALRILIO.FormView.GP6120D_a_13_1" };
-
-    static Type ViewModelType(string model) => typeof(VM_BASE).Assembly.GetType("CALRILIO.FormViewModels.VM_" + model, true);
-
-    static List<string> TreeTags(string model)
-    {
-        var doc = new XmlDocument();
-        doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Tree", model + "_tree.xml"));
-        var tags = doc.SelectNodes("/Node//Node[@tag]").Cast<XmlElement>().Select(e => e.GetAttribute("tag")).ToList();
-        return model == "GP6120D" ? tags.Concat(Gp6120dUnlocked).ToList() : tags;
-    }
-
     // As CreateGenTree sets the view model up, less the constructor, which needs the WPF App.
     static T ViewModel<T>(string model) where T : IVM
     {
@@ -57,45 +36,6 @@ public class GecTests
         thread.Start();
         Assert.True(thread.Join(120000));
         Assert.Null(error);
-    }
-
-    [Theory, MemberData(nameof(Models))]
-    public void AddressListElementsAreTheReactiveDecimalsOfTheViewModel(string model)
-        => new FpssTests().AddressListElementsAreTheReactiveDecimalsOfTheViewModel(model);
-
-    [Theory, MemberData(nameof(Models))]
-    public void TreeNamesEveryFormBuiltFromTheViewModel(string model)
-    {
-        Type[] types;
-        try { types = typeof(VM_BASE).Assembly.GetTypes(); }
-        catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); } // the WPF types don't load here
-        var forms = types
-            .Where(t => t.Namespace == "CALRILIO.FormView" && typeof(Form).IsAssignableFrom(t) && t.GetConstructor(new[] { ViewModelType(model) }) != null)
-            .Select(t => t.FullName);
-        Assert.Equal(forms.OrderBy(n => n), TreeTags(model).OrderBy(n => n));
-    }
-
-    [Theory, MemberData(nameof(Models))]
-    public void TreeFormsOpenOnTheDefaultsOfTheAddressList(string model)
-    {
-        MyConvert.RegisterMyConvert();
-        LanguageHelper.Init();
-        RunSta(() =>
-        {
-            var vm = (IVM)FormatterServices.GetUninitializedObject(ViewModelType(model));
-            vm.Init(model);
-            CommonData.CurrentVM = vm;
-            // GEC16W_D_a_7_1 deep-copies its view model on construction, and a new VM_BASE needs the WPF App.
-            foreach (var tag in TreeTags(model).Where(t => t != "CALRILIO.FormView.GEC16W_D_a_7_1"))
-            {
-                // As WinFormHostView creates it.
-                using var form = (Form)typeof(VM_BASE).Assembly.CreateInstance(tag, true, BindingFlags.Default, null, new object[] { CommonData.CurrentVM }, null, null);
-                LanguageHelper.SetControlLanguageText(form);
-                form.Show();
-                Application.DoEvents();
-                Assert.True(form.Visible, tag);
-            }
-        });
     }
 
     [Fact]
@@ -132,7 +72,9 @@ public class GecTests
     [Fact]
     public void Iotc310TakesItsDefaultsFromItsOwnFile()
     {
-        var vm = new VM_IOTC310();
+        // As CreateGenTree creates the view model of the chosen model.
+        var vm = (VM_IOTC310)typeof(VM_BASE).Assembly.CreateInstance("CALRILIO.FormViewModels.VM_IOTC310");
+        vm.Init("IOTC310");
         Assert.Equal("", vm._0);
         Assert.Equal("0", vm._2);
     }

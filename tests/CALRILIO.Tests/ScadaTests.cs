@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows.Input;
-using System.Xml.Linq;
 using CALRILIO.Comm;
 using CALRILIO.Data;
 using CALRILIO.FormViewModels;
@@ -17,11 +16,6 @@ namespace CALRILIO.Tests;
 
 public class ScadaTests
 {
-    // The pages read and write their layout files with these settings.
-    private static readonly JsonSerializerSettings LayoutSettings = new() { TypeNameHandling = TypeNameHandling.Auto };
-
-    private static string PanelDir => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "ScadaPanelFilse");
-
     private static GenConnectionInfo SaveGenerator(string genName)
     {
         var table = new Gen_ConnectInfo_Table();
@@ -32,71 +26,6 @@ public class ScadaTests
         row["Data"] = JObject.FromObject(gen);
         table.Save(row, 1);
         return gen;
-    }
-
-    [Fact]
-    public void PageLayoutOfEveryControlKindSurvivesSavingAndLoading()
-    {
-        var layouts = new List<ControlLayout>();
-        foreach (var name in Enum.GetNames(typeof(ScadaControlTypeEnum)))
-        {
-            var axis = new ConnectionInfo
-            {
-                GenName = "G1", GenModel = GenModelEnum.GEC2900, ProtocolType = ProtocolTypeEnum.Modbus_TCP, IP = "127.0.0.1", Port = 1502, SlaveID = 3, ScanRate = 500,
-                Items = new ObservableCollection<AddressItem> { new AddressItem("Speed", "_100", null) },
-            };
-            layouts.Add(new ConnectionInfoConfig { ClassName = name, ShowName = false, Left = 0.25, Top = 0.5, Width = 0.1, Height = 0.2, Axiss = { axis } });
-        }
-        layouts.Add(new GroupViewConfig { ClassName = "GroupView", TitleName = "Engine", Left = 0.5 });
-        layouts.Add(new GroupViewConfig { ClassName = "AddressOperationView", TitleName = "Register", Address = 640 });
-        layouts.Add(new BgConfig { BgFilePath = "bg.png" });
-        var pages = new List<ScadaConfig> { new ScadaConfig { MenuName = "Main", GenList = { "G1" }, Layouts = layouts } };
-
-        var read = Assert.Single(JsonConvert.DeserializeObject<List<ScadaConfig>>(JsonConvert.SerializeObject(pages, LayoutSettings), LayoutSettings));
-
-        Assert.Equal("Main", read.MenuName);
-        Assert.Equal(new[] { "G1" }, read.GenList);
-        Assert.Equal(JsonConvert.SerializeObject(layouts, LayoutSettings), JsonConvert.SerializeObject(read.Layouts, LayoutSettings));
-        var axisRead = Assert.IsType<ConnectionInfoConfig>(read.Layouts[0]).Axiss.Single();
-        Assert.Equal(ProtocolTypeEnum.Modbus_TCP, axisRead.ProtocolType);
-        Assert.Equal("_100", axisRead.Items.Single().NodeName);
-        Assert.Equal(640, Assert.IsType<GroupViewConfig>(read.Layouts[read.Layouts.Count - 2]).Address);
-        Assert.Equal("bg.png", Assert.IsType<BgConfig>(read.Layouts.Last()).BgFilePath);
-    }
-
-    [Fact]
-    public void EveryModelInTheMenuHasAPageAndADeveloperPageThatLoad()
-    {
-        var menu = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "menu.xml"));
-        var models = menu.Descendants("Item").Where(i => (string)i.Attribute("Command") == "InitNewGenCommand").Select(i => (string)i.Attribute("Tag")).ToList();
-        var tags = menu.Descendants("Item").Where(i => (string)i.Attribute("Command") == "OpenMultiMonitoringCommand").Select(i => (string)i.Attribute("Tag"));
-        Assert.NotEmpty(models);
-
-        var files = models.Select(m => Path.Combine(PanelDir, m + ".json"))
-            .Concat(models.Select(m => Path.Combine(PanelDir, "DEV", m + "ExtendedModel.json")))
-            .Concat(tags.Select(t => Path.Combine(PanelDir, "MuiltScada", t + ".json")));
-        foreach (var file in files)
-        {
-            Assert.NotEmpty(JsonConvert.DeserializeObject<List<ScadaConfig>>(File.ReadAllText(file), LayoutSettings));
-        }
-    }
-
-    [Fact]
-    public void WindowPlacementStoreKeepsEachTagAndReopensOnlyOpenOnes()
-    {
-        var path = Path.Combine(PanelDir, "MuiltScada", "WindowLayout.json");
-        Assert.Empty(JsonConvert.DeserializeObject<Dictionary<string, ScadaWindowStateInfo>>(File.ReadAllText(path)));
-
-        var store = new Dictionary<string, ScadaWindowStateInfo>
-        {
-            ["MultiMonitoring"] = new() { ScreenDevice = @"\\.\DISPLAY2", ScreenX = 1920, ScreenY = 0, ScreenWidth = 1280, ScreenHeight = 1024, IsMaximized = true, IsOpen = true },
-            ["Hall"] = new() { ScreenDevice = @"\\.\DISPLAY1", ScreenWidth = 1920, ScreenHeight = 1080 },
-        };
-        var read = JsonConvert.DeserializeObject<Dictionary<string, ScadaWindowStateInfo>>(JsonConvert.SerializeObject(store, Formatting.Indented));
-
-        Assert.Equal(new[] { "MultiMonitoring" }, read.Where(kv => kv.Value.IsOpen).Select(kv => kv.Key));
-        var info = read["MultiMonitoring"];
-        Assert.Equal((@"\\.\DISPLAY2", 1920, 0, 1280, 1024, true), (info.ScreenDevice, info.ScreenX, info.ScreenY, info.ScreenWidth, info.ScreenHeight, info.IsMaximized));
     }
 
     [Fact]

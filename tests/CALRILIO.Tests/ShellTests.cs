@@ -4,6 +4,7 @@ using System.Reflection.Metadata;
 using System.Reflection.PortableExecutable;
 using System.Xml;
 using System.Xml.Serialization;
+using CALRILIO.Comm;
 using CALRILIO.Data;
 using CALRILIO.FormViewModels;
 using CALRILIO.ViewModels;
@@ -66,7 +67,8 @@ public class ShellTests
         {
             Assert.True(Enum.IsDefined(typeof(GenModelEnum), model.Key), model.Key);
             Assert.NotNull(typeof(GenModelEnum).Assembly.GetType("CALRILIO.FormViewModels.VM_" + model.Key));
-            Enum.Parse(typeof(ProtocolTypeEnum), (string)model.Value["protocolType"]);
+            // As InitNewGen reads it.
+            Enum.Parse(typeof(ProtocolTypeEnum), JsonHelper.JReadValue(ConfigPath("dic.json"), new[] { model.Key, "protocolType" }));
         }
     }
 
