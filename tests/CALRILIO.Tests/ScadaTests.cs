@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows.Input;
+using System.Xml.Linq;
 using CALRILIO.Comm;
 using CALRILIO.Data;
 using CALRILIO.FormViewModels;
