@@ -28,6 +28,24 @@ public class CoreTests
             form.Controls.Add(new Label { Text = "提示" });
             LanguageHelper.SetControlLanguageText(form);
             Assert.Equal(new[] { "OK", "Note" }, new[] { form.Text, form.Controls[0].Text });
+            // A page as WinFormHostView shows it: captions, texts the page looks up itself and the lists it picks by "语言标记".
+            var vm = (VM_GEC4500)FormatterServices.GetUninitializedObject(typeof(VM_GEC4500));
+            vm.Init("GEC4500");
+            CommonData.CurrentVM = vm;
+            string[] texts = null;
+            var thread = new Thread(() =>
+            {
+                using var page = new CALRILIO.FormView.GEC4500_a_7_2(vm);
+                LanguageHelper.SetControlLanguageText(page);
+                page.Show();
+                Application.DoEvents();
+                texts = Controls(page).SelectMany(c => c is ComboBox box ? box.Items.Cast<object>().Select(box.GetItemText) : new[] { c.Text }).ToArray();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(30000));
+            Assert.Contains("Low Op Shutdown", texts);
+            Assert.DoesNotContain(texts, t => System.Text.RegularExpressions.Regex.IsMatch(t, @"\p{IsCJKUnifiedIdeographs}"));
 
             AppConfigHelper.SetConfigValue("Language", "ZH");
             LanguageHelper.Init();
