@@ -29,6 +29,7 @@ public class CoreTests
             LanguageHelper.SetControlLanguageText(form);
             Assert.Equal(new[] { "OK", "Note" }, new[] { form.Text, form.Controls[0].Text });
             // A page as WinFormHostView shows it: captions, texts the page looks up itself and the lists it picks by "语言标记".
+            MyConvert.RegisterMyConvert();
             var vm = (VM_GEC4500)FormatterServices.GetUninitializedObject(typeof(VM_GEC4500));
             vm.Init("GEC4500");
             CommonData.CurrentVM = vm;
