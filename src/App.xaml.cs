@@ -39,6 +39,9 @@ namespace CALRILIO
             //程序启动跳转目标窗口
             StartupModeEnum startupMode = (StartupModeEnum)Enum.Parse(typeof(StartupModeEnum), AppConfigHelper.GetConfigValue("StartupMode"));
             Window window = null;
+            // The monitoring window opens only when the tool is activated or the activation
+            // window is confirmed, as from the main window's menu.
+            bool Activated() => ActivationHelper.IsActivated() || new ActivationWindow().ShowDialog() == true;
             switch (startupMode)
             {
                 case StartupModeEnum.MainWindow:
@@ -46,6 +49,11 @@ namespace CALRILIO
                     window.Show();
                     break;
                 case StartupModeEnum.MultiScada:
+                    if (!Activated())
+                    {
+                        Shutdown();
+                        break;
+                    }
                     window = Container.Resolve<MultiScadaWindow>();
 
                     window.Show();
@@ -66,13 +74,16 @@ namespace CALRILIO
                                 window = Container.Resolve<MainWindow>();
                                 break;
                             case StartupModeEnum.MultiScada:
-                                window = Container.Resolve<MultiScadaWindow>();
+                                window = Activated() ? Container.Resolve<MultiScadaWindow>() : null;
                                 break;
                             default:
                                 window = Container.Resolve<MainWindow>();
                                 break;
                         }
-                        window.Show();
+                        if (window == null)
+                            Shutdown();
+                        else
+                            window.Show();
                     }
                     else
                     {

@@ -192,7 +192,7 @@ namespace CALRILIO.Scada
                     ConnectionInfoConfig layout = new ConnectionInfoConfig();
                     layout.Axiss = result.Parameters.GetValue<List<ConnectionInfo>>("SelectedAddressItems");
                     MyBar dp = new MyBar();
-                    dp.Init(layout, Comm.StartupModeEnum.MultiScada);
+                    dp.Init(layout, Comm.StartupModeEnum.MainWindow);
                     Canvas.SetLeft(dp, ClickPt.X);
                     Canvas.SetTop(dp, ClickPt.Y);
                     scadaPanel.Children.Add(dp);
@@ -476,9 +476,11 @@ namespace CALRILIO.Scada
 
         private void LoadSetting()
         {
-            // Clears the previous controls and background first. If the file is missing or fails
-            // to parse, the panel stays empty and only the error message is shown.
+            // Clears the previous controls, their polling tasks and the background first. If the
+            // file is missing or fails to parse, the panel stays empty and only the error message
+            // is shown.
             scadaPanel.Children.Clear();
+            StopGlobalScan();
             scadaPanel.Background = Brushes.Transparent;
             try
             {
@@ -693,7 +695,7 @@ namespace CALRILIO.Scada
                         break;
                     case "GecMaintenanceTime":
                         dp = new GecMaintenanceTime(_dialogService);
-                        (dp as GecMaintenanceTime).Init((layout as ConnectionInfoConfig), StartupModeEnum.MultiScada);
+                        (dp as GecMaintenanceTime).Init((layout as ConnectionInfoConfig), StartupModeEnum.MainWindow);
                         break;
                     case "CarmCtrl":
                         dp = new CarmCtrl(_dialogService);
@@ -906,7 +908,16 @@ namespace CALRILIO.Scada
 
         public void OnNavigatedFrom(NavigationContext navigationContext)
         {
-
+            StopGlobalScan();
+        }
+        // 停止全局扫描
+        private void StopGlobalScan()
+        {
+            foreach (var item in TaskDic)
+            {
+                _ = _taskManager.StopTaskAsync(item.Value);
+            }
+            TaskDic.Clear();
         }
         // 启动全局扫描
         private void StartGlobalScan(ConnectionInfoConfig config)

@@ -117,6 +117,24 @@ public class ScadaTests
     }
 
     [Fact]
+    public void EditDialogsTickWhatTheEditedPageOrUserHolds()
+    {
+        SaveGenerator("ScadaTestsTicks");
+        var menu = new MenuSettingViewModel();
+        var gen = menu.GenNameList.Single(g => g.GenName == "ScadaTestsTicks");
+        menu.EditMenuCommand.Execute(new ScadaConfig { MenuName = "A", GenList = { "ScadaTestsTicks" } });
+        Assert.True(gen.IsChecked);
+        menu.EditMenuCommand.Execute(new ScadaConfig { MenuName = "B" });
+        Assert.False(gen.IsChecked);
+
+        var users = new UserSettingViewModel();
+        users.EditUserCommand.Execute(new UserData { UserPermission = { WriteCalibration = true, UserManage = false } });
+        Assert.Equal(new[] { true, false }, users.PermissionList.Select(p => p.IsChecked));
+        users.EditUserCommand.Execute(new UserData { UserPermission = { WriteCalibration = false, UserManage = true } });
+        Assert.Equal(new[] { false, true }, users.PermissionList.Select(p => p.IsChecked));
+    }
+
+    [Fact]
     public void PointPickerOffersOnlyThePointsTheControlCanUse()
     {
         var xml = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Adress", "Generalmodel.xml");

@@ -45,6 +45,7 @@ namespace CALRILIO.Scada.ViewModels
 
             ExecuteRefresh();
             ConnectionInfo = new GenConnectionInfo();
+            ConnectionInfo.ErrorsChanged += (s, e) => { AddCommand.RaiseCanExecuteChanged(); UpdateCommand.RaiseCanExecuteChanged(); };
 
             InitializeSerialMonitor();
         }

@@ -172,6 +172,10 @@ namespace CALRILIO.Scada.ViewModels
         {
             OldMenuData = obj;
             CurrentMenuData = (ScadaConfig)obj.Clone();
+            foreach (GenBindItem item in GenNameList)
+            {
+                item.IsChecked = obj.GenList?.Contains(item.GenName) == true;
+            }
         }
 
         private void ExecuteDeleteMenu(ScadaConfig obj)

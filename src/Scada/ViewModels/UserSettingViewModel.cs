@@ -127,6 +127,11 @@ namespace CALRILIO.Scada.ViewModels
         {
             OldUserData = obj;
             CurrentUserData = (UserData)obj.Clone();
+            foreach (PermissionBindItem item in PermissionList)
+            {
+                item.IsChecked = typeof(Permission).GetProperties().Any(p =>
+                    PermissionHelper.GetDescription(p.Name) == item.Description && p.GetValue(obj.UserPermission) is true);
+            }
         }
 
         private void ExecuteSelectionChangedCommand()

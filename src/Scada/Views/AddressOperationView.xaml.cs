@@ -8,8 +8,8 @@ using Prism.Services.Dialogs;
 namespace CALRILIO.Scada.Views
 {
     /// <summary>
-    /// AddressOperationView.xaml 的交互逻辑: reads and writes the register at the configured
-    /// address of the current controller, as named "_" + address in its address list.
+    /// Reads and writes the register at the configured address of the current controller, as
+    /// named "_" + address in its address list.
     /// </summary>
     public partial class AddressOperationView : UserCtrlBase
     {

@@ -9,8 +9,8 @@ using Prism.Services.Dialogs;
 namespace CALRILIO.Scada.Views
 {
     /// <summary>
-    /// CarmCtrl.xaml 的交互逻辑: a combined meter showing up to 63 points of one connection. It is
-    /// not part of the global polling, so it reads its points itself at the connection's scan rate.
+    /// A combined meter showing up to 63 points of one connection. It is not part of the global
+    /// polling, so it reads its points itself at the connection's scan rate.
     /// </summary>
     public partial class CarmCtrl : UserCtrlBase
     {

@@ -9,8 +9,7 @@ using Prism.Services.Dialogs;
 namespace CALRILIO.Scada.Views
 {
     /// <summary>
-    /// Gram.xaml 的交互逻辑: a trend line per configured point, fed by the DataRefreshEvent of the
-    /// global polling.
+    /// A trend line per configured point, fed by the DataRefreshEvent of the global polling.
     /// </summary>
     public partial class Gram : UserCtrlBase
     {

@@ -3,7 +3,7 @@ using System.Windows;
 namespace CALRILIO.Scada.Views
 {
     /// <summary>
-    /// GroupView.xaml 的交互逻辑: a titled frame that groups other widgets on the panel.
+    /// A titled frame that groups other widgets on the panel.
     /// </summary>
     public partial class GroupView : UserCtrlBase
     {

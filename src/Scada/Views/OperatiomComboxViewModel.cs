@@ -130,9 +130,7 @@ namespace CALRILIO.Scada.Views
                     switch (StartupMode)
                     {
                         case StartupModeEnum.MainWindow:
-                            // In this mode the read result is not assigned, so result stays empty
-                            // and SelectedValue is not updated.
-                            VM_BASE.CommonRead(readList, CommonData.ConnectionInfo);
+                            result = VM_BASE.CommonRead(readList, CommonData.ConnectionInfo);
                             break;
 
                         case StartupModeEnum.MultiScada:

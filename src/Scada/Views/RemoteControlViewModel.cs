@@ -52,9 +52,7 @@ namespace CALRILIO.Scada.Views
                     switch (StartupMode)
                     {
                         case StartupModeEnum.MainWindow:
-                            // This branch drops the result, so Address1903 stays -1 in MainWindow
-                            // mode.
-                            VM_BASE.CommonRead(readList, CommonData.ConnectionInfo);
+                            vs = VM_BASE.CommonRead(readList, CommonData.ConnectionInfo);
                             break;
 
                         case StartupModeEnum.MultiScada:

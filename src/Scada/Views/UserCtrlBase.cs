@@ -66,6 +66,9 @@ namespace CALRILIO.Scada.Views
                 RightContextMenu = new ContextMenu();
             }
             MouseRightButtonDown += Controls_MouseRightButtonDown;
+            // A UserControl takes no focus by default; design mode focuses the widget so that the
+            // arrow keys reach OnKeyDown.
+            Focusable = true;
             // Detaching on Unloaded stops a removed widget from answering right clicks through
             // this handler.
             Unloaded += (s, e) =>
