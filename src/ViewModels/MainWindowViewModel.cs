@@ -1323,8 +1323,8 @@ namespace CALRILIO.ViewModels
                 }
                 else
                 {
-                    if (MessageBox.Show(LanguageHelper.GetLanguageText("标定文件无控制器信息,当前控制器型号为"
-                        + Enum.GetName(typeof(GenModelEnum), ConnectionInfo.GenModel) + ",请确认标定文件是否为当前控制器所用？")
+                    if (MessageBox.Show(LanguageHelper.GetLanguageText("标定文件无控制器信息,当前控制器型号为")
+                        + Enum.GetName(typeof(GenModelEnum), ConnectionInfo.GenModel) + LanguageHelper.GetLanguageText(",请确认标定文件是否为当前控制器所用？")
                         , "", MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
                     {
                         List<Tuple<string, string>> resultItems = new List<Tuple<string, string>>();
