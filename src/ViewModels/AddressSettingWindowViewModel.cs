@@ -384,10 +384,10 @@ namespace CALRILIO.ViewModels
 
                             // Line breaks split the cell into list entries, which reverses
                             // ExportToXls joining them with Environment.NewLine; for example
-                            // "A\nB" becomes ["A", "B"]. Empty entries are skipped, so an empty
-                            // cell gives an empty list.
+                            // "A\nB" becomes ["A", "B"]. Empty entries stand for unused bits and
+                            // are kept; an empty cell gives an empty list.
                             case nameof(ConfigItem.items) when cell.CellType != CellType.Blank:
-                                item.items = cell.StringCellValue.Split(["\r\n", "\n"], StringSplitOptions.RemoveEmptyEntries).ToList();
+                                item.items = cell.StringCellValue == "" ? new List<string>() : cell.StringCellValue.Split(["\r\n", "\n"], StringSplitOptions.None).ToList();
                                 break;
                             case nameof(ConfigItem.itemType) when cell.CellType != CellType.Blank:
                                 // The cell is forced to text before parsing, so the enum name or

@@ -1265,9 +1265,9 @@ namespace CALRILIO.ViewModels
                             // given. Otherwise the file value is applied unchecked.
                             if (!string.IsNullOrWhiteSpace(min) && !string.IsNullOrWhiteSpace(max) && !string.IsNullOrWhiteSpace(defaultVal))
                             {
-                                var minVal = decimal.Parse(min, CultureInfo.CurrentCulture);
-                                var maxVal = decimal.Parse(max, CultureInfo.CurrentCulture);
-                                var defaultNum = decimal.Parse(defaultVal, CultureInfo.CurrentCulture);
+                                var minVal = decimal.Parse(min, CultureInfo.InvariantCulture);
+                                var maxVal = decimal.Parse(max, CultureInfo.InvariantCulture);
+                                var defaultNum = decimal.Parse(defaultVal, CultureInfo.InvariantCulture);
                                 // An out-of-range value is replaced by the default and listed. For
                                 // example, with min 0, max 100 and default 50, a file value of 120
                                 // sets 50 and records "(120)∉ (0-100)" after the address name and
