@@ -197,15 +197,23 @@ namespace CALRILIO.ViewModels
                 // "a.xml.bak" also passes this test.
                 if (CurrentXmlPath.Contains(".xml"))
                 {
-                    var serializer = new XmlSerializer(typeof(AddressConfigList));
+                    try
+                    {
+                        var serializer = new XmlSerializer(typeof(AddressConfigList));
 
-                    using var reader = new StreamReader(CurrentXmlPath);
-                    // Deserialize calls AddressConfigList.ReadXml; a bad enum or integer attribute
-                    // makes it throw, and nothing here catches that.
-                    AddressConfig = (AddressConfigList)serializer.Deserialize(reader);
-                    // Copies the list into a new observable collection, so adding or removing grid
-                    // rows does not change AddressConfig.ConfigItems.
-                    ConfigItems = new ObservableCollection<ConfigItem>(AddressConfig.ConfigItems);
+                        using var reader = new StreamReader(CurrentXmlPath);
+                        // Deserialize calls AddressConfigList.ReadXml; a bad enum or integer attribute
+                        // makes it throw, which the catch below reports.
+                        AddressConfig = (AddressConfigList)serializer.Deserialize(reader);
+                        // Copies the list into a new observable collection, so adding or removing grid
+                        // rows does not change AddressConfig.ConfigItems.
+                        ConfigItems = new ObservableCollection<ConfigItem>(AddressConfig.ConfigItems);
+                    }
+                    catch (Exception ex)
+                    {
+                        CurrentXmlPath = "";
+                        HandyControl.Controls.MessageBox.Error(ex.Message);
+                    }
                 }
                 else
                 {
@@ -374,6 +382,7 @@ namespace CALRILIO.ViewModels
                         var cell = row.GetCell(columnMap[prop.Name]);
                         // A row with no cell in a mapped column leaves that property unchanged.
                         if (cell == null) continue;
+                        if (cell.CellType == CellType.Blank && prop.PropertyType != typeof(string)) continue;
 
                         switch (prop.Name)
                         {
@@ -400,8 +409,8 @@ namespace CALRILIO.ViewModels
                             case nameof(ConfigItem.quantity) when cell.CellType != CellType.Blank:
                                 item.quantity = int.Parse(GetCellValue(cell));
                                 break;
-                            // Blank cells in the typed columns also end up here, and the string
-                            // setter throws on an int or enum property, which ends the import.
+                            // Blank cells in the typed columns are skipped before the switch, so
+                            // only string properties reach this branch from a blank cell.
                             default:
                                 // Every remaining property is set as a string, so this branch only
                                 // works for string properties.
