@@ -38,12 +38,11 @@ namespace CALRILIO.Scada.Views
         {
             _connectionInfo = connectionInfo;
             StartupMode = startupModeEnum;
-            List<ConfigItem> options2 = new List<ConfigItem>();
+            List<ConfigItem> readList = new List<ConfigItem>();
             // The read address is built from the connection's GenModel plus the "_1903" suffix.
-            ConfigItem item2 = ConfigItem.GetAddressItem(_connectionInfo.GenModel.ToString(), "_1903");
-            options2.Add(item2);
-            List<ConfigItem> readList = options2;
-            Func<Task> func2 = async () =>
+            ConfigItem item1903 = ConfigItem.GetAddressItem(_connectionInfo.GenModel.ToString(), "_1903");
+            readList.Add(item1903);
+            Func<Task> func = async () =>
             {
                 try
                 {
@@ -67,7 +66,7 @@ namespace CALRILIO.Scada.Views
                 }
                 catch { }
             };
-            TaskGuid = _taskManager.StartTask(TimeSpan.FromMilliseconds(5000), func2, true, null, "数据同步任务");
+            TaskGuid = _taskManager.StartTask(TimeSpan.FromMilliseconds(5000), func, true, null, "数据同步任务");
         }
         public Guid TaskGuid { get; set; }
 
@@ -86,42 +85,42 @@ namespace CALRILIO.Scada.Views
                 // other text throws and nothing is written.
                 var controlType = (ControlTypeEnum)Enum.Parse(typeof(ControlTypeEnum), str);
 
-                Dictionary<ConfigItem, decimal> valuePairs2 = new();
+                Dictionary<ConfigItem, decimal> valuePairs = new();
 
                 switch (controlType)
                 {
                     case ControlTypeEnum.Automatic:
                         // Codes are hex text converted to int, e.g. "A533" gives 42291. All
                         // commands go to the first address item.
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A533", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A533", 16));
                         break;
                     case ControlTypeEnum.ClosingOperation:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A536", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A536", 16));
                         break;
                     case ControlTypeEnum.OpenOperation:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A537", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A537", 16));
                         break;
                     case ControlTypeEnum.Start:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A532", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A532", 16));
                         break;
                     case ControlTypeEnum.Stop:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A531", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A531", 16));
                         break;
                     case ControlTypeEnum.Manual:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A534", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A534", 16));
                         break;
                     case ControlTypeEnum.Reset:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A535", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A535", 16));
                         break;
                     case ControlTypeEnum.E_Stop:
-                        valuePairs2.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A540", 16));
+                        valuePairs.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("A540", 16));
                         break;
                 }
                 //避开插件库的CommonData出现反射加载出goot框架的CommonData的问题
                 if (this.StartupMode == StartupModeEnum.MainWindow)
-                    VM_BASE.CommonWrite(valuePairs2, CommonData.ConnectionInfo);
+                    VM_BASE.CommonWrite(valuePairs, CommonData.ConnectionInfo);
                 else if (this.StartupMode == StartupModeEnum.MultiScada)
-                    VM_BASE.CommonWrite(valuePairs2, _connectionInfo);
+                    VM_BASE.CommonWrite(valuePairs, _connectionInfo);
 
             }
             catch (Exception e)
