@@ -125,7 +125,7 @@ namespace CALRILIO.Scada.Views
                 var dic = new Dictionary<ConfigItem, decimal>();
                 ConfigItem config = ConfigItem.GetAddressItem(_connectionInfo.GenModel.ToString(), "_636");
                 // Register _636 is written with 0xFFAA in the same batch as the command code.
-                dic.Add(config, Convert.ToInt32(Convert.ToInt32("FFAA", 16)));
+                dic.Add(config, Convert.ToInt32("FFAA", 16));
                 // A ControlTypeEnum value with no case here sends only the _636 word with no
                 // command code.
                 switch (control)
@@ -134,25 +134,25 @@ namespace CALRILIO.Scada.Views
                         // The command code goes to the first item of the connection's list, so
                         // Items must hold at least one entry. Codes: Stop 0, Manual 1, Auto 2,
                         // Start 3, Reset 4, Open 5, Close 6.
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0001", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0001", 16));
                         break;
                     case ControlTypeEnum.Start:
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0003", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0003", 16));
                         break;
                     case ControlTypeEnum.Automatic:
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0002", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0002", 16));
                         break;
                     case ControlTypeEnum.ClosingOperation:
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0006", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0006", 16));
                         break;
                     case ControlTypeEnum.OpenOperation:
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0005", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0005", 16));
                         break;
                     case ControlTypeEnum.Stop:
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0000", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0000", 16));
                         break;
                     case ControlTypeEnum.Reset:
-                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32(Convert.ToInt32("0004", 16)));
+                        dic.Add(_connectionInfo.Items[0].Config, Convert.ToInt32("0004", 16));
                         break;
                 }
                 // As with reading, MainWindow mode writes over the shared CommonData connection
