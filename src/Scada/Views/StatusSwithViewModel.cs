@@ -45,18 +45,18 @@ namespace CALRILIO.Scada.Views
                                 // Keys are the text before the first "_"; a duplicate code throws.
                                 // Dictionary order matches insertion order here, since nothing is
                                 // removed from it.
-                                Dictionary<string, string> dicttt = items.ToDictionary(
+                                Dictionary<string, string> codeNames = items.ToDictionary(
                                     key => key.Split('_').First(),
                                     key => key.Split('_').Last()
                                  );
 
-                                foreach (var kv in dicttt)
+                                foreach (var kv in codeNames)
                                 {
                                     OperationInfo operationInfo = new OperationInfo(connectionInfo, startupModeEnum);
                                     operationInfo.OperationCode = decimal.Parse(kv.Key, CultureInfo.CurrentCulture);
                                     // The first entry's code is the reset code for every button,
                                     // e.g. "0_Reset", "1_Run" makes 0 the reset code.
-                                    operationInfo.ResetCode = decimal.Parse(dicttt.First().Key, CultureInfo.CurrentCulture);
+                                    operationInfo.ResetCode = decimal.Parse(codeNames.First().Key, CultureInfo.CurrentCulture);
                                     operationInfo.OperationName = kv.Value;
                                     operationInfo.AddressName = addressName;
                                     OperationInfos.Add(operationInfo);
