@@ -526,21 +526,21 @@ namespace CALRILIO.Scada
                                             // address table, and DoScan reads them from there.
                                             var item = ConfigItem.GetAddressItem(modelName, add.NodeName);
                                             add.Config = item;
-                                            int num = item.quantity;
-                                            int add1 = item.address;
-                                            if (num > 1)
+                                            int quantity = item.quantity;
+                                            int start = item.address;
+                                            if (quantity > 1)
                                             {
                                                 add.AttachedItems = new List<ConfigItem>();
                                                 // The first register is the item itself, so only the
                                                 // remaining quantity - 1 registers are added. For
                                                 // example, address 100 with quantity 3 attaches the
                                                 // items named "_101" and "_102".
-                                                for (int j = 1; j < num; j++)
+                                                for (int j = 1; j < quantity; j++)
                                                 {
                                                     // Attached items are looked up by the generated name
                                                     // "_" plus the absolute address, under the same
                                                     // model name as the parent item.
-                                                    ConfigItem citem = ConfigItem.GetAddressItem(modelName, "_" + (add1 + j));
+                                                    ConfigItem citem = ConfigItem.GetAddressItem(modelName, "_" + (start + j));
                                                     add.AttachedItems.Add(citem);
                                                 }
                                             }
