@@ -551,11 +551,10 @@ namespace CALRILIO.Scada
                                     // Enum.Parse throws for an unknown ClassName. The catch below
                                     // then reports the whole file as failed to load.
                                     ScadaControlTypeEnum type = (ScadaControlTypeEnum)Enum.Parse(typeof(ScadaControlTypeEnum), cfg.ClassName);
-                                    // The unsigned cast makes this test true only for the enum's
-                                    // two lowest values; a negative value becomes a large number
-                                    // and fails it. Only these control types get a polling task;
-                                    // the others are built from their layout without one.
-                                    if ((uint)type <= 1u
+                                    // Only these control types get a polling task; the others
+                                    // are built from their layout without one.
+                                    if (type == ScadaControlTypeEnum.TextView
+                                        || type == ScadaControlTypeEnum.GaugeView
                                         || type == ScadaControlTypeEnum.ItemTextView
                                         || type == ScadaControlTypeEnum.Gram
                                         || type == ScadaControlTypeEnum.SumSameDataView
