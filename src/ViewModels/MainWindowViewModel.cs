@@ -140,7 +140,7 @@ namespace CALRILIO.ViewModels
             // values.
             BaudRateList = new List<int> { 9600, 115200 };
             ConnectionInfo = new ConnectionInfo();
-            ConnectionInfo.BaudRate = (int)9600;
+            ConnectionInfo.BaudRate = 9600;
             ConnectionInfo.SlaveID = 1;
             ConnectionInfo.IP = string.Empty;
             // 502 is the standard Modbus TCP port.
