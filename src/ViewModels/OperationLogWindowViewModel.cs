@@ -70,7 +70,7 @@ namespace CALRILIO.ViewModels
             foreach (WriteLogMissionData item in result)
             {
                 // Each stored record is turned back into a WriteMissionData through its JSON text.
-                WriteMissionData operationItem = (WriteMissionData)Newtonsoft.Json.JsonConvert.DeserializeObject<WriteMissionData>(item.ToString());
+                WriteMissionData operationItem = Newtonsoft.Json.JsonConvert.DeserializeObject<WriteMissionData>(item.ToString());
                 OperationItems.Add(operationItem);
             }
             // Name resolution must run after every record is loaded, because it rewrites UserName
@@ -244,7 +244,7 @@ namespace CALRILIO.ViewModels
                 List<WriteLogMissionData> result = WriteLogTable.QueryByTime<WriteLogMissionData>(null, StartTime.ToOADate(), EndTime.ToOADate());
                 foreach (WriteLogMissionData item in result)
                 {
-                    WriteMissionData operationItem = (WriteMissionData)Newtonsoft.Json.JsonConvert.DeserializeObject<WriteMissionData>(item.ToString());
+                    WriteMissionData operationItem = Newtonsoft.Json.JsonConvert.DeserializeObject<WriteMissionData>(item.ToString());
                     OperationItems.Add(operationItem);
                 }
                 ConvertData();
@@ -273,7 +273,7 @@ namespace CALRILIO.ViewModels
                 UserDataMissionData userData = UserDataTable.GetByJsonField<UserDataMissionData>(keyValuePairs);
                 if (userData is not null)
                 {
-                    var data = (UserData)Newtonsoft.Json.JsonConvert.DeserializeObject<UserData>(userData["Data"].ToString());
+                    var data = Newtonsoft.Json.JsonConvert.DeserializeObject<UserData>(userData["Data"].ToString());
                     writeMissionData.UserName = data.UserName;
                 }
             }
