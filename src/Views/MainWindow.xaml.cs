@@ -72,7 +72,7 @@ namespace CALRILIO.Views
             var titles = new List<string>();
             foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
             {
-                titles.Add((form as System.Windows.Forms.Form).Text);
+                titles.Add(form.Text);
             }
             return titles;
         }
