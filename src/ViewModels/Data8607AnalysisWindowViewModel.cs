@@ -214,8 +214,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
             // EndTime is recomputed when the interval or StartTime changes.
             case "StartTime":
             case "TimeInterval":
-                TimeIntervalEnum timeInterval = TimeInterval;
-                switch (timeInterval)
+                switch (TimeInterval)
                 {
                     case TimeIntervalEnum.Ten:
                         EndTime = StartTime + new TimeSpan(0, 10, 0);
