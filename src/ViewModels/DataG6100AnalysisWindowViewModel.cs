@@ -337,11 +337,11 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
                 // fmi selects the group by GroupIndex, and spn is a 1-based index into its
                 // FaultList. Groups with no texts are skipped, and if no group matches, Fault
                 // stays empty.
-                foreach (var _ in EventGroupList)
+                foreach (var eventGroup in EventGroupList)
                 {
-                    if (_.GroupIndex == fmi && _.FaultList.Count != 0)
+                    if (eventGroup.GroupIndex == fmi && eventGroup.FaultList.Count != 0)
                     {
-                        faultStr = _.FaultList[spn - 1];
+                        faultStr = eventGroup.FaultList[spn - 1];
                         break;
                     }
                 }
