@@ -138,7 +138,7 @@ public class XS2Converter : IBindingTypeConverter, IEnableLogger
             var decimalvalue = (decimal)from;
             // The quotient rounds to nearest even. For example, 12.55 with hint 0.1 gives 125.5,
             // which is stored as 126.
-            result = Convert.ToInt32(Convert.ToDecimal(decimalvalue) / Convert.ToDecimal(conversionHint));
+            result = Convert.ToInt32(decimalvalue / Convert.ToDecimal(conversionHint));
             return true;
         }
         return false;
@@ -210,7 +210,7 @@ public class VM2V_XS2Converter : IBindingTypeConverter, IEnableLogger
         if (from.GetType() == typeof(decimal) && toType == typeof(decimal))
         {
             var decimalvalue = (decimal)from;
-            result = Convert.ToDecimal(decimalvalue) * Convert.ToDecimal(conversionHint);
+            result = decimalvalue * Convert.ToDecimal(conversionHint);
             return true;
 
         }
@@ -239,7 +239,7 @@ public class V2VM_XS2Converter : IBindingTypeConverter, IEnableLogger
         {
             var decimalvalue = (decimal)from;
             // A null hint converts to 0, and this division then throws DivideByZeroException.
-            result = Convert.ToDecimal(decimalvalue) / Convert.ToDecimal(conversionHint);
+            result = decimalvalue / Convert.ToDecimal(conversionHint);
             return true;
         }
         return false;

@@ -131,7 +131,7 @@ namespace CALRILIO.Comm
         /// </summary>
         public static string Int2TimeString(int duration)
         {
-            var timeSpan = new TimeSpan(0, 0, Convert.ToInt32(duration));
+            var timeSpan = new TimeSpan(0, 0, duration);
             string str = "";
             if (timeSpan.Hours > 0)
                 str += timeSpan.Hours.ToString() + "h";
