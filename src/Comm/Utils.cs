@@ -119,7 +119,7 @@ namespace CALRILIO.Comm
                 expression = readExpression.Replace("X", value);
             else
                 expression = value;
-            expression = "(" + expression + ")*" + (xs.Equals("") ? "1" : xs.ToString());
+            expression = "(" + expression + ")*" + (xs.Equals("") ? "1" : xs);
 
             return Convert.ToDecimal(_evaluator.Evaluate(expression));
         }
@@ -472,7 +472,7 @@ namespace CALRILIO.Comm
                 // IndexOutOfRangeException, and a repeated number throws from Add. Text after a
                 // second '_' is dropped.
                 var ds = decimal.Parse(strArr[0]);
-                var val = strArr[1].ToString();
+                var val = strArr[1];
                 dictionary.Add(ds, val);
             }
             return dictionary;
