@@ -471,7 +471,7 @@ namespace CALRILIO.Comm
             // unchanged.
             si.cbSize = (uint)Marshal.SizeOf(si);
             si.fMask = (uint)(Win32.ScrollInfoMask.SIF_ALL | Win32.ScrollInfoMask.SIF_DISABLENOSCROLL);
-            Win32.GetScrollInfo(Handle, 1, ref si);
+            Win32.GetScrollInfo(Handle, (int)Win32.ScrollBarDirection.SB_VERT, ref si);
             return si;
         }
 
@@ -485,7 +485,7 @@ namespace CALRILIO.Comm
             Win32.Scrollinfo si = new Win32.Scrollinfo();
             si.cbSize = (uint)Marshal.SizeOf(si);
             si.fMask = (uint)(Win32.ScrollInfoMask.SIF_ALL | Win32.ScrollInfoMask.SIF_DISABLENOSCROLL);
-            Win32.GetScrollInfo(Handle, 0, ref si);
+            Win32.GetScrollInfo(Handle, (int)Win32.ScrollBarDirection.SB_HORZ, ref si);
             return si;
         }
 
