@@ -318,11 +318,11 @@ namespace CALRILIO.Comm
         public static string GetVersiion()
         {
             var versionV = Assembly.GetExecutingAssembly().GetName().Version;
-            string A2 = versionV.Major.ToString();
-            string A3 = versionV.Minor.ToString();
-            string A4 = versionV.Build.ToString();
-            string A5 = versionV.Revision.ToString();
-            return A2 + "." + A3 + "." + A4 + "." + A5;
+            string major = versionV.Major.ToString();
+            string minor = versionV.Minor.ToString();
+            string build = versionV.Build.ToString();
+            string revision = versionV.Revision.ToString();
+            return major + "." + minor + "." + build + "." + revision;
         }
 
         public static string M2V01(int a)
