@@ -119,7 +119,7 @@ namespace CALRILIO.Comm
                 expression = readExpression.Replace("X", value);
             else
                 expression = value;
-            expression = "(" + expression + ")*" + (xs.Equals("") ? "1" : xs.ToString());
+            expression = "(" + expression + ")*" + (xs.Equals("") ? "1" : xs);
 
             return Convert.ToDecimal(_evaluator.Evaluate(expression));
         }
@@ -131,7 +131,7 @@ namespace CALRILIO.Comm
         /// </summary>
         public static string Int2TimeString(int duration)
         {
-            var timeSpan = new TimeSpan(0, 0, Convert.ToInt32(duration));
+            var timeSpan = new TimeSpan(0, 0, duration);
             string str = "";
             if (timeSpan.Hours > 0)
                 str += timeSpan.Hours.ToString() + "h";
@@ -318,11 +318,11 @@ namespace CALRILIO.Comm
         public static string GetVersiion()
         {
             var versionV = Assembly.GetExecutingAssembly().GetName().Version;
-            string A2 = versionV.Major.ToString();
-            string A3 = versionV.Minor.ToString();
-            string A4 = versionV.Build.ToString();
-            string A5 = versionV.Revision.ToString();
-            return A2 + "." + A3 + "." + A4 + "." + A5;
+            string major = versionV.Major.ToString();
+            string minor = versionV.Minor.ToString();
+            string build = versionV.Build.ToString();
+            string revision = versionV.Revision.ToString();
+            return major + "." + minor + "." + build + "." + revision;
         }
 
         public static string M2V01(int a)
@@ -472,7 +472,7 @@ namespace CALRILIO.Comm
                 // IndexOutOfRangeException, and a repeated number throws from Add. Text after a
                 // second '_' is dropped.
                 var ds = decimal.Parse(strArr[0]);
-                var val = strArr[1].ToString();
+                var val = strArr[1];
                 dictionary.Add(ds, val);
             }
             return dictionary;
