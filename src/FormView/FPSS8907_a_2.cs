@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq.Expressions;
 using System.Windows.Forms;
 using CALRILIO.Comm;
 using CALRILIO.FormViewModels;
@@ -117,61 +116,61 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
       // Binding pushes the view-model value into the spin box. The value must lie within the box's
       // 0 to Maximum range, or the NumericUpDown.Value setter throws ArgumentOutOfRangeException.
       // For this box that range is 0 to 3600.
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2605), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown1.Value)));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2605, v => v.numericUpDown1.Value));
       // Slider maxima are ten times the spin box maxima (36000 against 3600, 600 against 60, 200
       // against 20). The slider therefore counts tenths of a second, and the 0.1 hint given to the
       // converter matches that. Changing one range means changing the other.
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2605), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar1.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2605, v => v.trackBar1.Value, 0.1, xsTrans, xsTrans));
       // decimal.ToString keeps the value's scale and follows the current culture. 12.5 shows as
       // "12.5 s", and 12.50 would show as "12.50 s".
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2605), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label2.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._150), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown2.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._150), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar2.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._150), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label5.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2605, v => v.label2.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._150, v => v.numericUpDown2.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._150, v => v.trackBar2.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._150, v => v.label5.Text, e => e.ToString() + " s"));
       // _2606 and _2607 are the only timers capped at 60 s. Their spin boxes stop at 60 and their
       // sliders at 600.
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2606), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown3.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2606), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar3.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2606), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label8.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2607), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown4.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2607), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar4.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2607), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label11.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2608), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown5.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2608), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar5.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2608), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label14.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2609), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown6.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2609), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar6.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2609), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label17.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2610), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown7.Value)));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2606, v => v.numericUpDown3.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2606, v => v.trackBar3.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2606, v => v.label8.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2607, v => v.numericUpDown4.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2607, v => v.trackBar4.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2607, v => v.label11.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2608, v => v.numericUpDown5.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2608, v => v.trackBar5.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2608, v => v.label14.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2609, v => v.numericUpDown6.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2609, v => v.trackBar6.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2609, v => v.label17.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2610, v => v.numericUpDown7.Value));
       // The controls are paired by name, not by number. _2610 uses numericUpDown7 with trackBar8,
       // because trackBar7 belongs to _2617.
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2610), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar8.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2610), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label20.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2610, v => v.trackBar8.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2610, v => v.label20.Text, e => e.ToString() + " s"));
       // In the stop group, control numbers run opposite to property order: _2611 binds
       // numericUpDown12 and _2615 binds numericUpDown8 with trackBar13.
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2611), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown12.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2611), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar12.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2611), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label35.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2612), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown11.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2612), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar11.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2612), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label31.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2613), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown10.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2613), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar10.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2613), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label28.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2614), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown9.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2614), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar9.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2614), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label25.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2615), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown8.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2615), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar13.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2615), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label29.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2611, v => v.numericUpDown12.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2611, v => v.trackBar12.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2611, v => v.label35.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2612, v => v.numericUpDown11.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2612, v => v.trackBar11.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2612, v => v.label31.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2613, v => v.numericUpDown10.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2613, v => v.trackBar10.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2613, v => v.label28.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2614, v => v.numericUpDown9.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2614, v => v.trackBar9.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2614, v => v.label25.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2615, v => v.numericUpDown8.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2615, v => v.trackBar13.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2615, v => v.label29.Text, e => e.ToString() + " s"));
       // These two timers bind to the hidden groupBox3. Their spin boxes cap at 20 s and their
       // sliders at 200.
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2617), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown14.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2617), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar7.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2617), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label41.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2618), (Expression<Func<FPSS8907_a_2, decimal>>) (v => v.numericUpDown15.Value)));
-      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2618), (Expression<Func<FPSS8907_a_2, int>>) (v => v.trackBar15.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, (Expression<Func<VM_FPSS8907, decimal>>) (vm => vm._2618), (Expression<Func<FPSS8907_a_2, string>>) (v => v.label44.Text), (Func<decimal, string>) (e => e.ToString() + " s")));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2617, v => v.numericUpDown14.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2617, v => v.trackBar7.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2617, v => v.label41.Text, e => e.ToString() + " s"));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2618, v => v.numericUpDown15.Value));
+      d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2618, v => v.trackBar15.Value, 0.1, xsTrans, xsTrans));
+      d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2618, v => v.label44.Text, e => e.ToString() + " s"));
     }));
   }
 
@@ -187,7 +186,7 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
   /// </summary>
   object IViewFor.ViewModel
   {
-    get => (object) CommonData.CurrentVM;
+    get => CommonData.CurrentVM;
     set
     {
       // A value that is not a VM_FPSS8907 throws InvalidCastException. A null value is stored as
@@ -321,24 +320,24 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
     this.trackBar1.BeginInit();
     this.numericUpDown1.BeginInit();
     this.SuspendLayout();
-    this.groupBox1.Controls.Add((Control) this.groupBox3);
-    this.groupBox1.Controls.Add((Control) this.groupBox2);
-    this.groupBox1.Controls.Add((Control) this.groupBox5);
+    this.groupBox1.Controls.Add(this.groupBox3);
+    this.groupBox1.Controls.Add(this.groupBox2);
+    this.groupBox1.Controls.Add(this.groupBox5);
     this.groupBox1.Location = new Point(-2, 241);
     this.groupBox1.Name = "groupBox1";
     this.groupBox1.Size = new Size(804, 843);
     this.groupBox1.TabIndex = 1;
     this.groupBox1.TabStop = false;
-    this.groupBox3.Controls.Add((Control) this.trackBar15);
-    this.groupBox3.Controls.Add((Control) this.numericUpDown15);
-    this.groupBox3.Controls.Add((Control) this.trackBar7);
-    this.groupBox3.Controls.Add((Control) this.label45);
-    this.groupBox3.Controls.Add((Control) this.numericUpDown14);
-    this.groupBox3.Controls.Add((Control) this.label44);
-    this.groupBox3.Controls.Add((Control) this.label39);
-    this.groupBox3.Controls.Add((Control) this.label43);
-    this.groupBox3.Controls.Add((Control) this.label41);
-    this.groupBox3.Controls.Add((Control) this.label42);
+    this.groupBox3.Controls.Add(this.trackBar15);
+    this.groupBox3.Controls.Add(this.numericUpDown15);
+    this.groupBox3.Controls.Add(this.trackBar7);
+    this.groupBox3.Controls.Add(this.label45);
+    this.groupBox3.Controls.Add(this.numericUpDown14);
+    this.groupBox3.Controls.Add(this.label44);
+    this.groupBox3.Controls.Add(this.label39);
+    this.groupBox3.Controls.Add(this.label43);
+    this.groupBox3.Controls.Add(this.label41);
+    this.groupBox3.Controls.Add(this.label42);
     this.groupBox3.Enabled = false;
     this.groupBox3.Font = new Font("Segoe UI Light", 10f, FontStyle.Bold);
     this.groupBox3.ForeColor = SystemColors.Highlight;
@@ -455,31 +454,31 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
     this.label42.Size = new Size(110, 17);
     this.label42.TabIndex = 0;
     this.label42.Text = "升速脉冲时间";
-    this.groupBox2.Controls.Add((Control) this.trackBar13);
-    this.groupBox2.Controls.Add((Control) this.trackBar9);
-    this.groupBox2.Controls.Add((Control) this.numericUpDown8);
-    this.groupBox2.Controls.Add((Control) this.numericUpDown9);
-    this.groupBox2.Controls.Add((Control) this.trackBar10);
-    this.groupBox2.Controls.Add((Control) this.numericUpDown10);
-    this.groupBox2.Controls.Add((Control) this.trackBar11);
-    this.groupBox2.Controls.Add((Control) this.label38);
-    this.groupBox2.Controls.Add((Control) this.label21);
-    this.groupBox2.Controls.Add((Control) this.numericUpDown11);
-    this.groupBox2.Controls.Add((Control) this.label23);
-    this.groupBox2.Controls.Add((Control) this.trackBar12);
-    this.groupBox2.Controls.Add((Control) this.label29);
-    this.groupBox2.Controls.Add((Control) this.label25);
-    this.groupBox2.Controls.Add((Control) this.label26);
-    this.groupBox2.Controls.Add((Control) this.label28);
-    this.groupBox2.Controls.Add((Control) this.numericUpDown12);
-    this.groupBox2.Controls.Add((Control) this.label24);
-    this.groupBox2.Controls.Add((Control) this.label30);
-    this.groupBox2.Controls.Add((Control) this.label31);
-    this.groupBox2.Controls.Add((Control) this.label32);
-    this.groupBox2.Controls.Add((Control) this.label33);
-    this.groupBox2.Controls.Add((Control) this.label34);
-    this.groupBox2.Controls.Add((Control) this.label35);
-    this.groupBox2.Controls.Add((Control) this.label36);
+    this.groupBox2.Controls.Add(this.trackBar13);
+    this.groupBox2.Controls.Add(this.trackBar9);
+    this.groupBox2.Controls.Add(this.numericUpDown8);
+    this.groupBox2.Controls.Add(this.numericUpDown9);
+    this.groupBox2.Controls.Add(this.trackBar10);
+    this.groupBox2.Controls.Add(this.numericUpDown10);
+    this.groupBox2.Controls.Add(this.trackBar11);
+    this.groupBox2.Controls.Add(this.label38);
+    this.groupBox2.Controls.Add(this.label21);
+    this.groupBox2.Controls.Add(this.numericUpDown11);
+    this.groupBox2.Controls.Add(this.label23);
+    this.groupBox2.Controls.Add(this.trackBar12);
+    this.groupBox2.Controls.Add(this.label29);
+    this.groupBox2.Controls.Add(this.label25);
+    this.groupBox2.Controls.Add(this.label26);
+    this.groupBox2.Controls.Add(this.label28);
+    this.groupBox2.Controls.Add(this.numericUpDown12);
+    this.groupBox2.Controls.Add(this.label24);
+    this.groupBox2.Controls.Add(this.label30);
+    this.groupBox2.Controls.Add(this.label31);
+    this.groupBox2.Controls.Add(this.label32);
+    this.groupBox2.Controls.Add(this.label33);
+    this.groupBox2.Controls.Add(this.label34);
+    this.groupBox2.Controls.Add(this.label35);
+    this.groupBox2.Controls.Add(this.label36);
     this.groupBox2.Font = new Font("Segoe UI Light", 10f, FontStyle.Bold);
     this.groupBox2.ForeColor = SystemColors.Highlight;
     this.groupBox2.Location = new Point(28, 312);
@@ -750,41 +749,41 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
     this.label36.Size = new Size(76, 17);
     this.label36.TabIndex = 0;
     this.label36.Text = "停机延时";
-    this.groupBox5.Controls.Add((Control) this.trackBar8);
-    this.groupBox5.Controls.Add((Control) this.trackBar6);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown7);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown6);
-    this.groupBox5.Controls.Add((Control) this.trackBar5);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown5);
-    this.groupBox5.Controls.Add((Control) this.trackBar4);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown4);
-    this.groupBox5.Controls.Add((Control) this.trackBar3);
-    this.groupBox5.Controls.Add((Control) this.label22);
-    this.groupBox5.Controls.Add((Control) this.label18);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown3);
-    this.groupBox5.Controls.Add((Control) this.label15);
-    this.groupBox5.Controls.Add((Control) this.trackBar2);
-    this.groupBox5.Controls.Add((Control) this.label12);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown2);
-    this.groupBox5.Controls.Add((Control) this.label20);
-    this.groupBox5.Controls.Add((Control) this.label17);
-    this.groupBox5.Controls.Add((Control) this.label9);
-    this.groupBox5.Controls.Add((Control) this.label14);
-    this.groupBox5.Controls.Add((Control) this.trackBar1);
-    this.groupBox5.Controls.Add((Control) this.label11);
-    this.groupBox5.Controls.Add((Control) this.label6);
-    this.groupBox5.Controls.Add((Control) this.label19);
-    this.groupBox5.Controls.Add((Control) this.label16);
-    this.groupBox5.Controls.Add((Control) this.label8);
-    this.groupBox5.Controls.Add((Control) this.label13);
-    this.groupBox5.Controls.Add((Control) this.numericUpDown1);
-    this.groupBox5.Controls.Add((Control) this.label10);
-    this.groupBox5.Controls.Add((Control) this.label5);
-    this.groupBox5.Controls.Add((Control) this.label7);
-    this.groupBox5.Controls.Add((Control) this.label3);
-    this.groupBox5.Controls.Add((Control) this.label4);
-    this.groupBox5.Controls.Add((Control) this.label2);
-    this.groupBox5.Controls.Add((Control) this.label1);
+    this.groupBox5.Controls.Add(this.trackBar8);
+    this.groupBox5.Controls.Add(this.trackBar6);
+    this.groupBox5.Controls.Add(this.numericUpDown7);
+    this.groupBox5.Controls.Add(this.numericUpDown6);
+    this.groupBox5.Controls.Add(this.trackBar5);
+    this.groupBox5.Controls.Add(this.numericUpDown5);
+    this.groupBox5.Controls.Add(this.trackBar4);
+    this.groupBox5.Controls.Add(this.numericUpDown4);
+    this.groupBox5.Controls.Add(this.trackBar3);
+    this.groupBox5.Controls.Add(this.label22);
+    this.groupBox5.Controls.Add(this.label18);
+    this.groupBox5.Controls.Add(this.numericUpDown3);
+    this.groupBox5.Controls.Add(this.label15);
+    this.groupBox5.Controls.Add(this.trackBar2);
+    this.groupBox5.Controls.Add(this.label12);
+    this.groupBox5.Controls.Add(this.numericUpDown2);
+    this.groupBox5.Controls.Add(this.label20);
+    this.groupBox5.Controls.Add(this.label17);
+    this.groupBox5.Controls.Add(this.label9);
+    this.groupBox5.Controls.Add(this.label14);
+    this.groupBox5.Controls.Add(this.trackBar1);
+    this.groupBox5.Controls.Add(this.label11);
+    this.groupBox5.Controls.Add(this.label6);
+    this.groupBox5.Controls.Add(this.label19);
+    this.groupBox5.Controls.Add(this.label16);
+    this.groupBox5.Controls.Add(this.label8);
+    this.groupBox5.Controls.Add(this.label13);
+    this.groupBox5.Controls.Add(this.numericUpDown1);
+    this.groupBox5.Controls.Add(this.label10);
+    this.groupBox5.Controls.Add(this.label5);
+    this.groupBox5.Controls.Add(this.label7);
+    this.groupBox5.Controls.Add(this.label3);
+    this.groupBox5.Controls.Add(this.label4);
+    this.groupBox5.Controls.Add(this.label2);
+    this.groupBox5.Controls.Add(this.label1);
     this.groupBox5.Font = new Font("Segoe UI Light", 10f, FontStyle.Bold);
     this.groupBox5.ForeColor = SystemColors.Highlight;
     this.groupBox5.Location = new Point(28, 25);
@@ -1162,7 +1161,7 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
     this.AutoScaleDimensions = new SizeF(8f, 15f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.ClientSize = new Size(800, 1055);
-    this.Controls.Add((Control) this.groupBox1);
+    this.Controls.Add(this.groupBox1);
     this.Name = "FPSS8607_a_2";
     this.Text = "GEC6110D_a_2";
     this.groupBox1.ResumeLayout(false);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq.Expressions;
 using System.Windows.Forms;
 using CALRILIO.ChartsEntity;
 using CALRILIO.Comm;
@@ -144,16 +143,16 @@ public class GEC4500_ZK1000_a_7_2 : Form, IViewFor<VM_GEC4500_ZK1000>
 		VM_GEC4500_ZK1000 swap = ViewModel;
 		this.WhenActivated(delegate (Action<IDisposable> d)
 		{
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._474), (Expression<Func<GEC4500_ZK1000_a_7_2, object>>)((GEC4500_ZK1000_a_7_2 v) => v.comboBox1.SelectedValue), comboBox1.Events().SelectedValueChanged, null, null, null));
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._475), (Expression<Func<GEC4500_ZK1000_a_7_2, object>>)((GEC4500_ZK1000_a_7_2 v) => v.comboBox2.SelectedValue), comboBox2.Events().SelectedValueChanged, null, null, null));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._474, (GEC4500_ZK1000_a_7_2 v) => v.comboBox1.SelectedValue, comboBox1.Events().SelectedValueChanged, null, null, null));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._475, (GEC4500_ZK1000_a_7_2 v) => v.comboBox2.SelectedValue, comboBox2.Events().SelectedValueChanged, null, null, null));
 			// _476 is bound to both the spin box and the slider, so moving either one updates the
 			// other through the view model. Both are limited to 0–400.
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._476), (Expression<Func<GEC4500_ZK1000_a_7_2, decimal>>)((GEC4500_ZK1000_a_7_2 v) => v.numericUpDown4.Value), null, null, null));
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._476), (Expression<Func<GEC4500_ZK1000_a_7_2, int>>)((GEC4500_ZK1000_a_7_2 v) => v.trackBar5.Value), null, null, null));
-			d(this.OneWayBind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._476), (Expression<Func<GEC4500_ZK1000_a_7_2, string>>)((GEC4500_ZK1000_a_7_2 v) => v.label13.Text), (decimal e) => $"{e} kPa"));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._476, (GEC4500_ZK1000_a_7_2 v) => v.numericUpDown4.Value, null, null, null));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._476, (GEC4500_ZK1000_a_7_2 v) => v.trackBar5.Value, null, null, null));
+			d(this.OneWayBind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._476, (GEC4500_ZK1000_a_7_2 v) => v.label13.Text, (decimal e) => $"{e} kPa"));
 			// _770 is stored as 0 or 1. Any value other than 1 shows as unchecked, and the box
 			// writes back only 0 or 1.
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._770), (Expression<Func<GEC4500_ZK1000_a_7_2, bool>>)((GEC4500_ZK1000_a_7_2 v) => v.cbx_1.Checked), (decimal e) => e.ToString() == "1", (bool e) => e ? 1m : 0m));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._770, (GEC4500_ZK1000_a_7_2 v) => v.cbx_1.Checked, (decimal e) => e.ToString() == "1", (bool e) => e ? 1m : 0m));
 			// Greys out the inhibit threshold while the inhibit is off. The threshold value itself
 			// is kept.
 			this.WhenAnyValue((GEC4500_ZK1000_a_7_2 x) => x.cbx_1.CheckState).Subscribe(delegate (CheckState values)
@@ -167,9 +166,9 @@ public class GEC4500_ZK1000_a_7_2 : Form, IViewFor<VM_GEC4500_ZK1000>
 					gbx_1.Enabled = false;
 				}
 			});
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._477), (Expression<Func<GEC4500_ZK1000_a_7_2, decimal>>)((GEC4500_ZK1000_a_7_2 v) => v.numericUpDown3.Value), null, null, null));
-			d(this.Bind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._477), (Expression<Func<GEC4500_ZK1000_a_7_2, int>>)((GEC4500_ZK1000_a_7_2 v) => v.trackBar4.Value), null, null, null));
-			d(this.OneWayBind(ViewModel, (Expression<Func<VM_GEC4500_ZK1000, decimal>>)((VM_GEC4500_ZK1000 vm) => vm._477), (Expression<Func<GEC4500_ZK1000_a_7_2, string>>)((GEC4500_ZK1000_a_7_2 v) => v.label21.Text), (decimal e) => $"{e} kPa"));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._477, (GEC4500_ZK1000_a_7_2 v) => v.numericUpDown3.Value, null, null, null));
+			d(this.Bind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._477, (GEC4500_ZK1000_a_7_2 v) => v.trackBar4.Value, null, null, null));
+			d(this.OneWayBind(ViewModel, (VM_GEC4500_ZK1000 vm) => vm._477, (GEC4500_ZK1000_a_7_2 v) => v.label21.Text, (decimal e) => $"{e} kPa"));
 		});
 		button1.Events().Click.Subscribe(delegate (EventArgs e)
 		{

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Text;
 using System.Text.RegularExpressions;
 using CALRILIO.Comm;
@@ -104,12 +103,12 @@ namespace CALRILIO.FormView;
             source1.Add(27.0M, "Remote start(on-load)");
             source1.Add(28.0M, "User Configuration-1");
             BindingSource bindingSource1 = new BindingSource();
-            bindingSource1.DataSource = (object) source1;
+            bindingSource1.DataSource = source1;
             // Value and display members are set before DataSource so the combo binds with them
             // from the start.
             this.comboBox1.ValueMember = "Key";
             this.comboBox1.DisplayMember = "Value";
-            this.comboBox1.DataSource = (object) bindingSource1;
+            this.comboBox1.DataSource = bindingSource1;
             // Same list as input 1 except the last entry: input 2 offers 29 instead of 28.
             Dictionary<decimal, string> source2 = new Dictionary<decimal, string>();
             source2.Add(0.0M, "Unused");
@@ -142,41 +141,41 @@ namespace CALRILIO.FormView;
             source2.Add(27.0M, "Remote start(on-load)");
             source2.Add(29.0M, "User Configuration-2");
             BindingSource bindingSource2 = new BindingSource();
-            bindingSource2.DataSource = (object) source2;
+            bindingSource2.DataSource = source2;
             this.comboBox5.ValueMember = "Key";
             this.comboBox5.DisplayMember = "Value";
-            this.comboBox5.DataSource = (object) bindingSource2;
+            this.comboBox5.DataSource = bindingSource2;
             Dictionary<decimal, string> source3 = new Dictionary<decimal, string>();
             source3.Add(0.0M, "Close to activate");
             source3.Add(1.0M, "Open to activate");
             BindingSource bindingSource3 = new BindingSource();
-            bindingSource3.DataSource = (object) source3;
+            bindingSource3.DataSource = source3;
             this.comboBox6.ValueMember = "Key";
             this.comboBox6.DisplayMember = "Value";
-            this.comboBox6.DataSource = (object) bindingSource3;
+            this.comboBox6.DataSource = bindingSource3;
             // Each combo gets its own BindingSource over the shared dictionary. Two combos sharing
             // one BindingSource would share one current item, so changing one would move the
             // other.
             BindingSource bindingSource4 = new BindingSource();
-            bindingSource4.DataSource = (object) source3;
+            bindingSource4.DataSource = source3;
             this.comboBox4.ValueMember = "Key";
             this.comboBox4.DisplayMember = "Value";
-            this.comboBox4.DataSource = (object) bindingSource4;
+            this.comboBox4.DataSource = bindingSource4;
             Dictionary<decimal, string> source4 = new Dictionary<decimal, string>();
             source4.Add(0.0M, "Indication");
             source4.Add(1.0M, "Warning");
             source4.Add(2.0M, "Rlectrical trip");
             source4.Add(3.0M, "Shutdown");
             BindingSource bindingSource5 = new BindingSource();
-            bindingSource5.DataSource = (object) source4;
+            bindingSource5.DataSource = source4;
             this.comboBox11.ValueMember = "Key";
             this.comboBox11.DisplayMember = "Value";
-            this.comboBox11.DataSource = (object) bindingSource5;
+            this.comboBox11.DataSource = bindingSource5;
             BindingSource bindingSource6 = new BindingSource();
-            bindingSource6.DataSource = (object) source4;
+            bindingSource6.DataSource = source4;
             this.comboBox3.ValueMember = "Key";
             this.comboBox3.DisplayMember = "Value";
-            this.comboBox3.DataSource = (object) bindingSource6;
+            this.comboBox3.DataSource = bindingSource6;
             Dictionary<decimal, string> source5 = new Dictionary<decimal, string>();
             source5.Add(0.0M, "When stationary");
             source5.Add(1.0M, "From starting");
@@ -186,15 +185,15 @@ namespace CALRILIO.FormView;
             source5.Add(5.0M, "Always");
             source5.Add(6.0M, "Never");
             BindingSource bindingSource7 = new BindingSource();
-            bindingSource7.DataSource = (object) source5;
+            bindingSource7.DataSource = source5;
             this.comboBox12.ValueMember = "Key";
             this.comboBox12.DisplayMember = "Value";
-            this.comboBox12.DataSource = (object) bindingSource7;
+            this.comboBox12.DataSource = bindingSource7;
             BindingSource bindingSource8 = new BindingSource();
-            bindingSource8.DataSource = (object) source5;
+            bindingSource8.DataSource = source5;
             this.comboBox2.ValueMember = "Key";
             this.comboBox2.DisplayMember = "Value";
-            this.comboBox2.DataSource = (object) bindingSource8;
+            this.comboBox2.DataSource = bindingSource8;
             new Int2TimeConverter();
             XS2Converter xsTrans = new XS2Converter();
             // Bindings exist only while the form is active; each is handed to d so it is disposed
@@ -202,32 +201,32 @@ namespace CALRILIO.FormView;
             this.WhenActivated((Action<Action<IDisposable>>) delegate(Action<IDisposable> d)
             {
                 // Input 1: function _496, polarity _497, alarm action _982, active-when _983.
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._496), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox1.SelectedValue), this.comboBox1.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._497), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox6.SelectedValue), this.comboBox6.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._982), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox11.SelectedValue), this.comboBox11.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._983), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox12.SelectedValue), this.comboBox12.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._496, v => v.comboBox1.SelectedValue, this.comboBox1.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._497, v => v.comboBox6.SelectedValue, this.comboBox6.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._982, v => v.comboBox11.SelectedValue, this.comboBox11.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._983, v => v.comboBox12.SelectedValue, this.comboBox12.Events().SelectedValueChanged));
                 // The delay _498 is bound to both numericUpDown1 (0.0 to 20.0 in 0.1 steps) and
                 // trackBar2 (integer 0 to 200), so both follow one view-model value. The ranges
                 // line up at ten trackbar steps per second.
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, Decimal>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._498), (Expression<Func<GP6120D_a_8_2, Decimal>>) (v => v.numericUpDown1.Value)));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, int>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._498), (Expression<Func<GP6120D_a_8_2, int>>) (v => v.trackBar2.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, Decimal>(this, this.ViewModel, vm => vm._498, v => v.numericUpDown1.Value));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, int>(this, this.ViewModel, vm => vm._498, v => v.trackBar2.Value, 0.1, xsTrans, xsTrans));
                 // Display only. decimal.ToString uses the current culture, so 2.5 shows as "2.5 s"
                 // or "2,5 s" depending on the machine.
-                d.Invoke(PropertyBindingMixins.OneWayBind<VM_GP6120D, GP6120D_a_8_2, Decimal, string>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._498), (Expression<Func<GP6120D_a_8_2, string>>) (v => v.label16.Text), (Func<Decimal, string>) (e => e.ToString() + " s")));
+                d.Invoke(PropertyBindingMixins.OneWayBind<VM_GP6120D, GP6120D_a_8_2, Decimal, string>(this, this.ViewModel, vm => vm._498, v => v.label16.Text, e => e.ToString() + " s"));
                 // Input 2: function _499, polarity _500, alarm action _980, active-when _981,
                 // delay _501.
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._499), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox5.SelectedValue), this.comboBox5.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._500), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox4.SelectedValue), this.comboBox4.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._980), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox3.SelectedValue), this.comboBox3.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._981), (Expression<Func<GP6120D_a_8_2, object>>) (v => v.comboBox2.SelectedValue), this.comboBox2.Events().SelectedValueChanged));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, Decimal>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._501), (Expression<Func<GP6120D_a_8_2, Decimal>>) (v => v.numericUpDown2.Value)));
-                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, int>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._501), (Expression<Func<GP6120D_a_8_2, int>>) (v => v.trackBar1.Value), (object) 0.1, (IBindingTypeConverter) xsTrans, (IBindingTypeConverter) xsTrans));
-                d.Invoke(PropertyBindingMixins.OneWayBind<VM_GP6120D, GP6120D_a_8_2, Decimal, string>(this, this.ViewModel, (Expression<Func<VM_GP6120D, Decimal>>) (vm => vm._501), (Expression<Func<GP6120D_a_8_2, string>>) (v => v.label1.Text), (Func<Decimal, string>) (e => e.ToString() + " s")));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._499, v => v.comboBox5.SelectedValue, this.comboBox5.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._500, v => v.comboBox4.SelectedValue, this.comboBox4.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._980, v => v.comboBox3.SelectedValue, this.comboBox3.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._981, v => v.comboBox2.SelectedValue, this.comboBox2.Events().SelectedValueChanged));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, Decimal>(this, this.ViewModel, vm => vm._501, v => v.numericUpDown2.Value));
+                d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, int>(this, this.ViewModel, vm => vm._501, v => v.trackBar1.Value, 0.1, xsTrans, xsTrans));
+                d.Invoke(PropertyBindingMixins.OneWayBind<VM_GP6120D, GP6120D_a_8_2, Decimal, string>(this, this.ViewModel, vm => vm._501, v => v.label1.Text, e => e.ToString() + " s"));
             });
             // WhenAnyValue emits the current value on subscribe, and Skip(1) drops it, so only
             // later changes of _496 toggle these controls. Only 28 enables action, active-when and
             // name.
-            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>((Expression<Func<GP6120D_a_8_2, Decimal>>) (x => x.ViewModel._496)), 1), (Action<Decimal>) (values =>
+            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>(x => x.ViewModel._496), 1), (Action<Decimal>) (values =>
             {
                 if (values == 28M)
                 {
@@ -243,7 +242,7 @@ namespace CALRILIO.FormView;
                 }
             }));
             // Same rule for input 2, keyed on 29; the initial value is skipped here too.
-            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>((Expression<Func<GP6120D_a_8_2, Decimal>>) (x => x.ViewModel._499)), 1), (Action<Decimal>) (values =>
+            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>(x => x.ViewModel._499), 1), (Action<Decimal>) (values =>
             {
                 if (values == 29M)
                 {
@@ -269,7 +268,7 @@ namespace CALRILIO.FormView;
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => (object) CommonData.CurrentVM;
+            get => CommonData.CurrentVM;
             set => CommonData.CurrentVM = (VM_GP6120D) value;
         }
 
@@ -279,7 +278,7 @@ namespace CALRILIO.FormView;
         /// </summary>
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            this.label10.Text = "You can also input " + (object) (20 - this.textBox1.Text.Length) + " characters!";
+            this.label10.Text = "You can also input " + (20 - this.textBox1.Text.Length) + " characters!";
             // The regex needs at least one character, so empty text is let through separately; it
             // then encodes to ten zero registers.
             if (!GP6120D_a_8_2.IsNumAndEnCh(this.textBox1.Text) && this.textBox1.Text != "")
@@ -287,7 +286,7 @@ namespace CALRILIO.FormView;
                 // Setting Text re-enters this handler with empty text, which zeroes all ten
                 // registers and rewrites label10. The error message is set after that call
                 // returns, so it is the one that stays.
-                this.textBox1.Text = (string) null;
+                this.textBox1.Text = null;
                 this.label10.Text = "Only letters, numbers, and symbols can be entered";
             }
             else
@@ -310,10 +309,10 @@ namespace CALRILIO.FormView;
 
         private void textBox2_TextChanged(object sender, EventArgs e)
         {
-            this.label12.Text = "You can also input " + (object) (20 - this.textBox2.Text.Length) + " characters!";
+            this.label12.Text = "You can also input " + (20 - this.textBox2.Text.Length) + " characters!";
             if (!GP6120D_a_8_2.IsNumAndEnCh(this.textBox2.Text) && this.textBox2.Text != "")
             {
-                this.textBox2.Text = (string) null;
+                this.textBox2.Text = null;
                 this.label12.Text = "Only letters, numbers, and symbols can be entered";
             }
             else
@@ -350,7 +349,7 @@ namespace CALRILIO.FormView;
         /// </summary>
         public string buildstring(int i)
         {
-            string str1 = (string) null;
+            string str1 = null;
             foreach (decimal num in this.anlaysis(i))
             {
                 if (num >= 32M && num <= 126M)
@@ -408,11 +407,11 @@ namespace CALRILIO.FormView;
             if (str3 == "00")
                 x.Add(0.0M);
             else
-                x.Add((decimal) int.Parse(str3, NumberStyles.HexNumber, (IFormatProvider) CultureInfo.CurrentCulture));
+                x.Add((decimal) int.Parse(str3, NumberStyles.HexNumber, CultureInfo.CurrentCulture));
             if (str2 == "00")
                 x.Add(0.0M);
             else
-                x.Add((decimal) int.Parse(str2, NumberStyles.HexNumber, (IFormatProvider) CultureInfo.CurrentCulture));
+                x.Add((decimal) int.Parse(str2, NumberStyles.HexNumber, CultureInfo.CurrentCulture));
             return x;
         }
 
@@ -470,7 +469,7 @@ namespace CALRILIO.FormView;
                     strArray[index] = strArray[index].PadRight(4, '0');
             }
             for (int index = 0; index < 10; ++index)
-                numArray2[index] = (decimal) int.Parse(strArray[index], NumberStyles.HexNumber, (IFormatProvider) CultureInfo.CurrentCulture);
+                numArray2[index] = (decimal) int.Parse(strArray[index], NumberStyles.HexNumber, CultureInfo.CurrentCulture);
             return numArray2;
         }
 
@@ -540,42 +539,42 @@ namespace CALRILIO.FormView;
             ((ISupportInitialize) this.numericUpDown1).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
-            this.groupBox1.Controls.Add((Control) this.groupBox3);
-            this.groupBox1.Controls.Add((Control) this.groupBox2);
-            componentResourceManager.ApplyResources((object) this.groupBox1, "groupBox1");
+            this.groupBox1.Controls.Add(this.groupBox3);
+            this.groupBox1.Controls.Add(this.groupBox2);
+            componentResourceManager.ApplyResources(this.groupBox1, "groupBox1");
             this.groupBox1.ForeColor = SystemColors.Highlight;
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.TabStop = false;
-            this.groupBox3.Controls.Add((Control) this.trackBar1);
-            this.groupBox3.Controls.Add((Control) this.textBox2);
-            this.groupBox3.Controls.Add((Control) this.numericUpDown2);
-            this.groupBox3.Controls.Add((Control) this.comboBox2);
-            this.groupBox3.Controls.Add((Control) this.comboBox3);
-            this.groupBox3.Controls.Add((Control) this.comboBox4);
-            this.groupBox3.Controls.Add((Control) this.comboBox5);
-            this.groupBox3.Controls.Add((Control) this.label1);
-            this.groupBox3.Controls.Add((Control) this.label2);
-            this.groupBox3.Controls.Add((Control) this.label12);
-            this.groupBox3.Controls.Add((Control) this.label3);
-            this.groupBox3.Controls.Add((Control) this.label4);
-            this.groupBox3.Controls.Add((Control) this.label5);
-            this.groupBox3.Controls.Add((Control) this.label7);
-            this.groupBox3.Controls.Add((Control) this.label8);
-            this.groupBox3.Controls.Add((Control) this.label9);
-            componentResourceManager.ApplyResources((object) this.groupBox3, "groupBox3");
+            this.groupBox3.Controls.Add(this.trackBar1);
+            this.groupBox3.Controls.Add(this.textBox2);
+            this.groupBox3.Controls.Add(this.numericUpDown2);
+            this.groupBox3.Controls.Add(this.comboBox2);
+            this.groupBox3.Controls.Add(this.comboBox3);
+            this.groupBox3.Controls.Add(this.comboBox4);
+            this.groupBox3.Controls.Add(this.comboBox5);
+            this.groupBox3.Controls.Add(this.label1);
+            this.groupBox3.Controls.Add(this.label2);
+            this.groupBox3.Controls.Add(this.label12);
+            this.groupBox3.Controls.Add(this.label3);
+            this.groupBox3.Controls.Add(this.label4);
+            this.groupBox3.Controls.Add(this.label5);
+            this.groupBox3.Controls.Add(this.label7);
+            this.groupBox3.Controls.Add(this.label8);
+            this.groupBox3.Controls.Add(this.label9);
+            componentResourceManager.ApplyResources(this.groupBox3, "groupBox3");
             this.groupBox3.ForeColor = SystemColors.Highlight;
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.TabStop = false;
-            componentResourceManager.ApplyResources((object) this.trackBar1, "trackBar1");
+            componentResourceManager.ApplyResources(this.trackBar1, "trackBar1");
             this.trackBar1.Maximum = 200;
             this.trackBar1.Name = "trackBar1";
             this.trackBar1.TickStyle = TickStyle.None;
             this.trackBar1.Value = 2;
-            componentResourceManager.ApplyResources((object) this.textBox2, "textBox2");
+            componentResourceManager.ApplyResources(this.textBox2, "textBox2");
             this.textBox2.Name = "textBox2";
             this.textBox2.TextChanged += new EventHandler(this.textBox2_TextChanged);
             this.numericUpDown2.DecimalPlaces = 1;
-            componentResourceManager.ApplyResources((object) this.numericUpDown2, "numericUpDown2");
+            componentResourceManager.ApplyResources(this.numericUpDown2, "numericUpDown2");
             this.numericUpDown2.Increment = new Decimal(new int[4]
             {
                 1,
@@ -592,78 +591,78 @@ namespace CALRILIO.FormView;
             });
             this.numericUpDown2.Name = "numericUpDown2";
             this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox2, "comboBox2");
+            componentResourceManager.ApplyResources(this.comboBox2, "comboBox2");
             this.comboBox2.FormattingEnabled = true;
             this.comboBox2.Name = "comboBox2";
             this.comboBox3.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox3, "comboBox3");
+            componentResourceManager.ApplyResources(this.comboBox3, "comboBox3");
             this.comboBox3.FormattingEnabled = true;
             this.comboBox3.Name = "comboBox3";
             this.comboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox4, "comboBox4");
+            componentResourceManager.ApplyResources(this.comboBox4, "comboBox4");
             this.comboBox4.FormattingEnabled = true;
             this.comboBox4.Name = "comboBox4";
             this.comboBox5.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox5, "comboBox5");
+            componentResourceManager.ApplyResources(this.comboBox5, "comboBox5");
             this.comboBox5.FormattingEnabled = true;
             this.comboBox5.Name = "comboBox5";
-            componentResourceManager.ApplyResources((object) this.label1, "label1");
+            componentResourceManager.ApplyResources(this.label1, "label1");
             this.label1.ForeColor = SystemColors.ControlText;
             this.label1.Name = "label1";
-            componentResourceManager.ApplyResources((object) this.label2, "label2");
+            componentResourceManager.ApplyResources(this.label2, "label2");
             this.label2.ForeColor = SystemColors.ControlText;
             this.label2.Name = "label2";
-            componentResourceManager.ApplyResources((object) this.label12, "label12");
+            componentResourceManager.ApplyResources(this.label12, "label12");
             this.label12.ForeColor = Color.Red;
             this.label12.Name = "label12";
-            componentResourceManager.ApplyResources((object) this.label3, "label3");
+            componentResourceManager.ApplyResources(this.label3, "label3");
             this.label3.ForeColor = SystemColors.ControlText;
             this.label3.Name = "label3";
-            componentResourceManager.ApplyResources((object) this.label4, "label4");
+            componentResourceManager.ApplyResources(this.label4, "label4");
             this.label4.ForeColor = SystemColors.ControlText;
             this.label4.Name = "label4";
-            componentResourceManager.ApplyResources((object) this.label5, "label5");
+            componentResourceManager.ApplyResources(this.label5, "label5");
             this.label5.ForeColor = SystemColors.ControlText;
             this.label5.Name = "label5";
-            componentResourceManager.ApplyResources((object) this.label7, "label7");
+            componentResourceManager.ApplyResources(this.label7, "label7");
             this.label7.ForeColor = SystemColors.ControlText;
             this.label7.Name = "label7";
-            componentResourceManager.ApplyResources((object) this.label8, "label8");
+            componentResourceManager.ApplyResources(this.label8, "label8");
             this.label8.ForeColor = SystemColors.ControlText;
             this.label8.Name = "label8";
-            componentResourceManager.ApplyResources((object) this.label9, "label9");
+            componentResourceManager.ApplyResources(this.label9, "label9");
             this.label9.ForeColor = SystemColors.ControlText;
             this.label9.Name = "label9";
-            this.groupBox2.Controls.Add((Control) this.trackBar2);
-            this.groupBox2.Controls.Add((Control) this.textBox1);
-            this.groupBox2.Controls.Add((Control) this.numericUpDown1);
-            this.groupBox2.Controls.Add((Control) this.comboBox12);
-            this.groupBox2.Controls.Add((Control) this.comboBox11);
-            this.groupBox2.Controls.Add((Control) this.comboBox6);
-            this.groupBox2.Controls.Add((Control) this.comboBox1);
-            this.groupBox2.Controls.Add((Control) this.label16);
-            this.groupBox2.Controls.Add((Control) this.label30);
-            this.groupBox2.Controls.Add((Control) this.label10);
-            this.groupBox2.Controls.Add((Control) this.label29);
-            this.groupBox2.Controls.Add((Control) this.label28);
-            this.groupBox2.Controls.Add((Control) this.label27);
-            this.groupBox2.Controls.Add((Control) this.label26);
-            this.groupBox2.Controls.Add((Control) this.label11);
-            this.groupBox2.Controls.Add((Control) this.label6);
-            componentResourceManager.ApplyResources((object) this.groupBox2, "groupBox2");
+            this.groupBox2.Controls.Add(this.trackBar2);
+            this.groupBox2.Controls.Add(this.textBox1);
+            this.groupBox2.Controls.Add(this.numericUpDown1);
+            this.groupBox2.Controls.Add(this.comboBox12);
+            this.groupBox2.Controls.Add(this.comboBox11);
+            this.groupBox2.Controls.Add(this.comboBox6);
+            this.groupBox2.Controls.Add(this.comboBox1);
+            this.groupBox2.Controls.Add(this.label16);
+            this.groupBox2.Controls.Add(this.label30);
+            this.groupBox2.Controls.Add(this.label10);
+            this.groupBox2.Controls.Add(this.label29);
+            this.groupBox2.Controls.Add(this.label28);
+            this.groupBox2.Controls.Add(this.label27);
+            this.groupBox2.Controls.Add(this.label26);
+            this.groupBox2.Controls.Add(this.label11);
+            this.groupBox2.Controls.Add(this.label6);
+            componentResourceManager.ApplyResources(this.groupBox2, "groupBox2");
             this.groupBox2.ForeColor = SystemColors.Highlight;
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.TabStop = false;
-            componentResourceManager.ApplyResources((object) this.trackBar2, "trackBar2");
+            componentResourceManager.ApplyResources(this.trackBar2, "trackBar2");
             this.trackBar2.Maximum = 200;
             this.trackBar2.Name = "trackBar2";
             this.trackBar2.TickStyle = TickStyle.None;
             this.trackBar2.Value = 2;
-            componentResourceManager.ApplyResources((object) this.textBox1, "textBox1");
+            componentResourceManager.ApplyResources(this.textBox1, "textBox1");
             this.textBox1.Name = "textBox1";
             this.textBox1.TextChanged += new EventHandler(this.textBox1_TextChanged);
             this.numericUpDown1.DecimalPlaces = 1;
-            componentResourceManager.ApplyResources((object) this.numericUpDown1, "numericUpDown1");
+            componentResourceManager.ApplyResources(this.numericUpDown1, "numericUpDown1");
             this.numericUpDown1.Increment = new Decimal(new int[4]
             {
                 1,
@@ -680,54 +679,54 @@ namespace CALRILIO.FormView;
             });
             this.numericUpDown1.Name = "numericUpDown1";
             this.comboBox12.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox12, "comboBox12");
+            componentResourceManager.ApplyResources(this.comboBox12, "comboBox12");
             this.comboBox12.FormattingEnabled = true;
             this.comboBox12.Name = "comboBox12";
             this.comboBox11.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox11, "comboBox11");
+            componentResourceManager.ApplyResources(this.comboBox11, "comboBox11");
             this.comboBox11.FormattingEnabled = true;
             this.comboBox11.Name = "comboBox11";
             this.comboBox6.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox6, "comboBox6");
+            componentResourceManager.ApplyResources(this.comboBox6, "comboBox6");
             this.comboBox6.FormattingEnabled = true;
             this.comboBox6.Name = "comboBox6";
             this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-            componentResourceManager.ApplyResources((object) this.comboBox1, "comboBox1");
+            componentResourceManager.ApplyResources(this.comboBox1, "comboBox1");
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Name = "comboBox1";
-            componentResourceManager.ApplyResources((object) this.label16, "label16");
+            componentResourceManager.ApplyResources(this.label16, "label16");
             this.label16.ForeColor = SystemColors.ControlText;
             this.label16.Name = "label16";
-            componentResourceManager.ApplyResources((object) this.label30, "label30");
+            componentResourceManager.ApplyResources(this.label30, "label30");
             this.label30.ForeColor = SystemColors.ControlText;
             this.label30.Name = "label30";
-            componentResourceManager.ApplyResources((object) this.label10, "label10");
+            componentResourceManager.ApplyResources(this.label10, "label10");
             this.label10.ForeColor = Color.Red;
             this.label10.Name = "label10";
-            componentResourceManager.ApplyResources((object) this.label29, "label29");
+            componentResourceManager.ApplyResources(this.label29, "label29");
             this.label29.ForeColor = SystemColors.ControlText;
             this.label29.Name = "label29";
-            componentResourceManager.ApplyResources((object) this.label28, "label28");
+            componentResourceManager.ApplyResources(this.label28, "label28");
             this.label28.ForeColor = SystemColors.ControlText;
             this.label28.Name = "label28";
-            componentResourceManager.ApplyResources((object) this.label27, "label27");
+            componentResourceManager.ApplyResources(this.label27, "label27");
             this.label27.ForeColor = SystemColors.ControlText;
             this.label27.Name = "label27";
-            componentResourceManager.ApplyResources((object) this.label26, "label26");
+            componentResourceManager.ApplyResources(this.label26, "label26");
             this.label26.ForeColor = SystemColors.ControlText;
             this.label26.Name = "label26";
-            componentResourceManager.ApplyResources((object) this.label11, "label11");
+            componentResourceManager.ApplyResources(this.label11, "label11");
             this.label11.ForeColor = SystemColors.ControlText;
             this.label11.Name = "label11";
-            componentResourceManager.ApplyResources((object) this.label6, "label6");
+            componentResourceManager.ApplyResources(this.label6, "label6");
             this.label6.ForeColor = SystemColors.ControlText;
             this.label6.Name = "label6";
-            componentResourceManager.ApplyResources((object) this.panel1, "panel1");
-            this.panel1.Controls.Add((Control) this.groupBox1);
+            componentResourceManager.ApplyResources(this.panel1, "panel1");
+            this.panel1.Controls.Add(this.groupBox1);
             this.panel1.Name = "panel1";
-            componentResourceManager.ApplyResources((object) this, "$this");
+            componentResourceManager.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add((Control) this.panel1);
+            this.Controls.Add(this.panel1);
             this.Name = nameof (GP6120D_a_8_2);
             this.Load += new EventHandler(this.GP6120D_a_8_2_Load);
             this.groupBox1.ResumeLayout(false);
