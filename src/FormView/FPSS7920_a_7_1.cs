@@ -442,7 +442,7 @@ namespace CALRILIO.FormView
         object IViewFor.ViewModel
         {
             get => CommonData.CurrentVM!;
-            set => CommonData.CurrentVM = (VM_FPSS7920)(object)value;
+            set => CommonData.CurrentVM = (VM_FPSS7920)value;
         }
     }
 }

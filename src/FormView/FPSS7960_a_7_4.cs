@@ -434,7 +434,7 @@ namespace CALRILIO.FormView
         {
             get
             {
-                return (object)CommonData.CurrentVM;
+                return CommonData.CurrentVM;
             }
             set
             {

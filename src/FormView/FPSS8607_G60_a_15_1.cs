@@ -316,7 +316,7 @@ public partial class FPSS8607_G60_a_15_1 : Form, IViewFor<VM_FPSS8607_G60>, IVie
 			d.Invoke(this.Bind(ViewModel,
 		(VM_FPSS8607_G60 vm) => vm._2942,
 		(FPSS8607_G60_a_15_1 v) => v.tbr_4.Value,
-		(object)0.1,
+		0.1,
 		XSTrans,
 		XSTrans
 		));
@@ -332,7 +332,7 @@ public partial class FPSS8607_G60_a_15_1 : Form, IViewFor<VM_FPSS8607_G60>, IVie
 				ViewModel,
 				(VM_FPSS8607_G60 vm) => vm._2943,
 				(FPSS8607_G60_a_15_1 v) => v.tbr_5.Value,
-				(object)0.1
+				0.1
 				, XSTrans,
 		XSTrans
 		));
@@ -442,7 +442,7 @@ public partial class FPSS8607_G60_a_15_1 : Form, IViewFor<VM_FPSS8607_G60>, IVie
 			ViewModel,
 			(VM_FPSS8607_G60 vm) => vm._2944,
 			(FPSS8607_G60_a_15_1 v) => v.tbr_avr_4.Value,
-			(object)0.1,
+			0.1,
 			XSTrans,
 			XSTrans
 			));
@@ -458,7 +458,7 @@ public partial class FPSS8607_G60_a_15_1 : Form, IViewFor<VM_FPSS8607_G60>, IVie
 				ViewModel,
 				(VM_FPSS8607_G60 vm) => vm._2945,
 				(FPSS8607_G60_a_15_1 v) => v.tbr_avr_5.Value,
-				(object)0.1
+				0.1
 				, XSTrans,
 			XSTrans
 			));
