@@ -185,7 +185,6 @@ public class FPSS7960_a_3_1 : Form, IViewFor<VM_FPSS7960>, IViewFor, IActivatabl
 		cbb_160.ValueMember = "Key";
 		cbb_160.DisplayMember = "Value";
 		cbb_160.DataSource = bindingSource2;
-		new Int2TimeConverter();
 		XS2Converter xsTrans = new XS2Converter();
 		// Data sources are assigned before this point, so a bound SelectedValue can find its item
 		// once the page activates. Each binding is handed to d so it is disposed on deactivation.

@@ -11,8 +11,6 @@ public partial class GEC1900_a_13_2 : Form, IViewFor<VM_GEC1900>
     {
         InitializeComponent();
         ViewModel = SubViewModel;
-        new Int2TimeConverter();
-        new XS2Converter();
         this.WhenActivated(d =>
         {
             // Each property is bound two-way to both its number box and its slider, so a change in

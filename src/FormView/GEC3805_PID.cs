@@ -83,7 +83,6 @@ namespace CALRILIO.FormView
             InitializeComponent();
             ViewModel = SubViewModel;
 
-            new XS2Converter();
             this.WhenActivated(d =>
             {
                 // Each device value is bound two-way to both its number box and its slider.

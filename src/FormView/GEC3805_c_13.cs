@@ -172,7 +172,6 @@ public class GEC3805_c_13 : Form, IViewFor<VM_GEC3805>, IViewFor, IActivatableVi
 		cbb_address9.ValueMember = "Key";
 		cbb_address9.DisplayMember = "Value";
 		cbb_address9.DataSource = bindingSource10;
-		new XS2Converter();
 		((IActivatableView)this).WhenActivated((Action<Action<IDisposable>>)delegate(Action<IDisposable> d)
 		{
 			// Each binding runs only while the form is active. The disposables go to d so the

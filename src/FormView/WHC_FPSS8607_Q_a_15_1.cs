@@ -76,7 +76,6 @@ public partial class WHC_FPSS8607_Q_a_15_1 : Form, IViewFor<VM_WHC_FPSS8607_Q>
         // ViewModel must be assigned before activation, because the bindings inside WhenActivated
         // read it.
         ViewModel = SubViewModel;
-        new Int2TimeConverter();
         // One converter instance serves every scaled slider binding. The scale for each binding is
         // passed separately as the conversion hint.
         var xsTrans = new XS2Converter();
