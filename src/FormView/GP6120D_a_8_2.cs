@@ -194,7 +194,6 @@ namespace CALRILIO.FormView;
             this.comboBox2.ValueMember = "Key";
             this.comboBox2.DisplayMember = "Value";
             this.comboBox2.DataSource = bindingSource8;
-            new Int2TimeConverter();
             XS2Converter xsTrans = new XS2Converter();
             // Bindings exist only while the form is active; each is handed to d so it is disposed
             // on deactivation.
@@ -349,13 +348,13 @@ namespace CALRILIO.FormView;
         /// </summary>
         public string buildstring(int i)
         {
-            string str1 = null;
-            foreach (decimal num in this.anlaysis(i))
+            string name = null;
+            foreach (decimal code in this.anlaysis(i))
             {
-                if (num >= 32M && num <= 126M)
-                    str1 += GP6120D_a_8_2.Chr(num);
+                if (code >= 32M && code <= 126M)
+                    name += GP6120D_a_8_2.Chr(code);
             }
-            return str1;
+            return name;
         }
 
         /// <summary>
@@ -401,17 +400,17 @@ namespace CALRILIO.FormView;
         /// </summary>
         public List<decimal> tentosixth(decimal i, List<decimal> x)
         {
-            string str1 = Convert.ToString((int) i, 16 /*0x10*/).ToString().PadLeft(4, '0');
-            string str2 = str1.Substring(0, 2);
-            string str3 = str1.Substring(str1.Length - 2, 2);
-            if (str3 == "00")
+            string hex = Convert.ToString((int) i, 16).ToString().PadLeft(4, '0');
+            string highByte = hex.Substring(0, 2);
+            string lowByte = hex.Substring(hex.Length - 2, 2);
+            if (lowByte == "00")
                 x.Add(0.0M);
             else
-                x.Add((decimal) int.Parse(str3, NumberStyles.HexNumber, CultureInfo.CurrentCulture));
-            if (str2 == "00")
+                x.Add(int.Parse(lowByte, NumberStyles.HexNumber, CultureInfo.CurrentCulture));
+            if (highByte == "00")
                 x.Add(0.0M);
             else
-                x.Add((decimal) int.Parse(str2, NumberStyles.HexNumber, CultureInfo.CurrentCulture));
+                x.Add(int.Parse(highByte, NumberStyles.HexNumber, CultureInfo.CurrentCulture));
             return x;
         }
 
@@ -420,10 +419,10 @@ namespace CALRILIO.FormView;
         /// </summary>
         public static string Chr(decimal asciiCode)
         {
-            if (!(asciiCode >= 0.0M) || !(asciiCode <= (decimal) byte.MaxValue))
+            if (!(asciiCode >= 0.0M) || !(asciiCode <= byte.MaxValue))
                 throw new Exception("ASCII Code is not valid.");
-            byte[] numArray = new byte[1]{ (byte) asciiCode };
-            return new ASCIIEncoding().GetString(numArray);
+            byte[] bytes = new byte[1]{ (byte) asciiCode };
+            return new ASCIIEncoding().GetString(bytes);
         }
 
         /// <summary>
@@ -440,37 +439,37 @@ namespace CALRILIO.FormView;
         /// </summary>
         public decimal[] dealwithstr(TextBox text)
         {
-            char[] chArray1 = new char[20];
-            string[] strArray = new string[10];
-            decimal[] numArray1 = new decimal[20];
-            decimal[] numArray2 = new decimal[10];
-            char[] array1 = text.Text.Trim().ToArray<char>();
-            for (int index = 0; index < array1.Length && index < 20; ++index)
-                chArray1[index] = array1[index];
+            char[] chars = new char[20];
+            string[] hexRegisters = new string[10];
+            decimal[] codes = new decimal[20];
+            decimal[] registers = new decimal[10];
+            char[] typed = text.Text.Trim().ToArray<char>();
+            for (int index = 0; index < typed.Length && index < 20; ++index)
+                chars[index] = typed[index];
             // Swapping each pair puts the second character first, so after hex concatenation it
             // lands in the high byte.
             for (int index = 0; index < 20; index += 2)
             {
-                char ch = chArray1[index];
-                chArray1[index] = chArray1[index + 1];
-                chArray1[index + 1] = ch;
+                char ch = chars[index];
+                chars[index] = chars[index + 1];
+                chars[index + 1] = ch;
             }
             for (int index = 0; index < 20; ++index)
-                numArray1[index] = (decimal) GP6120D_a_8_2.Asc(chArray1[index].ToString());
+                codes[index] = GP6120D_a_8_2.Asc(chars[index].ToString());
             for (int index = 0; index < 10; ++index)
             {
                 // Each nonzero code is two hex digits, but a zero code gives only "0", so the
                 // string is padded on the side of that zero. A zero high byte turns "043" into
                 // "0043", a zero low byte turns "420" into "4200", and both zero gives "0000".
-                strArray[index] = Convert.ToString((int) numArray1[index * 2], 16 /*0x10*/) + Convert.ToString((int) numArray1[index * 2 + 1], 16 /*0x10*/);
-                if (numArray1[index * 2] == 0.0M)
-                    strArray[index] = strArray[index].PadLeft(4, '0');
-                if (numArray1[index * 2 + 1] == 0.0M)
-                    strArray[index] = strArray[index].PadRight(4, '0');
+                hexRegisters[index] = Convert.ToString((int) codes[index * 2], 16) + Convert.ToString((int) codes[index * 2 + 1], 16);
+                if (codes[index * 2] == 0.0M)
+                    hexRegisters[index] = hexRegisters[index].PadLeft(4, '0');
+                if (codes[index * 2 + 1] == 0.0M)
+                    hexRegisters[index] = hexRegisters[index].PadRight(4, '0');
             }
             for (int index = 0; index < 10; ++index)
-                numArray2[index] = (decimal) int.Parse(strArray[index], NumberStyles.HexNumber, CultureInfo.CurrentCulture);
-            return numArray2;
+                registers[index] = int.Parse(hexRegisters[index], NumberStyles.HexNumber, CultureInfo.CurrentCulture);
+            return registers;
         }
 
         /// <summary>
@@ -480,7 +479,7 @@ namespace CALRILIO.FormView;
         public static int Asc(string character)
         {
             if (character.Length == 1)
-                return (int) new ASCIIEncoding().GetBytes(character)[0];
+                return new ASCIIEncoding().GetBytes(character)[0];
             throw new Exception("Character is not valid.");
         }
 
@@ -580,14 +579,14 @@ namespace CALRILIO.FormView;
                 1,
                 0,
                 0,
-                65536 /*0x010000*/
+                65536
             });
             this.numericUpDown2.Maximum = new Decimal(new int[4]
             {
                 200,
                 0,
                 0,
-                65536 /*0x010000*/
+                65536
             });
             this.numericUpDown2.Name = "numericUpDown2";
             this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -668,14 +667,14 @@ namespace CALRILIO.FormView;
                 1,
                 0,
                 0,
-                65536 /*0x010000*/
+                65536
             });
             this.numericUpDown1.Maximum = new Decimal(new int[4]
             {
                 200,
                 0,
                 0,
-                65536 /*0x010000*/
+                65536
             });
             this.numericUpDown1.Name = "numericUpDown1";
             this.comboBox12.DropDownStyle = ComboBoxStyle.DropDownList;
