@@ -134,16 +134,16 @@ public class AboutForm : KryptonForm
             RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey("http\\shell\\open\\command\\");
             if (registryKey != null)
             {
-                string text = registryKey.GetValue("").ToString();
+                string command = registryKey.GetValue("").ToString();
                 // The command is expected to begin with a quoted executable path. For the value
                 // "C:\b.exe" %1, ".exe" is at index 5, so Substring(1, 8) gives C:\b.exe without
                 // the leading quote.
-                int num = text.IndexOf(".exe", StringComparison.Ordinal);
-                if (num == -1)
+                int exeIndex = command.IndexOf(".exe", StringComparison.Ordinal);
+                if (exeIndex == -1)
                 {
-                    num = text.IndexOf(".EXE", StringComparison.Ordinal);
+                    exeIndex = command.IndexOf(".EXE", StringComparison.Ordinal);
                 }
-                if (Process.Start(text.Substring(1, num + 3), url) == null && Process.Start("explorer.exe", url) == null)
+                if (Process.Start(command.Substring(1, exeIndex + 3), url) == null && Process.Start("explorer.exe", url) == null)
                 {
                     Process.Start(url);
                 }

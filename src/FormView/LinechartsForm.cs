@@ -69,8 +69,8 @@ public class LinechartsForm : Form
         FormsPlot formsPlot = new FormsPlot();
         formsPlot.Dock = DockStyle.Fill;
         _chartDataType = typeof(T);
-        string text = JsonConvert.SerializeObject(viewEntity);
-        JObject a = JsonConvert.DeserializeObject<JObject>(text);
+        string json = JsonConvert.SerializeObject(viewEntity);
+        JObject a = JsonConvert.DeserializeObject<JObject>(json);
         // ChartInfos, xs and ys share one order, so a point has the same index in all three. The
         // editors' Tag values rely on this.
         ChartInfos = ConvertToNumberedDictionary(a);
@@ -81,11 +81,11 @@ public class LinechartsForm : Form
         Font font = new Font("微软雅黑", 10f);
         plot.Font.Set("微软雅黑", FontWeight.Normal, FontSlant.Upright, FontSpacing.Normal);
         // Parsed with the current culture, the same culture JValue.ToString formats numbers with.
-        double num = double.Parse(a["xMax"].ToString(), CultureInfo.CurrentCulture);
-        double num2 = double.Parse(a["xMin"].ToString(), CultureInfo.CurrentCulture);
+        double xMax = double.Parse(a["xMax"].ToString(), CultureInfo.CurrentCulture);
+        double xMin = double.Parse(a["xMin"].ToString(), CultureInfo.CurrentCulture);
         string xlabel = a["xName"].ToString();
-        double num3 = double.Parse(a["yMax"].ToString(), CultureInfo.CurrentCulture);
-        double num4 = double.Parse(a["yMin"].ToString(), CultureInfo.CurrentCulture);
+        double yMax = double.Parse(a["yMax"].ToString(), CultureInfo.CurrentCulture);
+        double yMin = double.Parse(a["yMin"].ToString(), CultureInfo.CurrentCulture);
         string ylabel = a["yName"].ToString();
         plot.Title("");
         plot.XLabel(xlabel);
@@ -93,7 +93,7 @@ public class LinechartsForm : Form
         plot.Axes.Left.Label.Rotation = 0f;
         // Axis limits use the shared bounds, not the per-point bounds widened in
         // ConvertToNumberedDictionary.
-        plot.Axes.SetLimits(num2, num, num4, num3);
+        plot.Axes.SetLimits(xMin, xMax, yMin, yMax);
         // The editors change xs and ys in place and then call Refresh, and no new scatter is ever
         // added. These arrays must remain the ones passed here.
         ScottPlot.Plottables.Scatter scatter = plot.Add.Scatter(xs, ys);
@@ -234,17 +234,17 @@ public class LinechartsForm : Form
     {
         object obj = JsonConvert.DeserializeObject(data, _chartDataType);
         Type type = obj.GetType();
-        Type type2 = CommonData.CurrentVM.GetType();
+        Type vmType = CommonData.CurrentVM.GetType();
         BindingFlags flags = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         PropertyInfo[] properties = type.GetProperties(flags);
         foreach (PropertyInfo propertyInfo in properties)
         {
-            PropertyInfo[] properties2 = type2.GetProperties(flags);
-            foreach (PropertyInfo propertyInfo2 in properties2)
+            PropertyInfo[] vmProperties = vmType.GetProperties(flags);
+            foreach (PropertyInfo vmProperty in vmProperties)
             {
-                if (propertyInfo.Name == propertyInfo2.Name)
+                if (propertyInfo.Name == vmProperty.Name)
                 {
-                    propertyInfo2.SetValue(CommonData.CurrentVM, propertyInfo.GetValue(obj));
+                    vmProperty.SetValue(CommonData.CurrentVM, propertyInfo.GetValue(obj));
                 }
             }
         }
