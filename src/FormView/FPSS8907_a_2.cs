@@ -111,7 +111,7 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
     XS2Converter xsTrans = new XS2Converter();
     // Each binding is passed to d, so all of them are disposed on deactivation and rebuilt on the
     // next activation. Without d, every activation would add duplicate bindings.
-    this.WhenActivated((Action<Action<IDisposable>>) (d =>
+    this.WhenActivated(d =>
     {
       // Binding pushes the view-model value into the spin box. The value must lie within the box's
       // 0 to Maximum range, or the NumericUpDown.Value setter throws ArgumentOutOfRangeException.
@@ -171,7 +171,7 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
       d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, decimal>(this.ViewModel, vm => vm._2618, v => v.numericUpDown15.Value));
       d(this.Bind<VM_FPSS8907, FPSS8907_a_2, decimal, int>(this.ViewModel, vm => vm._2618, v => v.trackBar15.Value, 0.1, xsTrans, xsTrans));
       d(this.OneWayBind<VM_FPSS8907, FPSS8907_a_2, decimal, string>(this.ViewModel, vm => vm._2618, v => v.label44.Text, e => e.ToString() + " s"));
-    }));
+    });
   }
 
   /// <summary>

@@ -23,7 +23,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
         XS2Converter is2Converter = new XS2Converter();
         // Bindings exist only while the form is activated. Each one is passed to d so it is
         // disposed on deactivation and built again on the next activation.
-        this.WhenActivated((Action<Action<IDisposable>>)(d =>
+        this.WhenActivated(d =>
         {
             // Property, control suffix and channel index step together. For example, _226 drives
             // nud_address22 and channel 0, _240 drives nud_address36 and channel 14, and _255
@@ -92,7 +92,7 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
             d(this.Bind(this.ViewModel, vm => vm._253, v => v.tb_address49.Value));
             d(this.Bind(this.ViewModel, vm => vm._254, v => v.tb_address50.Value));
             d(this.Bind(this.ViewModel, vm => vm._255, v => v.tb_address51.Value));
-        }));
+        });
         ((Form)this).Events().Resize.Subscribe(e =>
         {
         });

@@ -68,11 +68,11 @@ public class GEC3805_b_06 : Form, IViewFor<VM_GEC3805>, IViewFor, IActivatableVi
 		{
 			// Each box allows 0 to 65535, and setting Value outside that range throws, so the
 			// bound values must stay within it.
-			d((IDisposable)((IReactiveBinding<GEC3805_b_06, (object, bool)>)this.Bind(ViewModel, (VM_GEC3805 vm) => vm._656, (GEC3805_b_06 v) => v.nud_address0.Value, null, null, null)));
-			d((IDisposable)((IReactiveBinding<GEC3805_b_06, (object, bool)>)this.Bind(ViewModel, (VM_GEC3805 vm) => vm._657, (GEC3805_b_06 v) => v.nud_address1.Value, null, null, null)));
-			d((IDisposable)((IReactiveBinding<GEC3805_b_06, (object, bool)>)this.Bind(ViewModel, (VM_GEC3805 vm) => vm._658, (GEC3805_b_06 v) => v.nud_address2.Value, null, null, null)));
+			d(this.Bind(ViewModel, (VM_GEC3805 vm) => vm._656, (GEC3805_b_06 v) => v.nud_address0.Value, null, null, null));
+			d(this.Bind(ViewModel, (VM_GEC3805 vm) => vm._657, (GEC3805_b_06 v) => v.nud_address1.Value, null, null, null));
+			d(this.Bind(ViewModel, (VM_GEC3805 vm) => vm._658, (GEC3805_b_06 v) => v.nud_address2.Value, null, null, null));
 		});
-		((IObservable<EventArgs>)this.Events().Resize).Subscribe((Action<EventArgs>)delegate
+		this.Events().Resize.Subscribe(delegate
 		{
 		});
 	}

@@ -172,7 +172,7 @@ public class GEC3805_c_13 : Form, IViewFor<VM_GEC3805>, IViewFor, IActivatableVi
 		cbb_address9.ValueMember = "Key";
 		cbb_address9.DisplayMember = "Value";
 		cbb_address9.DataSource = bindingSource10;
-		((IActivatableView)this).WhenActivated((Action<Action<IDisposable>>)delegate(Action<IDisposable> d)
+		this.WhenActivated(delegate(Action<IDisposable> d)
 		{
 			// Each binding runs only while the form is active. The disposables go to d so the
 			// bindings end on deactivation. SelectedValueChanged is the signal that pushes a

@@ -106,7 +106,7 @@ public class GEC6500_a_3_2 : Form, IViewFor<VM_GEC6500>, IViewFor, IActivatableV
         ViewModel = SubViewModel;
         Int2TimeConverter timeTrans = new Int2TimeConverter();
         XS2Converter xsTrans = new XS2Converter();
-        ((IActivatableView)this).WhenActivated((Action<Action<IDisposable>>)delegate (Action<IDisposable> d)
+        this.WhenActivated(delegate (Action<IDisposable> d)
         {
             // Only a value of exactly 1 checks the box; any other value leaves it unchecked, and
             // unchecking writes 0 back.

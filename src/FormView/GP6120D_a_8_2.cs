@@ -197,7 +197,7 @@ namespace CALRILIO.FormView;
             XS2Converter xsTrans = new XS2Converter();
             // Bindings exist only while the form is active; each is handed to d so it is disposed
             // on deactivation.
-            this.WhenActivated((Action<Action<IDisposable>>) delegate(Action<IDisposable> d)
+            this.WhenActivated(delegate(Action<IDisposable> d)
             {
                 // Input 1: function _496, polarity _497, alarm action _982, active-when _983.
                 d.Invoke(PropertyBindingMixins.Bind<VM_GP6120D, GP6120D_a_8_2, Decimal, object, EventArgs>(this, this.ViewModel, vm => vm._496, v => v.comboBox1.SelectedValue, this.comboBox1.Events().SelectedValueChanged));
@@ -225,7 +225,7 @@ namespace CALRILIO.FormView;
             // WhenAnyValue emits the current value on subscribe, and Skip(1) drops it, so only
             // later changes of _496 toggle these controls. Only 28 enables action, active-when and
             // name.
-            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>(x => x.ViewModel._496), 1), (Action<Decimal>) (values =>
+            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>(x => x.ViewModel._496), 1), values =>
             {
                 if (values == 28M)
                 {
@@ -239,9 +239,9 @@ namespace CALRILIO.FormView;
                     this.comboBox12.Enabled = false;
                     this.textBox1.Enabled = false;
                 }
-            }));
+            });
             // Same rule for input 2, keyed on 29; the initial value is skipped here too.
-            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>(x => x.ViewModel._499), 1), (Action<Decimal>) (values =>
+            ObservableExtensions.Subscribe<Decimal>(Observable.Skip<Decimal>(this.WhenAnyValue<GP6120D_a_8_2, Decimal>(x => x.ViewModel._499), 1), values =>
             {
                 if (values == 29M)
                 {
@@ -255,7 +255,7 @@ namespace CALRILIO.FormView;
                     this.comboBox2.Enabled = false;
                     this.textBox2.Enabled = false;
                 }
-            }));
+            });
         }
 
         public VM_GP6120D ViewModel { get; set; }
