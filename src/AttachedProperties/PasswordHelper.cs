@@ -10,7 +10,7 @@ public static class PasswordHelper
 {
     // 附加属性，用于绑定 PasswordBox 的密码
     public static readonly DependencyProperty PasswordProperty =
-        DependencyProperty.RegisterAttached("Password", typeof(string), typeof(PasswordHelper), new FrameworkPropertyMetadata(string.Empty, OnPasswordPropertyChanged));
+        DependencyProperty.RegisterAttached("Password", typeof(string), typeof(PasswordHelper), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnPasswordPropertyChanged));
 
     // 附加属性，用于防止递归更新
     private static readonly DependencyProperty IsUpdatingProperty =
