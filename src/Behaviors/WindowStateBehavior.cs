@@ -70,7 +70,7 @@ class WindowStateBehavior : Behavior<Button>
                 else
                 {
                     // Saves the current bounds before filling the screen that holds the window's
-                    // top-left corner.
+                    // top-right corner.
                     _rcnormal = new Rect(TargetWindow.Left, TargetWindow.Top, TargetWindow.Width, TargetWindow.Height);
                     var screens = Screen.AllScreens;
                     var currentScreen = ScreenHelper.GetWindowLeftTopScreen(TargetWindow);

@@ -22,8 +22,9 @@ public class ScreenHelper
             throw new ArgumentNullException(nameof(window));
         }
 
-        // 获取窗口的左上角坐标（DIP 单位）
-        var dipPoint = new Point(window.Left, window.Top);
+        // 获取窗口的右上角坐标（DIP 单位）
+        var dipWidth = double.IsNaN(window.Width) ? window.ActualWidth : window.Width;
+        var dipPoint = new Point(window.Left + dipWidth, window.Top);
 
         // 转换为物理像素坐标（根据 DPI 缩放）
         var pixelPoint = ConvertDipToPixel(window, dipPoint);
@@ -31,7 +32,7 @@ public class ScreenHelper
         // 遍历所有屏幕，判断右上角坐标是否在某个屏幕范围内
         foreach (var screen in Screen.AllScreens)
         {
-            if (screen.Bounds.Contains((int)(pixelPoint.X + window.Width), (int)pixelPoint.Y))
+            if (screen.Bounds.Contains((int)pixelPoint.X, (int)pixelPoint.Y))
             {
                 return screen;
             }
