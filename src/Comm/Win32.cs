@@ -71,12 +71,12 @@ namespace CALRILIO.Comm
         public static extern bool FlashWindowEx(ref FLASHWINFO pwfi);
 
         /// <summary>
-        /// The handle field is a 32-bit uint, so it cannot carry a full 64-bit window handle.
+        /// The handle field is pointer-sized, so the layout matches the native struct in 32-bit and 64-bit processes.
         /// </summary>
         public struct FLASHWINFO
         {
             public uint cbSize;   //整个结构体的size
-            public uint hwnd;   //需要闪动的窗口句柄
+            public IntPtr hwnd;   //需要闪动的窗口句柄
             public uint dwFlags; //闪动类型(FlashWInfo.FLASHW_*)
             public uint uCount;   //闪动次数
             public uint dwTimeout; //闪动的间隔时间(ms为单位)
@@ -529,7 +529,7 @@ namespace CALRILIO.Comm
         #region 以下是获取滚动条信息需要的函数
 
         [DllImport("user32.dll")]
-        public static extern bool GetScrollBarInfo(IntPtr hwnd, uint idObject, ref SCROLLBARINFO psbi);
+        public static extern bool GetScrollBarInfo(IntPtr hwnd, uint idObject, [In, Out] SCROLLBARINFO psbi);
 
         public struct WINDOWINFO { public uint cbSize; public RECT rcWindow, rcClient; public uint dwStyle, dwExStyle, dwWindowStatus, cxWindowBorders, cyWindowBorders; public ushort atomWindowType; public ushort wCreatorVersion; }
 
