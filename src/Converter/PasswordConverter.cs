@@ -37,18 +37,18 @@ public class PasswordConverter : IValueConverter
         {
             string enteredWord = value.ToString();
             //检查用户在明文界面更改了什么
-            for (int j = 0; j < enteredWord.Length; j++)
+            int prefix = 0;
+            while (prefix < enteredWord.Length && prefix < realWord.Length && enteredWord[prefix] == replaceChar)
             {
-                //如果两个位置的值不同（只能是用户更改导致的不同），就对带回界面相应位置做出更改，否则（无更改）就保持带回界面的原值。
-                if (enteredWord.ElementAt(j) == replaceChar && j < realWord.Length)
-                {
-                    resultWord += realWord.ElementAt(j);
-                }
-                else
-                {
-                    resultWord += enteredWord.ElementAt(j);
-                }
+                prefix++;
             }
+            int suffix = 0;
+            while (suffix < enteredWord.Length - prefix && suffix < realWord.Length - prefix && enteredWord[enteredWord.Length - 1 - suffix] == replaceChar)
+            {
+                suffix++;
+            }
+            //首尾未改动的掩码部分保持带回界面的原值，中间部分（用户更改的内容）取用户输入的值。
+            resultWord = realWord.Substring(0, prefix) + enteredWord.Substring(prefix, enteredWord.Length - prefix - suffix) + realWord.Substring(realWord.Length - suffix);
         }
         return resultWord;
     }
