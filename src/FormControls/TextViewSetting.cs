@@ -128,14 +128,14 @@ namespace CALRILIO.FormControls
         {
             if (e.Item.Checked)
             {
-                if (this.selectedNames.Count >= 6)
+                if (!this.selectedNames.Contains(e.Item.Tag.ToString()) && this.selectedNames.Count >= 6)
                 {
                     // Unchecking raises ItemChecked again with Checked false; removing a name that
                     // was never added does nothing.
                     e.Item.Checked = false;
                     Krypton.Toolkit.KryptonMessageBox.Show(this, LanguageHelper.GetLanguageText("请选择最多6项数据！"));
                 }
-                else
+                else if (!this.selectedNames.Contains(e.Item.Tag.ToString()))
                 {
                     this.selectedNames.Add(e.Item.Tag.ToString());
                 }
