@@ -13,13 +13,13 @@ namespace CALRILIO.FormView
     public partial class FPSS7920_a_10 : System.Windows.Forms.Form, IViewFor<VM_FPSS7920>
     {
         public VM_FPSS7920 ViewModel { get; set; }
-        object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS7920)value!; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS7920)value!; }
 
         /// <summary>
         /// Builds every lookup list and gives each combo box its data source before WhenActivated
         /// runs, so the bindings always find an item list to select from. The explicit
-        /// IViewFor.ViewModel reads and writes CommonData.CurrentVM, while the bindings below use
-        /// the ViewModel property set here.
+        /// IViewFor.ViewModel reads and writes the ViewModel property set here, which the bindings
+        /// below use.
         /// </summary>
         public FPSS7920_a_10(VM_FPSS7920 SubViewModel)
         {

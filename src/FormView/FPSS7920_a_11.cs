@@ -17,16 +17,15 @@ namespace CALRILIO.FormView
         }
 
         /// <summary>
-        /// Callers using the non-generic IViewFor read and write CommonData.CurrentVM, not the
-        /// typed ViewModel property. Setting a value of any other type throws InvalidCastException
-        /// on the cast.
+        /// Callers using the non-generic IViewFor read and write the typed ViewModel property.
+        /// Setting a value of any other type throws InvalidCastException on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
+            get { return ViewModel; }
             set
             {
-                CommonData.CurrentVM = (VM_FPSS7920)value;
+                ViewModel = (VM_FPSS7920)value;
             }
         }
 

@@ -88,13 +88,12 @@ public class FPSS7920_a_12 : Form, IViewFor<VM_FPSS7920>
     public VM_FPSS7920 ViewModel { get; set; }
 
     /// <summary>
-    /// Reads and writes the shared CommonData.CurrentVM rather than the ViewModel property; the
-    /// cast throws if the value is not a VM_FPSS7920.
+    /// Reads and writes the ViewModel property; the cast throws if the value is not a VM_FPSS7920.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS7920)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS7920)value;
     }
 
     protected override void Dispose(bool disposing)

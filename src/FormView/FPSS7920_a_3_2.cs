@@ -12,14 +12,13 @@ namespace CALRILIO.FormView
 
         public VM_FPSS7920 ViewModel { get; set; }
         /// <summary>
-        /// ReactiveUI's untyped access reads and writes the shared CommonData.CurrentVM, not the
-        /// ViewModel property, so the two can differ. Setting anything other than a VM_FPSS7920 or
-        /// null throws InvalidCastException.
+        /// ReactiveUI's untyped access reads and writes the ViewModel property. Setting anything
+        /// other than a VM_FPSS7920 or null throws InvalidCastException.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_FPSS7920)value; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_FPSS7920)value; }
         }
 
         public FPSS7920_a_3_2(VM_FPSS7920 SubViewModel)

@@ -89,10 +89,10 @@ namespace CALRILIO.FormView
         public VM_FPSS7920 ViewModel { get;set; }
 
         /// <summary>
-        /// The untyped view model reads and writes CommonData.CurrentVM, not ViewModel; assigning
-        /// any other type throws InvalidCastException.
+        /// The untyped view model reads and writes ViewModel; assigning any other type throws
+        /// InvalidCastException.
         /// </summary>
-        object IViewFor.ViewModel { get { return CommonData.CurrentVM; } set { CommonData.CurrentVM = (VM_FPSS7920)value; } }
+        object IViewFor.ViewModel { get { return ViewModel; } set { ViewModel = (VM_FPSS7920)value; } }
 
         /// <summary>
         /// 清理所有正在使用的资源。

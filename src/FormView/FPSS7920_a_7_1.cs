@@ -435,14 +435,13 @@ namespace CALRILIO.FormView
 
         public VM_FPSS7920 ViewModel { get; set; }
         /// <summary>
-        /// The non-generic IViewFor view model reads and writes the shared CommonData.CurrentVM,
-        /// not the ViewModel property. Setting anything other than a VM_FPSS7920 throws
-        /// InvalidCastException.
+        /// The non-generic IViewFor view model reads and writes the ViewModel property. Setting
+        /// anything other than a VM_FPSS7920 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM!;
-            set => CommonData.CurrentVM = (VM_FPSS7920)value;
+            get => ViewModel!;
+            set => ViewModel = (VM_FPSS7920)value;
         }
     }
 }

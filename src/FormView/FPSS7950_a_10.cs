@@ -158,12 +158,12 @@ public partial class FPSS7950_a_10 : System.Windows.Forms.Form,
     #region 553_Cus
     #region object ReactiveUI.IViewFor.ViewModel
     /// <summary>
-    /// The non-generic ViewModel reads and writes CommonData.CurrentVM, not the typed ViewModel
-    /// property. The setter's cast throws InvalidCastException for any other type.
+    /// The non-generic ViewModel reads and writes the typed ViewModel property. The setter's cast
+    /// throws InvalidCastException for any other type.
     /// </summary>
     object ReactiveUI.IViewFor.ViewModel
     {
-        get => CALRILIO.Comm.CommonData.CurrentVM; set => CALRILIO.Comm.CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_FPSS7950)value;
+        get => ViewModel; set => ViewModel = (CALRILIO.FormViewModels.VM_FPSS7950)value;
     }
 
     #endregion

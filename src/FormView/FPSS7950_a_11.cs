@@ -267,14 +267,13 @@ namespace CALRILIO.FormView
         }
         public VM_FPSS7950 ViewModel { get; set; }
         /// <summary>
-        /// The interface property reads and writes CommonData.CurrentVM, not the public ViewModel
-        /// set in the constructor, so the two can point at different objects. Assigning anything
-        /// that is not a VM_FPSS7950 throws InvalidCastException.
+        /// The interface property reads and writes the public ViewModel set in the constructor.
+        /// Assigning anything that is not a VM_FPSS7950 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS7950)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS7950)value;
         }
     }
 }

@@ -13,14 +13,13 @@ namespace CALRILIO.FormView
         public VM_FPSS7950 ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic view model reads and writes the shared CommonData.CurrentVM, not the
-        /// ViewModel property set in the constructor, so the two can differ. Assigning anything but
-        /// a VM_FPSS7950 throws InvalidCastException.
+        /// The non-generic view model reads and writes the ViewModel property set in the
+        /// constructor. Assigning anything but a VM_FPSS7950 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS7950)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS7950)value;
         }
         public FPSS7950_a_13_3(VM_FPSS7950 SubViewModel)
         {

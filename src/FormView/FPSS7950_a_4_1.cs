@@ -18,10 +18,10 @@ public class FPSS7950_a_4_1 : System.Windows.Forms.Form, IViewFor<VM_FPSS7950>
     public VM_FPSS7950 ViewModel { get; set; }
     object? IViewFor.ViewModel
     {
-        // The untyped member reads and writes the shared CommonData.CurrentVM, not the typed
-        // ViewModel property. Setting a value of any other type throws on the cast.
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS7950)value;
+        // The untyped member reads and writes the typed ViewModel property. Setting a value of any
+        // other type throws on the cast.
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS7950)value;
     }
 
 

@@ -107,11 +107,11 @@ namespace CALRILIO.FormView
         public VM_FPSS7950 ViewModel { get; set; }
 
         /// <summary>
-        /// The untyped interface reads and writes the shared Comm.CommonData.CurrentVM, not the
-        /// instance passed to the constructor, so the two can differ. Setting it to anything other
-        /// than a VM_FPSS7950 or null throws InvalidCastException.
+        /// The untyped interface reads and writes the ViewModel property, which holds the instance
+        /// passed to the constructor. Setting it to anything other than a VM_FPSS7950 or null
+        /// throws InvalidCastException.
         /// </summary>
-        object? IViewFor.ViewModel { get => Comm.CommonData.CurrentVM; set => Comm.CommonData.CurrentVM = (VM_FPSS7950)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS7950)value; }
 
     }
 }

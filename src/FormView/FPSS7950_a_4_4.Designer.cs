@@ -122,8 +122,8 @@ namespace CALRILIO.FormView
 
         object? IViewFor.ViewModel
         {
-            get => Comm.CommonData.CurrentVM;
-            set => Comm.CommonData.CurrentVM = (VM_FPSS7950?)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS7950?)value;
         }
         #endregion
 

@@ -399,10 +399,10 @@ public class FPSS7950_a_7_2 : Form, IViewFor<VM_FPSS7950>
     public VM_FPSS7950 ViewModel { get; set; }
 
     /// <summary>
-    /// The non-generic accessor reads and writes the shared CommonData.CurrentVM, not the typed
-    /// property above. Assigning anything other than a VM_FPSS7950 throws an InvalidCastException.
+    /// The non-generic accessor reads and writes the typed property above. Assigning anything other
+    /// than a VM_FPSS7950 throws an InvalidCastException.
     /// </summary>
-    object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS7950)value; }
+    object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS7950)value; }
 
     #endregion
 

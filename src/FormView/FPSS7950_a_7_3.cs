@@ -15,12 +15,12 @@ public partial class FPSS7950_a_7_3 : Form, IViewFor<VM_FPSS7950> {
         get; set;
     }
     /// <summary>
-    /// The non-generic IViewFor.ViewModel reads and writes the shared CommonData.CurrentVM, not the
-    /// ViewModel property that the constructor sets.
+    /// The non-generic IViewFor.ViewModel reads and writes the ViewModel property that the
+    /// constructor sets.
     /// </summary>
     object IViewFor.ViewModel {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS7950)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS7950)value;
     }
 
         public FPSS7950_a_7_3(VM_FPSS7950 SubViewModel) {

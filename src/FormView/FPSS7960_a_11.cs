@@ -13,11 +13,11 @@ namespace CALRILIO.FormView
 
         public VM_FPSS7960? ViewModel { get; set; }
         /// <summary>
-        /// The non-generic IViewFor.ViewModel reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel property that the bindings below use. Assigning a non-null object that is not
-        /// a VM_FPSS7960 throws InvalidCastException.
+        /// The non-generic IViewFor.ViewModel reads and writes the typed ViewModel property that
+        /// the bindings below use. Assigning a non-null object that is not a VM_FPSS7960 throws
+        /// InvalidCastException.
         /// </summary>
-        object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS7960?)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS7960?)value; }
 
         public FPSS7960_a_11(VM_FPSS7960 SubViewModel)
         {

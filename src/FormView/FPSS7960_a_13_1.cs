@@ -13,20 +13,20 @@ namespace CALRILIO.FormView
     {
         public VM_FPSS7960? ViewModel { get; set; }
         /// <summary>
-        /// The untyped interface member reads and writes the shared CommonData.CurrentVM, not the
-        /// typed ViewModel property set in the constructor, so the two can hold different objects.
+        /// The untyped interface member reads and writes the typed ViewModel property set in the
+        /// constructor.
         /// </summary>
         object? IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
                 // A null value passes through, but any object that is not a VM_FPSS7960 throws
                 // InvalidCastException here.
-                CommonData.CurrentVM = (VM_FPSS7960?)value;
+                ViewModel = (VM_FPSS7960?)value;
             }
         }
         public FPSS7960_a_13_1(VM_FPSS7960 SubViewModel)

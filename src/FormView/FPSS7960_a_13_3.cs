@@ -51,7 +51,7 @@ public class FPSS7960_a_13_3 : Form, IViewFor<VM_FPSS7960>
     }
 
     public VM_FPSS7960 ViewModel { get; set; }
-    object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS7960)value; }
+    object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS7960)value; }
 
     /// <summary>
     /// Clean up any resources being used.

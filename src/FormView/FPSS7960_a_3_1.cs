@@ -153,18 +153,17 @@ public class FPSS7960_a_3_1 : Form, IViewFor<VM_FPSS7960>, IViewFor, IActivatabl
 	public VM_FPSS7960 ViewModel { get; set; }
 
 	/// <summary>
-	/// The untyped IViewFor accessor reads and writes CommonData.CurrentVM, not the typed ViewModel
-	/// property, so setting one does not change the other.
+	/// The untyped IViewFor accessor reads and writes the typed ViewModel property.
 	/// </summary>
 	object IViewFor.ViewModel
 	{
 		get
 		{
-			return CommonData.CurrentVM;
+			return ViewModel;
 		}
 		set
 		{
-			CommonData.CurrentVM = (VM_FPSS7960)value;
+			ViewModel = (VM_FPSS7960)value;
 		}
 	}
 

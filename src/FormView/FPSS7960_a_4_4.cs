@@ -107,14 +107,14 @@ namespace CALRILIO.FormView
         public VM_FPSS7960? ViewModel { get; set; }
 
         /// <summary>
-        /// Non-generic view model reads and writes the shared CommonData.CurrentVM, not the typed
-        /// ViewModel property; a value that is not a VM_FPSS7960 throws on the cast.
+        /// Non-generic view model reads and writes the typed ViewModel property; a value that is
+        /// not a VM_FPSS7960 throws on the cast.
         /// </summary>
         object? IViewFor.ViewModel
 
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS7960?)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS7960?)value;
         }
     }
 }

@@ -431,13 +431,13 @@ namespace CALRILIO.FormView
 
         public VM_FPSS7960 ViewModel { get; set; }
         /// <summary>
-        /// The non-generic IViewFor.ViewModel reads and writes the shared CommonData.CurrentVM, not
-        /// the typed property. Setting it with any other type throws on the cast.
+        /// The non-generic IViewFor.ViewModel reads and writes the typed property. Setting it with
+        /// any other type throws on the cast.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS7960)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS7960)value;
         }
 
     }

@@ -397,13 +397,12 @@ public partial class FPSS7960_a_7_2 : Form, IViewFor<VM_FPSS7960>
     public VM_FPSS7960 ViewModel { get; set; }
 
     /// <summary>
-    /// The non-generic ViewModel reads and writes CommonData.CurrentVM, not the typed ViewModel
-    /// property, so the two can refer to different objects. Assigning anything other than a
-    /// VM_FPSS7960 throws on the cast.
+    /// The non-generic ViewModel reads and writes the typed ViewModel property. Assigning anything
+    /// other than a VM_FPSS7960 throws on the cast.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS7960)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS7960)value;
     }
 }

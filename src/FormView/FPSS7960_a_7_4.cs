@@ -426,19 +426,18 @@ namespace CALRILIO.FormView
         }
 
         /// <summary>
-        /// The non-generic interface reads and writes CommonData.CurrentVM, not the ViewModel
-        /// property. Setting it with an object that is not a VM_FPSS7960 throws
-        /// InvalidCastException.
+        /// The non-generic interface reads and writes the ViewModel property. Setting it with an
+        /// object that is not a VM_FPSS7960 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
-                CommonData.CurrentVM = (VM_FPSS7960)value;
+                ViewModel = (VM_FPSS7960)value;
             }
         }
 

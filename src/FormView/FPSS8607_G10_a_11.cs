@@ -46,10 +46,9 @@ public class FPSS8607_G10_a_11 : System.Windows.Forms.Form, ReactiveUI.IViewFor<
     public CALRILIO.FormViewModels.VM_FPSS8607_G10 ViewModel { get; set; }
     object ReactiveUI.IViewFor.ViewModel
     {
-        // Uses the shared CommonData.CurrentVM, not the typed ViewModel property; the cast throws
-        // on another type.
-        get => CALRILIO.Comm.CommonData.CurrentVM;
-        set => CALRILIO.Comm.CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_FPSS8607_G10)value;
+        // Uses the typed ViewModel property; the cast throws on another type.
+        get => ViewModel;
+        set => ViewModel = (CALRILIO.FormViewModels.VM_FPSS8607_G10)value;
     }
     protected override void Dispose(bool disposing)
     {

@@ -672,23 +672,22 @@ namespace CALRILIO.FormView
 
 
         /// <summary>
-        /// Strongly typed view model handed to the bindings. It is a separate store from the
-        /// explicit IViewFor.ViewModel below, so setting one does not change the other.
+        /// Strongly typed view model handed to the bindings. The explicit IViewFor.ViewModel below
+        /// reads and writes it.
         /// </summary>
         public VM_FPSS8607_G10 ViewModel { get; set; }
 
 
 
         /// <summary>
-        /// The non-generic IViewFor.ViewModel reads and writes the shared CommonData.CurrentVM
-        /// instead of the property above. Every view using the same store sees the same instance.
+        /// The non-generic IViewFor.ViewModel reads and writes the property above.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
+            get { return ViewModel; }
             // The cast means assigning a view model of any other type throws InvalidCastException,
             // while null passes the cast and is stored as it is.
-            set { CommonData.CurrentVM = (VM_FPSS8607_G10)value; }
+            set { ViewModel = (VM_FPSS8607_G10)value; }
         }
     }
 }

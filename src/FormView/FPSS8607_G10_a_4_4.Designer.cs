@@ -16,8 +16,8 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G10 ViewModel { get; set; }
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_FPSS8607_G10)value; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_FPSS8607_G10)value; }
         }
 
         public FPSS8607_G10_a_4_4(VM_FPSS8607_G10 SubViewModel)

@@ -16,12 +16,12 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G10 ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic interface uses CommonData.CurrentVM, not the typed ViewModel the
-        /// bindings use; any other type throws on the cast.
+        /// The non-generic interface uses the typed ViewModel the bindings use; any other type
+        /// throws on the cast.
         /// </summary>
         object IViewFor.ViewModel {
-            get=>CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G10)value;   // 将基类属性转换为当前窗口定义的属性类
+            get=>ViewModel;
+            set => ViewModel = (VM_FPSS8607_G10)value;   // 将基类属性转换为当前窗口定义的属性类
         }
 
 

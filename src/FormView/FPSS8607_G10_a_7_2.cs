@@ -490,9 +490,8 @@ namespace CALRILIO.FormView
                           swap._1039 = 10;
                           break;
                       case 12:
-                          // Custom type: swap becomes a fresh copy of CommonData.CurrentVM, the
-                          // object IViewFor.ViewModel exposes, so the chart shows the stored
-                          // points instead of a preset.
+                          // Custom type: swap becomes a fresh copy of CommonData.CurrentVM, so the
+                          // chart shows the stored points instead of a preset.
                           swap = ((VM_FPSS8607_G10)CommonData.CurrentVM).DeepCopyByReflection();
                           break;
                       // Values outside 0–12 leave swap unchanged.
@@ -510,7 +509,7 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G10 ViewModel { get; set; }
 
         /// <inheritdoc/>
-        object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS8607_G10)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS8607_G10)value; }
 
         /// <summary>
         /// Releases the unmanaged resources used by the <see cref="FPSS8607_G10_a_7_2"/> and optionally releases the managed resources.

@@ -244,9 +244,9 @@ namespace CALRILIO.FormView
 
         public VM_FPSS8607_G10 ViewModel { get; set; }
         /// <summary>
-        /// The interface property reads and writes the shared CommonData.CurrentVM, not the typed
-        /// ViewModel property. A value of any other type fails the cast when set.
+        /// The interface property reads and writes the typed ViewModel property. A value of any
+        /// other type fails the cast when set.
         /// </summary>
-        object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS8607_G10)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS8607_G10)value; }
     }
 }

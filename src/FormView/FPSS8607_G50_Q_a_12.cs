@@ -58,13 +58,13 @@ namespace CALRILIO.FormView
         }
 
         /// <summary>
-        /// The untyped view model reads and writes CommonData.CurrentVM, not the typed ViewModel
-        /// property; assigning anything other than VM_FPSS8607_G50_Q throws InvalidCastException.
+        /// The untyped view model reads and writes the typed ViewModel property; assigning anything
+        /// other than VM_FPSS8607_G50_Q throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G50_Q)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS8607_G50_Q)value;
         }
 
         public VM_FPSS8607_G50_Q ViewModel { get; set; }

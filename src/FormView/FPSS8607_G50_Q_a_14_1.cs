@@ -55,10 +55,9 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G50_Q ViewModel { get; set; }
         object IViewFor.ViewModel
         {
-            // The non-generic ViewModel reads and writes CommonData.CurrentVM, not the typed
-            // property.
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G50_Q?)value;
+            // The non-generic ViewModel reads and writes the typed property.
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS8607_G50_Q?)value;
         }
         #endregion
 

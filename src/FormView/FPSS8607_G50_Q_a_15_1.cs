@@ -15,8 +15,8 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G50_Q)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS8607_G50_Q)value;
         }
 
         public FPSS8607_G50_Q_a_15_1(VM_FPSS8607_G50_Q SubViewModel)

@@ -1106,10 +1106,9 @@ namespace CALRILIO.FormView
 
         public VM ViewModel { get; set; }
         /// <summary>
-        /// The untyped IViewFor.ViewModel reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel property. The setter casts to VM, so any other type throws
-        /// InvalidCastException.
+        /// The untyped IViewFor.ViewModel reads and writes the typed ViewModel property. The setter
+        /// casts to VM, so any other type throws InvalidCastException.
         /// </summary>
-        object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM)value!; }
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM)value!; }
     }
 }

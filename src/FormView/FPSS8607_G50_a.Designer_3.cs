@@ -18,14 +18,13 @@ public class FPSS8607_G50_a_3_4 : Form, IViewFor<VM_FPSS8607_G50>
     public VM_FPSS8607_G50 ViewModel { get; set; }
 
     /// <summary>
-    /// The non-generic view model reads and writes CommonData.CurrentVM, not the ViewModel
-    /// property, so ReactiveUI code using IViewFor sees the shared instance; the setter throws if
-    /// given another type.
+    /// The non-generic view model reads and writes the ViewModel property, so ReactiveUI code using
+    /// IViewFor sees this form's instance; the setter throws if given another type.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS8607_G50)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS8607_G50)value;
     }
 
     private System.ComponentModel.IContainer components;

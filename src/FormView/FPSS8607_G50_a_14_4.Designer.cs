@@ -16,19 +16,18 @@ namespace CALRILIO.FormView
         }
 
         /// <summary>
-        /// The ReactiveUI view-model slot reads and writes the shared CommonData.CurrentVM, not
-        /// this form's own ViewModel property. Setting a value that is not a VM_FPSS8607_G50 throws
-        /// InvalidCastException.
+        /// The ReactiveUI view-model slot reads and writes this form's own ViewModel property.
+        /// Setting a value that is not a VM_FPSS8607_G50 throws InvalidCastException.
         /// </summary>
         object ReactiveUI.IViewFor.ViewModel
         {
             get
             {
-                return CALRILIO.Comm.CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
-                CALRILIO.Comm.CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_FPSS8607_G50)value;
+                ViewModel = (CALRILIO.FormViewModels.VM_FPSS8607_G50)value;
             }
         }
 

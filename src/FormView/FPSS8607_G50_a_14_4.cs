@@ -11,8 +11,7 @@ namespace CALRILIO.FormView
     public partial class FPSS8607_G50_a_14_4 : System.Windows.Forms.Form, IViewFor<VM_FPSS8607_G50>
     {
         /// <summary>
-        /// This property is used by the bindings below. It is separate from the explicit
-        /// IViewFor.ViewModel, which goes to CommonData.CurrentVM.
+        /// This property is used by the bindings below and by the explicit IViewFor.ViewModel.
         /// </summary>
         public VM_FPSS8607_G50 ViewModel { get; set;}
 

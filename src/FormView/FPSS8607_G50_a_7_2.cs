@@ -61,16 +61,16 @@ namespace CALRILIO.FormView
 
         public VM_FPSS8607_G50 ViewModel { get; set; }
         /// <summary>
-        /// Anything that goes through the IViewFor interface reads and writes the shared
-        /// CommonData.CurrentVM, not the ViewModel property set in the constructor.
+        /// Anything that goes through the IViewFor interface reads and writes the ViewModel
+        /// property set in the constructor.
         /// </summary>
         object? IViewFor.ViewModel { get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
-                CommonData.CurrentVM = (VM_FPSS8607_G50)value;
+                ViewModel = (VM_FPSS8607_G50)value;
             }
         }
 
@@ -524,9 +524,8 @@ namespace CALRILIO.FormView
                     swap._1039 = 10;
                     break;
                 case 12:
-                    // The custom type reloads swap from CommonData.CurrentVM, the object behind
-                    // IViewFor.ViewModel. The editor then opens on those stored points instead of
-                    // a preset.
+                    // The custom type reloads swap from CommonData.CurrentVM. The editor then opens
+                    // on those stored points instead of a preset.
                     swap = Utils.DeepCopyByReflection((VM_FPSS8607_G50)CommonData.CurrentVM);
                     break;
                 // A value outside 0–12 leaves swap as it was.

@@ -36,14 +36,13 @@ namespace CALRILIO.FormView
 
         public VM_FPSS8607_G50 ViewModel { get; set; }
         /// <summary>
-        /// The non-generic interface property reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel property. The setter casts, so assigning any other type throws
-        /// InvalidCastException.
+        /// The non-generic interface property reads and writes the typed ViewModel property. The
+        /// setter casts, so assigning any other type throws InvalidCastException.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G50)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS8607_G50)value;
         }
 
         /// <summary>

@@ -86,14 +86,13 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G60 ViewModel { get; set; }
 
         /// <summary>
-        /// Through the non-generic interface the form reads and writes the shared
-        /// CommonData.CurrentVM, not its ViewModel property; setting anything but a VM_FPSS8607_G60
-        /// throws on the cast.
+        /// Through the non-generic interface the form reads and writes its ViewModel property;
+        /// setting anything but a VM_FPSS8607_G60 throws on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_FPSS8607_G60)value; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_FPSS8607_G60)value; }
         }
 
         #endregion

@@ -12,14 +12,13 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G60 ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic interface reads and writes the shared CommonData.CurrentVM, not the
-        /// ViewModel property. Assigning anything other than a VM_FPSS8607_G60 throws
-        /// InvalidCastException.
+        /// The non-generic interface reads and writes the ViewModel property. Assigning anything
+        /// other than a VM_FPSS8607_G60 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G60)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS8607_G60)value;
         }
 
         public FPSS8607_G60_a_14_2(VM_FPSS8607_G60 SubViewModel)

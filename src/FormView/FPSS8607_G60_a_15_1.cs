@@ -17,21 +17,19 @@ public partial class FPSS8607_G60_a_15_1 : Form, IViewFor<VM_FPSS8607_G60>, IVie
 	public VM_FPSS8607_G60 ViewModel { get; set; }
 
 	/// <summary>
-	/// The non-generic IViewFor.ViewModel does not use the ViewModel property above. It reads and
-	/// writes the shared CommonData.CurrentVM, so the two can hold different instances. Code
-	/// reaching this form through IViewFor sees the shared one.
+	/// The non-generic IViewFor.ViewModel reads and writes the ViewModel property above.
 	/// </summary>
 	object IViewFor.ViewModel
 	{
 		get
 		{
-			return CommonData.CurrentVM;
+			return ViewModel;
 		}
 		set
 		{
 			// The cast throws InvalidCastException for any non-null value that is not a
 			// VM_FPSS8607_G60.
-			CommonData.CurrentVM = (VM_FPSS8607_G60)value;
+			ViewModel = (VM_FPSS8607_G60)value;
 		}
 	}
 

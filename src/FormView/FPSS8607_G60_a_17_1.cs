@@ -15,13 +15,12 @@ public partial class FPSS8607_G60_a_17_1 : Form, IViewFor<VM_FPSS8607_G60>
     public VM_FPSS8607_G60 ViewModel { get; set; }
 
     /// <summary>
-    /// The untyped interface reads and writes the shared CommonData.CurrentVM, not the typed
-    /// ViewModel property, so the two can differ. Null is accepted; any other type makes the cast
-    /// throw.
+    /// The untyped interface reads and writes the typed ViewModel property. Null is accepted; any
+    /// other type makes the cast throw.
     /// </summary>
     object? IViewFor.ViewModel {
-        get => CALRILIO.Comm.CommonData.CurrentVM;
-        set => CALRILIO.Comm.CommonData.CurrentVM = (VM_FPSS8607_G60?)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS8607_G60?)value;
     }
 
     public FPSS8607_G60_a_17_1(VM_FPSS8607_G60 SubViewModel)

@@ -100,8 +100,8 @@ namespace CALRILIO.FormView
         {
             this.BackColor = SystemColors.GradientInactiveCaption;
             InitializeComponent();
-            // Only the typed ViewModel property is set here. IViewFor.ViewModel below reads and
-            // writes CommonData.CurrentVM instead, and nothing here keeps the two in step.
+            // Only the typed ViewModel property is set here; IViewFor.ViewModel below reads and
+            // writes it.
             this.ViewModel = SubViewModel;
 
             //保护跳闸动作
@@ -264,11 +264,11 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G60 ViewModel { get; set; }
         object IViewFor.ViewModel
         {
-            // Reads the shared CommonData.CurrentVM, not the typed ViewModel property.
-            get => CommonData.CurrentVM;
+            // Reads the typed ViewModel property.
+            get => ViewModel;
             // The cast means assigning any other type through the interface throws
             // InvalidCastException.
-            set => CommonData.CurrentVM = (VM_FPSS8607_G60)value;
+            set => ViewModel = (VM_FPSS8607_G60)value;
         }
 
         protected override void Dispose(bool disposing)

@@ -19,8 +19,8 @@ namespace CALRILIO.FormView
         public VM_FPSS8607_G60 ViewModel { get; set; }
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_FPSS8607_G60)value;
+            get => ViewModel;
+            set => ViewModel = (VM_FPSS8607_G60)value;
         }
         public FPSS8607_G60_a_4_5(VM_FPSS8607_G60 SubViewModel)
         {

@@ -19,12 +19,11 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            // Reads the shared CurrentVM; the bindings below use the typed ViewModel property
-            // instead.
-            get { return CommonData.CurrentVM; }
-            // The non-generic view model goes to the shared CommonData.CurrentVM, not to
-            // ViewModel, so the two can differ; a value of another type throws on this cast.
-            set { CommonData.CurrentVM = (VM_FPSS8607_G60)value; }
+            // Reads the typed ViewModel property that the bindings below use.
+            get { return ViewModel; }
+            // The non-generic view model goes to ViewModel; a value of another type throws on this
+            // cast.
+            set { ViewModel = (VM_FPSS8607_G60)value; }
         }
 
         public FPSS8607_G60_a_5_1(VM_FPSS8607_G60 SubViewModel)

@@ -116,9 +116,8 @@ public partial class FPSS8607_G60_a_5_2 : Form, IViewFor<VM_FPSS8607_G60>
     }
     public VM_FPSS8607_G60 ViewModel { get; set; }
     /// <summary>
-    /// The untyped interface property reads and writes CommonData.CurrentVM, not the typed
-    /// ViewModel above, so the two can hold different objects. Setting it to anything other than a
-    /// VM_FPSS8607_G60 throws on the cast.
+    /// The untyped interface property reads and writes the typed ViewModel above. Setting it to
+    /// anything other than a VM_FPSS8607_G60 throws on the cast.
     /// </summary>
-    object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS8607_G60)value; }
+    object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS8607_G60)value; }
 }

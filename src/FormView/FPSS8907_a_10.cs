@@ -14,11 +14,10 @@ namespace CALRILIO.FormView
         public VM_FPSS8907 ViewModel { get; set; }
         object? IViewFor.ViewModel
         {
-            // Through the interface, ViewModel reads and writes CommonData.CurrentVM rather than
-            // the ViewModel property. Assigning a value that is not a VM_FPSS8907 throws
-            // InvalidCastException.
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_FPSS8907)value; }
+            // Through the interface, ViewModel reads and writes the typed ViewModel property.
+            // Assigning a value that is not a VM_FPSS8907 throws InvalidCastException.
+            get { return ViewModel; }
+            set { ViewModel = (VM_FPSS8907)value; }
 
         }
         /// <summary>

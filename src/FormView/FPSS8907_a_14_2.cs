@@ -12,10 +12,10 @@ namespace CALRILIO.FormView
         public CALRILIO.FormViewModels.VM_FPSS8907 ViewModel { get; set; }
 
         /// <summary>
-        /// Non-generic access reads and writes CommonData.CurrentVM, not the typed ViewModel;
-        /// assigning another type throws InvalidCastException.
+        /// Non-generic access reads and writes the typed ViewModel; assigning another type throws
+        /// InvalidCastException.
         /// </summary>
-        object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS8907)value; }
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS8907)value; }
 
         public FPSS8907_a_14_2(CALRILIO.FormViewModels.VM_FPSS8907 SubViewModel)
         {

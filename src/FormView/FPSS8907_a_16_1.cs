@@ -509,14 +509,13 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
     public VM_FPSS8907 ViewModel { get; set; }
 
     /// <summary>
-    /// ReactiveUI sees CommonData.CurrentVM, not the typed property above, so the two can refer to
-    /// different objects. The setter casts, so assigning anything other than a VM_FPSS8907 throws
-    /// InvalidCastException.
+    /// ReactiveUI sees the typed property above. The setter casts, so assigning anything other than
+    /// a VM_FPSS8907 throws InvalidCastException.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS8907)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS8907)value;
     }
 
     private void FPSS8907_a_15_1_Load (object sender, EventArgs e)

@@ -980,14 +980,13 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
     }
     #endregion
     /// <summary>
-    /// The interface property keeps the view model in CommonData.CurrentVM, which is separate from
-    /// the public ViewModel property set in the constructor. Assigning an object of another type
-    /// throws InvalidCastException.
+    /// The interface property keeps the view model in the public ViewModel property set in the
+    /// constructor. Assigning an object of another type throws InvalidCastException.
     /// </summary>
     object? IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS8907)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS8907)value;
     }
     private void FPSS8907_a_15_1_Load(object sender, EventArgs e)
     {

@@ -181,17 +181,16 @@ public class FPSS8907_a_2 : Form, IViewFor<VM_FPSS8907>, IViewFor, IActivatableV
   public VM_FPSS8907 ViewModel { get; set; }
 
   /// <summary>
-  /// Access through the IViewFor interface goes to CommonData.CurrentVM rather than to the
-  /// ViewModel property above, so the two can refer to different instances.
+  /// Access through the IViewFor interface goes to the ViewModel property above.
   /// </summary>
   object IViewFor.ViewModel
   {
-    get => CommonData.CurrentVM;
+    get => ViewModel;
     set
     {
       // A value that is not a VM_FPSS8907 throws InvalidCastException. A null value is stored as
       // null.
-      CommonData.CurrentVM = (VM_FPSS8907) value;
+      ViewModel = (VM_FPSS8907) value;
     }
   }
 

@@ -18,11 +18,10 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            // The untyped interface member reads and writes CommonData.CurrentVM, not the typed
-            // ViewModel property above.
-            get { return CommonData.CurrentVM; }
+            // The untyped interface member reads and writes the typed ViewModel property above.
+            get { return ViewModel; }
             // Any value that is not a VM_FPSS8907 throws InvalidCastException here.
-            set { CommonData.CurrentVM = (VM_FPSS8907)value; }
+            set { ViewModel = (VM_FPSS8907)value; }
         }
 
         public FPSS8907_a_7_1(VM_FPSS8907 SubViewModel)
@@ -554,9 +553,8 @@ namespace CALRILIO.FormView
                         Swap._1019 = 10;
                         break;
                     case 12:
-                        // For the custom type, Swap is refreshed from CommonData.CurrentVM, the
-                        // object the untyped ViewModel member returns, instead of loading a fixed
-                        // table.
+                        // For the custom type, Swap is refreshed from CommonData.CurrentVM instead
+                        // of loading a fixed table.
                         Swap = Utils.DeepCopyByReflection<VM_FPSS8907>((VM_FPSS8907)CommonData.CurrentVM);
                         break;
                 }

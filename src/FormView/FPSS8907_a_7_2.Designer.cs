@@ -18,7 +18,7 @@ namespace CALRILIO.FormView
         private System.ComponentModel.IContainer components = null;
         #region 数据
         public VM_FPSS8907 ViewModel { get; set; }
-        object? IViewFor.ViewModel { get => CALRILIO.Comm.CommonData.CurrentVM; set => CALRILIO.Comm.CommonData.CurrentVM = (VM_FPSS8907)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS8907)value; }
         #endregion
         public FPSS8907_a_7_2(VM_FPSS8907 SubViewModel)
         {

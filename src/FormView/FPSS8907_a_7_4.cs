@@ -131,11 +131,10 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            // The non-generic interface reads and writes the shared CommonData.CurrentVM, not the
-            // typed ViewModel property; setting a value that is not a VM_FPSS8907 throws on the
-            // cast.
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_FPSS8907)value; }
+            // The non-generic interface reads and writes the typed ViewModel property; setting a
+            // value that is not a VM_FPSS8907 throws on the cast.
+            get { return ViewModel; }
+            set { ViewModel = (VM_FPSS8907)value; }
         }
         #endregion
 

@@ -295,8 +295,8 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC16W_D)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC16W_D)value;
         }
     }
 }

@@ -30,12 +30,12 @@ public partial class GEC1900_a_13_2 : Form, IViewFor<VM_GEC1900>
     public VM_GEC1900? ViewModel { get; set; }
 
     /// <summary>
-    /// The untyped interface property goes through CommonData.CurrentVM; the cast throws if the
-    /// value is not a VM_GEC1900.
+    /// The untyped interface property goes through the typed ViewModel property; the cast throws if
+    /// the value is not a VM_GEC1900.
     /// </summary>
     object? IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_GEC1900)value;
+        get => ViewModel;
+        set => ViewModel = (VM_GEC1900)value;
     }
 }

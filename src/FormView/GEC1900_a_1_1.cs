@@ -116,13 +116,13 @@ namespace CALRILIO.FormView
             MemoryCacheHelper.Get<string>("moreValue");
         }
         /// <summary>
-        /// The non-generic interface reads and writes CommonData.CurrentVM, not the ViewModel
-        /// property. Assigning anything other than a VM_GEC1900 throws on the cast.
+        /// The non-generic interface reads and writes the ViewModel property. Assigning anything
+        /// other than a VM_GEC1900 throws on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_GEC1900)value; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_GEC1900)value; }
         }
       
     }

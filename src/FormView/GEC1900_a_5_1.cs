@@ -52,19 +52,19 @@ namespace CALRILIO.FormView
         public VM_GEC1900 ViewModel { get; set; }
 
         /// <summary>
-        /// ReactiveUI's untyped ViewModel reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel property set in the constructor.
+        /// ReactiveUI's untyped ViewModel reads and writes the typed ViewModel property set in the
+        /// constructor.
         /// </summary>
         object IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
 
             set
             {
-                CommonData.CurrentVM = (VM_GEC1900)value;
+                ViewModel = (VM_GEC1900)value;
             }
         }
        

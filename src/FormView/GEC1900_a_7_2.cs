@@ -129,14 +129,13 @@ namespace CALRILIO.FormView
 
         public VM_GEC1900 ViewModel { get; set; }
         /// <summary>
-        /// The interface view model reads and writes the shared CommonData.CurrentVM, while the
-        /// bindings use the ViewModel passed to the constructor, so the two can point at different
-        /// objects.
+        /// The interface view model reads and writes the ViewModel passed to the constructor, which
+        /// the bindings use.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC1900)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC1900)value;
         }
 
         protected override void Dispose(bool disposing)

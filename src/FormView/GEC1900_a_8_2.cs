@@ -14,10 +14,10 @@ namespace CALRILIO.FormView
     {
         public VM_GEC1900 ViewModel { get; set; }
         /// <summary>
-        /// The non-generic ViewModel reads and writes CommonData.CurrentVM, not the typed ViewModel
-        /// property, so the two can differ; the cast throws if a value of another type is assigned.
+        /// The non-generic ViewModel reads and writes the typed ViewModel property; the cast throws
+        /// if a value of another type is assigned.
         /// </summary>
-        object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_GEC1900)value; }
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_GEC1900)value; }
 
         public GEC1900_a_8_2(VM_GEC1900 SubViewModel)
         {

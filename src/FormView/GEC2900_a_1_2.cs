@@ -16,14 +16,13 @@ namespace CALRILIO.FormView
         public VM_GEC2900 ViewModel { get; set; }
 
         /// <summary>
-        /// The framework reads and writes the shared CommonData.CurrentVM here, not the ViewModel
-        /// property the bindings use. Assigning anything other than a VM_GEC2900 throws on the
-        /// cast.
+        /// The framework reads and writes the ViewModel property the bindings use here. Assigning
+        /// anything other than a VM_GEC2900 throws on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC2900) value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC2900) value;
         }
 
         public GEC2900_a_1_2(VM_GEC2900 SubViewModel)

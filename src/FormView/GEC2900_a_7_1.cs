@@ -15,8 +15,7 @@ namespace CALRILIO.FormView;
 
 /// <summary>
 /// Settings page for the temperature sensor. The typed ViewModel property holds the view model
-/// passed to the constructor. The non-generic IViewFor.ViewModel reads and writes
-/// CommonData.CurrentVM instead, so the two can point at different objects.
+/// passed to the constructor, and the non-generic IViewFor.ViewModel reads and writes it.
 /// </summary>
 public class GEC2900_a_7_1 : Form, IViewFor<VM_GEC2900>
 {
@@ -147,11 +146,11 @@ public class GEC2900_a_7_1 : Form, IViewFor<VM_GEC2900>
     {
         get
         {
-            return CommonData.CurrentVM;
+            return ViewModel;
         }
         set
         {
-            CommonData.CurrentVM = (VM_GEC2900)value;
+            ViewModel = (VM_GEC2900)value;
         }
     }
     protected override void Dispose(bool disposing)

@@ -983,15 +983,14 @@ namespace CALRILIO.FormView
         public VM_GEC2900 ViewModel { get; set; }
 
         /// <summary>
-        /// The untyped IViewFor.ViewModel reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel property. Setting one does not change the other.
+        /// The untyped IViewFor.ViewModel reads and writes the typed ViewModel property.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
+            get { return ViewModel; }
             // A value that is not a VM_GEC2900 throws InvalidCastException here. Null passes
             // through the cast and is stored.
-            set { CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_GEC2900)value; }
+            set { ViewModel = (CALRILIO.FormViewModels.VM_GEC2900)value; }
         }
     }
 }

@@ -27,14 +27,13 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
 
         /// <summary>
-        /// Non-generic IViewFor.ViewModel reads and writes the shared CommonData.CurrentVM, not the
-        /// typed ViewModel property; assigning anything other than VM_GEC3805 throws
-        /// InvalidCastException.
+        /// Non-generic IViewFor.ViewModel reads and writes the typed ViewModel property; assigning
+        /// anything other than VM_GEC3805 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value;
         }
     }
 }

@@ -152,15 +152,13 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic view model is not the ViewModel property but the shared
-        /// CommonData.CurrentVM, so every view reading it sees the same instance. Setting it
-        /// replaces that shared instance, and a value of any other type throws InvalidCastException
-        /// on the cast.
+        /// The non-generic view model is the ViewModel property. A value of any other type throws
+        /// InvalidCastException on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM =(VM_GEC3805) value; }
+            get { return ViewModel; }
+            set { ViewModel =(VM_GEC3805) value; }
         }
 
         /// <summary>

@@ -18,20 +18,19 @@ namespace CALRILIO.FormView
 
         public VM_GEC3805 ViewModel { get; set; }
         /// <summary>
-        /// The untyped IViewFor.ViewModel reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel property, so the two can hold different objects. The bindings below use the
-        /// typed property.
+        /// The untyped IViewFor.ViewModel reads and writes the typed ViewModel property, which the
+        /// bindings below use.
         /// </summary>
         object IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
                 // A value that is not a VM_GEC3805 throws InvalidCastException here.
-                CommonData.CurrentVM = (VM_GEC3805)value;
+                ViewModel = (VM_GEC3805)value;
             }
         }
 

@@ -66,13 +66,13 @@ namespace CALRILIO.FormView
 
         
         /// <summary>
-        /// This untyped interface member reads and writes the shared CommonData.CurrentVM, not the
-        /// typed ViewModel set in the constructor, so the two can refer to different instances.
+        /// This untyped interface member reads and writes the typed ViewModel set in the
+        /// constructor.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805?)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805?)value;
         }
 
        

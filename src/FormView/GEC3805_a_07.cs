@@ -11,14 +11,13 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
 
         /// <summary>
-        /// Through the IViewFor interface the view model is the shared CommonData.CurrentVM, not
-        /// the ViewModel property. Setting it replaces the shared instance, and a value that is not
-        /// a VM_GEC3805 throws on the cast.
+        /// Through the IViewFor interface the view model is the ViewModel property. A value that is
+        /// not a VM_GEC3805 throws on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value;
         }
 
         public GEC3805_a_07(VM_GEC3805 SubViewModel)

@@ -38,8 +38,8 @@ namespace CALRILIO.FormView {
         }
         public CALRILIO.FormViewModels.VM_GEC3805 ViewModel { get; set; }
         object ReactiveUI.IViewFor.ViewModel {
-            get => CALRILIO.Comm.CommonData.CurrentVM;
-            set => CALRILIO.Comm.CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_GEC3805)value;
+            get => ViewModel;
+            set => ViewModel = (CALRILIO.FormViewModels.VM_GEC3805)value;
         }
         /// <summary>
         /// 清理所有正在使用的资源。

@@ -16,13 +16,13 @@ namespace CALRILIO.FormView
     {
         public VM_GEC3805 ViewModel { get; set; }
         /// <summary>
-        /// The non-generic view model maps to the shared CommonData.CurrentVM, not ViewModel; a
-        /// value that is not VM_GEC3805 fails the cast.
+        /// The non-generic view model maps to ViewModel; a value that is not VM_GEC3805 fails the
+        /// cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value;
         }
         public GEC3805_a_09(VM_GEC3805 SubViewModel)
         {

@@ -13,14 +13,13 @@ namespace CALRILIO.FormView
         public VM_GEC3805? ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic view-model is the shared CommonData.CurrentVM, not the typed ViewModel
-        /// property below.
+        /// The non-generic view-model is the typed ViewModel property below.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
+            get => ViewModel;
             // Any value that is not a VM_GEC3805 throws InvalidCastException here.
-            set => CommonData.CurrentVM = (FormViewModels.VM_GEC3805)value;
+            set => ViewModel = (FormViewModels.VM_GEC3805)value;
         }
 
         public GEC3805_a_13(VM_GEC3805 SubViewModel)

@@ -101,13 +101,12 @@ public class GEC3805_a_1302 : Form, IViewFor<VM_GEC3805>, IActivatableView
     public VM_GEC3805 ViewModel { get; set; }
 
     /// <summary>
-    /// Untyped access reads and writes the shared CommonData.CurrentVM, not the ViewModel property
-    /// above. The setter replaces the model for every reader of CommonData.CurrentVM. A value of
-    /// another type throws InvalidCastException, while null is stored as is.
+    /// Untyped access reads and writes the ViewModel property above. A value of another type throws
+    /// InvalidCastException, while null is stored as is.
     /// </summary>
     object IViewFor.ViewModel {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = ((VM_GEC3805)value);
+        get => ViewModel;
+        set => ViewModel = ((VM_GEC3805)value);
     }
 
     /// <summary>

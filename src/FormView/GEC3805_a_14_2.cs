@@ -10,11 +10,10 @@ namespace CALRILIO.FormView
     public partial class GEC3805_a_14_2 : Form, IViewFor<VM_GEC3805>
     {
         /// <summary>
-        /// The untyped ViewModel reads and writes the shared Comm.CommonData.CurrentVM, not the
-        /// typed ViewModel property below. Setting it replaces the shared model, and a value that
+        /// The untyped ViewModel reads and writes the typed ViewModel property below. A value that
         /// is not a VM_GEC3805 fails the cast.
         /// </summary>
-        object IViewFor.ViewModel { get => Comm.CommonData.CurrentVM; set => Comm.CommonData.CurrentVM = (VM_GEC3805)value; }
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_GEC3805)value; }
         public VM_GEC3805 ViewModel { get; set; }
         public GEC3805_a_14_2(VM_GEC3805 SubViewModel)
         {

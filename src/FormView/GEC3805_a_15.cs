@@ -14,11 +14,10 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
         object IViewFor.ViewModel
         {
-            // The untyped view model reads and writes the shared CommonData.CurrentVM, not the
-            // ViewModel property. Setting anything other than a VM_GEC3805 throws
-            // InvalidCastException.
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value;
+            // The untyped view model reads and writes the ViewModel property. Setting anything
+            // other than a VM_GEC3805 throws InvalidCastException.
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value;
         }
 
         public GEC3805_a_15(VM_GEC3805 SubViewModel)

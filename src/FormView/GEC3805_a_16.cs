@@ -363,13 +363,13 @@ namespace CALRILIO.FormView
         #region 自动
         public VM_GEC3805? ViewModel { get; set; }
         /// <summary>
-        /// The non-generic interface reads and writes CommonData.CurrentVM, not the ViewModel
-        /// property above. Setting anything other than a VM_GEC3805 fails the cast.
+        /// The non-generic interface reads and writes the ViewModel property above. Setting
+        /// anything other than a VM_GEC3805 fails the cast.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_GEC3805)value!; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_GEC3805)value!; }
         }
 
         #endregion

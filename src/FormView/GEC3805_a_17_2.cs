@@ -102,15 +102,14 @@ namespace CALRILIO.FormView
         }
         
         /// <summary>
-        /// The untyped IViewFor access reads and writes the shared CommonData.CurrentVM, not the
-        /// ViewModel property above, so the two can point at different models.
+        /// The untyped IViewFor access reads and writes the ViewModel property above.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
+            get { return ViewModel; }
             // The cast throws InvalidCastException for any object that is not a VM_GEC3805; null
             // passes through.
-            set { CommonData.CurrentVM = (VM_GEC3805)value; }
+            set { ViewModel = (VM_GEC3805)value; }
         }
 
         

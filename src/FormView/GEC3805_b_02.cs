@@ -24,19 +24,18 @@ namespace CALRILIO.FormView
         #region 属性
         public VM_GEC3805 ViewModel { get; set; }
         /// <summary>
-        /// Non-generic access reads and writes CommonData.CurrentVM instead of the ViewModel
-        /// property, so the two can refer to different instances. Setting a value of any other type
-        /// throws InvalidCastException.
+        /// Non-generic access reads and writes the ViewModel property. Setting a value of any other
+        /// type throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
-                CommonData.CurrentVM = (VM_GEC3805)value;
+                ViewModel = (VM_GEC3805)value;
             }
         }
         #endregion

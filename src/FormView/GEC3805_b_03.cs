@@ -64,13 +64,13 @@ public class GEC3805_b_03 : Form, IViewFor<VM_GEC3805>
     }
 
     /// <summary>
-    /// Reads and writes the shared Comm.CommonData.CurrentVM, not the ViewModel property; assigning
-    /// anything but a VM_GEC3805 throws on the cast.
+    /// Reads and writes the ViewModel property; assigning anything but a VM_GEC3805 throws on the
+    /// cast.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => Comm.CommonData.CurrentVM!;
-        set => Comm.CommonData.CurrentVM = (VM_GEC3805)value;
+        get => ViewModel!;
+        set => ViewModel = (VM_GEC3805)value;
     }
 
     private void InitializeComponent()

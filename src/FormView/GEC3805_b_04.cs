@@ -36,12 +36,12 @@ public partial class GEC3805_b_04 : Form , IViewFor<VM_GEC3805>
     public VM_GEC3805? ViewModel { get; set; }
 
     /// <summary>
-    /// Through the interface the view model is the shared Comm.CommonData.CurrentVM, not ViewModel;
-    /// a non-VM_GEC3805 value throws InvalidCastException.
+    /// Through the interface the view model is ViewModel; a non-VM_GEC3805 value throws
+    /// InvalidCastException.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get { return Comm.CommonData.CurrentVM; }
-        set { Comm.CommonData.CurrentVM = (VM_GEC3805)value; }
+        get { return ViewModel; }
+        set { ViewModel = (VM_GEC3805)value; }
     }
 }

@@ -36,12 +36,12 @@ public partial class GEC3805_b_05 : Form , IViewFor<VM_GEC3805>
     public VM_GEC3805? ViewModel { get; set; }
 
     /// <summary>
-    /// Reads and writes go to the shared Comm.CommonData.CurrentVM rather than ViewModel; assigning
-    /// anything but a VM_GEC3805 throws InvalidCastException.
+    /// Reads and writes go to ViewModel; assigning anything but a VM_GEC3805 throws
+    /// InvalidCastException.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get { return Comm.CommonData.CurrentVM; }
-        set { Comm.CommonData.CurrentVM = (VM_GEC3805)value; }
+        get { return ViewModel; }
+        set { ViewModel = (VM_GEC3805)value; }
     }
 }

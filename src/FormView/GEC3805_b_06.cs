@@ -41,18 +41,18 @@ public class GEC3805_b_06 : Form, IViewFor<VM_GEC3805>, IViewFor, IActivatableVi
 	public VM_GEC3805 ViewModel { get; set; }
 
 	/// <summary>
-	/// The untyped ViewModel reads and writes the shared CommonData.CurrentVM rather than the typed
-	/// ViewModel property, so the framework and these bindings can see different instances.
+	/// The untyped ViewModel reads and writes the typed ViewModel property, so the framework and
+	/// these bindings see the same instance.
 	/// </summary>
 	object IViewFor.ViewModel
 	{
 		get
 		{
-			return CommonData.CurrentVM;
+			return ViewModel;
 		}
 		set
 		{
-			CommonData.CurrentVM = (VM_GEC3805)value;
+			ViewModel = (VM_GEC3805)value;
 		}
 	}
 

@@ -66,11 +66,10 @@ public class GEC3805_b_11 : Form, IViewFor<VM_GEC3805>
     private System.Windows.Forms.Label label53;
     public VM_GEC3805 ViewModel { get; set; }
     /// <summary>
-    /// The non-generic interface reads and writes the shared CommonData.CurrentVM, not the
-    /// ViewModel set in the constructor. Assigning any type other than VM_GEC3805 throws on the
-    /// cast.
+    /// The non-generic interface reads and writes the ViewModel set in the constructor. Assigning
+    /// any type other than VM_GEC3805 throws on the cast.
     /// </summary>
-    object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_GEC3805)value; }
+    object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_GEC3805)value; }
 
     public GEC3805_b_11(VM_GEC3805 SubViewModel)
     {

@@ -19,13 +19,13 @@ namespace CALRILIO.FormView
         #region Constructor
         public VM_GEC3805 ViewModel { get; set; }
         /// <summary>
-        /// Reads and writes the shared CommonData.CurrentVM rather than the ViewModel property. A
-        /// value that is not a VM_GEC3805 throws on the cast.
+        /// Reads and writes the ViewModel property. A value that is not a VM_GEC3805 throws on the
+        /// cast.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_GEC3805)value; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_GEC3805)value; }
         }
 
         /// <summary>

@@ -139,13 +139,13 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
 
         /// <summary>
-        /// The untyped accessor reads and writes CommonData.CurrentVM, not the typed ViewModel
-        /// property. Assigning anything other than a VM_GEC3805 throws InvalidCastException.
+        /// The untyped accessor reads and writes the typed ViewModel property. Assigning anything
+        /// other than a VM_GEC3805 throws InvalidCastException.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value;
         }
         #endregion
 

@@ -143,10 +143,10 @@ namespace CALRILIO.FormView
         #region IViewFor<VM_GEC3805>实现
         public VM_GEC3805? ViewModel { get; set; }
         /// <summary>
-        /// Untyped access through IViewFor reads and writes CommonData.CurrentVM, not the typed
-        /// ViewModel set in the constructor, so the two can hold different view models.
+        /// Untyped access through IViewFor reads and writes the typed ViewModel set in the
+        /// constructor.
         /// </summary>
-        object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_GEC3805?)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_GEC3805?)value; }
 
         #endregion
         protected override void Dispose(bool disposing)

@@ -424,8 +424,8 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            get { return CurrentVM; }
-            set { CurrentVM = (VM_GEC3805)value; }
+            get { return ViewModel; }
+            set { ViewModel = (VM_GEC3805)value; }
         }
     }
 }

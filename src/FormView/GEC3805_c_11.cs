@@ -20,13 +20,13 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
 
         /// <summary>
-        /// This path reads and writes CommonData.CurrentVM, not the typed ViewModel property, so
-        /// ReactiveUI code going through IViewFor sees the shared model.
+        /// This path reads and writes the typed ViewModel property, so ReactiveUI code going
+        /// through IViewFor sees this form's model.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value!;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value!;
         }
 
         public GEC3805_c_11(VM_GEC3805 SubViewModel)

@@ -22,12 +22,12 @@ namespace CALRILIO.FormView
         public VM_GEC3805 ViewModel { get; set; }
 
         /// <summary>
-        /// This path goes through CommonData.CurrentVM rather than the typed ViewModel property.
+        /// This path goes through the typed ViewModel property.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC3805)value!;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC3805)value!;
         }
 
         public GEC3805_c_12(VM_GEC3805 SubViewModel)

@@ -66,19 +66,18 @@ public class GEC3805_c_13 : Form, IViewFor<VM_GEC3805>, IViewFor, IActivatableVi
 	public VM_GEC3805 ViewModel { get; set; }
 
 	/// <summary>
-	/// The non-generic view model reads and writes CommonData.CurrentVM, not the typed ViewModel
-	/// property. Setting it casts, so any object that is not a VM_GEC3805 throws
-	/// InvalidCastException.
+	/// The non-generic view model reads and writes the typed ViewModel property. Setting it casts,
+	/// so any object that is not a VM_GEC3805 throws InvalidCastException.
 	/// </summary>
 	object IViewFor.ViewModel
 	{
 		get
 		{
-			return CommonData.CurrentVM;
+			return ViewModel;
 		}
 		set
 		{
-			CommonData.CurrentVM = (VM_GEC3805)value;
+			ViewModel = (VM_GEC3805)value;
 		}
 	}
 

@@ -129,11 +129,10 @@ namespace CALRILIO.FormView
         public VM_GEC4500_ZK1000 ViewModel { get; set; }
 
         /// <summary>
-        /// Access through the non-generic IViewFor goes to the shared CommonData.CurrentVM, not to
-        /// the typed ViewModel property above. Setting a value of any other type throws
-        /// InvalidCastException on the cast.
+        /// Access through the non-generic IViewFor goes to the typed ViewModel property above.
+        /// Setting a value of any other type throws InvalidCastException on the cast.
         /// </summary>
-        object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_GEC4500_ZK1000)value; }
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_GEC4500_ZK1000)value; }
 
         private System.ComponentModel.IContainer components = null;
 

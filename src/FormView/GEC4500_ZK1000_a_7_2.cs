@@ -60,18 +60,17 @@ public class GEC4500_ZK1000_a_7_2 : Form, IViewFor<VM_GEC4500_ZK1000>
 	public VM_GEC4500_ZK1000 ViewModel { get; set; }
 
 	/// <summary>
-	/// The non-generic interface reads and writes the shared CommonData.CurrentVM, not the
-	/// ViewModel property set in the constructor.
+	/// The non-generic interface reads and writes the ViewModel property set in the constructor.
 	/// </summary>
 	object IViewFor.ViewModel
 	{
 		get
 		{
-			return CommonData.CurrentVM;
+			return ViewModel;
 		}
 		set
 		{
-			CommonData.CurrentVM = (VM_GEC4500_ZK1000)value;
+			ViewModel = (VM_GEC4500_ZK1000)value;
 		}
 	}
 

@@ -16,8 +16,8 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC4500_ZK1000)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC4500_ZK1000)value;
         }
 
         public GEC4500_ZK1000_a_9_1(VM_GEC4500_ZK1000 SubViewModel)

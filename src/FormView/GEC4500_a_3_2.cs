@@ -746,10 +746,9 @@ namespace CALRILIO.FormView
         public VM_GEC4500 ViewModel { get; set; }
         object IViewFor.ViewModel
         {
-            // The untyped interface property reads and writes CommonData.CurrentVM, not the typed
-            // ViewModel property above. Setting one does not change the other.
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC4500)value;
+            // The untyped interface property reads and writes the typed ViewModel property above.
+            get => ViewModel;
+            set => ViewModel = (VM_GEC4500)value;
         }
 
         /// <summary>

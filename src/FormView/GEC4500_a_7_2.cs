@@ -10,9 +10,8 @@ namespace CALRILIO.FormView
     public partial class GEC4500_a_7_2 : Form, IViewFor<VM_GEC4500>
     {
         /// <summary>
-        /// The ReactiveUI bindings below read this property. The non-generic IViewFor.ViewModel
-        /// reads and writes CommonData.CurrentVM instead, so the two can refer to different
-        /// objects.
+        /// The ReactiveUI bindings below read this property, and the non-generic IViewFor.ViewModel
+        /// reads and writes it.
         /// </summary>
         public VM_GEC4500 ViewModel { get; set; }
         /// <summary>
@@ -21,8 +20,8 @@ namespace CALRILIO.FormView
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GEC4500)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GEC4500)value;
         }
 
         public GEC4500_a_7_2(VM_GEC4500 SubViewModel)

@@ -20,19 +20,18 @@ namespace CALRILIO.FormView
     {
         public VM_GEC6110D? ViewModel { get; set; }
         /// <summary>
-        /// The untyped view model is kept in CommonData.CurrentVM, apart from the typed ViewModel
-        /// property set in the constructor, so setting one leaves the other unchanged. A value that
-        /// is not a VM_GEC6110D makes the setter throw; null is stored as is.
+        /// The untyped view model is kept in the typed ViewModel property set in the constructor. A
+        /// value that is not a VM_GEC6110D makes the setter throw; null is stored as is.
         /// </summary>
         object? IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
-                CommonData.CurrentVM = (VM_GEC6110D)value!;
+                ViewModel = (VM_GEC6110D)value!;
             }
         }
 

@@ -83,18 +83,18 @@ public class GEC6500_a_3_2 : Form, IViewFor<VM_GEC6500>, IViewFor, IActivatableV
     public VM_GEC6500 ViewModel { get; set; }
 
     /// <summary>
-    /// The non-generic interface reads and writes the shared CommonData.CurrentVM, not the
-    /// ViewModel property that the bindings below use.
+    /// The non-generic interface reads and writes the ViewModel property that the bindings below
+    /// use.
     /// </summary>
     object? IViewFor.ViewModel
     {
         get
         {
-            return CommonData.CurrentVM;
+            return ViewModel;
         }
         set
         {
-            CommonData.CurrentVM = (VM_GEC6500)value;
+            ViewModel = (VM_GEC6500)value;
         }
     }
 

@@ -435,14 +435,13 @@ namespace CALRILIO.FormView
         public FormViewModels.VM_GEC6500 ViewModel { get; set; }
 
         /// <summary>
-        /// The untyped ViewModel reads and writes the shared CommonData.CurrentVM, not the typed
-        /// property above. The two can refer to different objects. Assigning anything other than a
-        /// VM_GEC6500 throws on the cast.
+        /// The untyped ViewModel reads and writes the typed property above. Assigning anything
+        /// other than a VM_GEC6500 throws on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (FormViewModels.VM_GEC6500)value; }
+            get { return ViewModel; }
+            set { ViewModel = (FormViewModels.VM_GEC6500)value; }
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace CALRILIO.FormView
         }
 
         public VM_GEC7800 ViewModel { get; set; }
-        object IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_GEC7800)value; }
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_GEC7800)value; }
 
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)

@@ -56,8 +56,8 @@ namespace CALRILIO.FormView
 
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GP6120D)value;
+            get => ViewModel;
+            set => ViewModel = (VM_GP6120D)value;
         }
     }
 }

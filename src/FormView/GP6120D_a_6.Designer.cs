@@ -60,8 +60,8 @@ public class GP6120D_a_6 : Form, IViewFor<VM_GP6120D>
     public VM_GP6120D ViewModel { get; set; }
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_GP6120D)value;
+        get => ViewModel;
+        set => ViewModel = (VM_GP6120D)value;
     }
 
     protected override void Dispose(bool disposing)

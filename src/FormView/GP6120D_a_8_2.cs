@@ -261,14 +261,13 @@ namespace CALRILIO.FormView;
         public VM_GP6120D ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic interface reads and writes the shared CommonData.CurrentVM, not the
-        /// typed ViewModel property above. Setting any object other than VM_GP6120D throws on the
-        /// cast.
+        /// The non-generic interface reads and writes the typed ViewModel property above. Setting
+        /// any object other than VM_GP6120D throws on the cast.
         /// </summary>
         object IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_GP6120D) value;
+            get => ViewModel;
+            set => ViewModel = (VM_GP6120D) value;
         }
 
         /// <summary>

@@ -20,14 +20,13 @@ public class WHC_FPSS8607_Q_Ru_a_10 : System.Windows.Forms.Form, IViewFor<VM_WHC
     public VM_WHC_FPSS8607_Q_Ru ViewModel { get; set; }
 
     /// <summary>
-    /// The non-generic ViewModel reads and writes CommonData.CurrentVM rather than the typed
-    /// ViewModel property, so the two can point at different objects; the setter throws if given
-    /// anything other than VM_WHC_FPSS8607_Q_Ru.
+    /// The non-generic ViewModel reads and writes the typed ViewModel property; the setter throws
+    /// if given anything other than VM_WHC_FPSS8607_Q_Ru.
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_WHC_FPSS8607_Q_Ru)value;
+        get => ViewModel;
+        set => ViewModel = (VM_WHC_FPSS8607_Q_Ru)value;
     }
     private IContainer components;
     private System.Windows.Forms.GroupBox groupBox1;

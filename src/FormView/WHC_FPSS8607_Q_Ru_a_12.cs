@@ -73,18 +73,17 @@ namespace CALRILIO.FormView
 
         public VM_WHC_FPSS8607_Q_Ru ViewModel { get; set; }
         /// <summary>
-        /// The non-generic ViewModel reads and writes the shared CommonData.CurrentVM, not the
-        /// typed property above.
+        /// The non-generic ViewModel reads and writes the typed property above.
         /// </summary>
         object IViewFor.ViewModel
         {
             get
             {
-                return CommonData.CurrentVM;
+                return ViewModel;
             }
             set
             {
-                CommonData.CurrentVM = (VM_WHC_FPSS8607_Q_Ru)value;
+                ViewModel = (VM_WHC_FPSS8607_Q_Ru)value;
             }
         }
 

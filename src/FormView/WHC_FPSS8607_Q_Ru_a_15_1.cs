@@ -201,17 +201,16 @@ namespace CALRILIO.FormView
         public VM_WHC_FPSS8607_Q_Ru ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic IViewFor.ViewModel does not use the typed ViewModel property above. It
-        /// reads and writes the shared CommonData.CurrentVM, so ReactiveUI code that goes through
-        /// the untyped interface sees whatever instance is stored there, not necessarily the one
-        /// this form built.
+        /// The non-generic IViewFor.ViewModel reads and writes the typed ViewModel property above,
+        /// so ReactiveUI code that goes through the untyped interface sees the instance this form
+        /// built.
         /// </summary>
         object? ReactiveUI.IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
+            get => ViewModel;
             // This is a direct cast, so assigning any object that is not a VM_WHC_FPSS8607_Q_Ru
             // throws InvalidCastException. A null passes the cast and is stored as null.
-            set => CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_WHC_FPSS8607_Q_Ru)value;
+            set => ViewModel = (CALRILIO.FormViewModels.VM_WHC_FPSS8607_Q_Ru)value;
         }
 
 

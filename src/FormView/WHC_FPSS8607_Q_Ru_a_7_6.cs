@@ -15,14 +15,13 @@ namespace CALRILIO.FormView
         public VM_WHC_FPSS8607_Q_Ru ViewModel { get; set;  }
 
         /// <summary>
-        /// The untyped IViewFor.ViewModel reads and writes CommonData.CurrentVM rather than the
-        /// typed ViewModel property, so setting it through the interface leaves the typed property
-        /// unchanged and the cast throws if the value is not a VM_WHC_FPSS8607_Q_Ru.
+        /// The untyped IViewFor.ViewModel reads and writes the typed ViewModel property, and the
+        /// cast throws if the value is not a VM_WHC_FPSS8607_Q_Ru.
         /// </summary>
         object? IViewFor.ViewModel
         {
-            get => CommonData.CurrentVM;
-            set => CommonData.CurrentVM = (VM_WHC_FPSS8607_Q_Ru?)value;
+            get => ViewModel;
+            set => ViewModel = (VM_WHC_FPSS8607_Q_Ru?)value;
         }
 
         public WHC_FPSS8607_Q_Ru_a_7_6(VM_WHC_FPSS8607_Q_Ru SubViewModel)

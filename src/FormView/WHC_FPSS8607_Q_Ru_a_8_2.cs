@@ -12,12 +12,12 @@ public partial class WHC_FPSS8607_Q_Ru_a_8_2 : Krypton.Toolkit.KryptonForm,  IVi
 {
     public VM_WHC_FPSS8607_Q_Ru ViewModel { get; set; }
     /// <summary>
-    /// This explicit interface member reads and writes CommonData.CurrentVM rather than the typed
-    /// ViewModel property. The setter's cast throws if given any other view model type.
+    /// This explicit interface member reads and writes the typed ViewModel property. The setter's
+    /// cast throws if given any other view model type.
     /// </summary>
     object? IViewFor.ViewModel {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_WHC_FPSS8607_Q_Ru)value;
+        get => ViewModel;
+        set => ViewModel = (VM_WHC_FPSS8607_Q_Ru)value;
     }
     /// <summary>
     /// The view model is assigned after InitializeComponent, since the designer controls must exist

@@ -14,8 +14,8 @@ public partial class WHC_FPSS8607_Q_a_15_1 : Form, IViewFor<VM_WHC_FPSS8607_Q>
 
     object IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_WHC_FPSS8607_Q)value;
+        get => ViewModel;
+        set => ViewModel = (VM_WHC_FPSS8607_Q)value;
     }
 
     /// <summary>

@@ -13,11 +13,10 @@ namespace CALRILIO.FormView
     {
         public VM_WHC_FPSS8607_Q ViewModel { get; set; }
         /// <summary>
-        /// The untyped IViewFor accessor reads and writes the shared CommonData.CurrentVM, not the
-        /// typed ViewModel property. Its setter casts, so assigning any other view model type
-        /// throws InvalidCastException.
+        /// The untyped IViewFor accessor reads and writes the typed ViewModel property. Its setter
+        /// casts, so assigning any other view model type throws InvalidCastException.
         /// </summary>
-        object? IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_WHC_FPSS8607_Q)value; }
+        object? IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_WHC_FPSS8607_Q)value; }
 
         /// <summary>
         /// Builds the page over the given view model. Each check box enables one group box. Every

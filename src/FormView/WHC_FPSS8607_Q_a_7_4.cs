@@ -123,10 +123,10 @@ namespace CALRILIO.FormView
 
         object? IViewFor.ViewModel
         {
-            // The untyped accessor reads and writes the shared CommonData.CurrentVM, not the typed
-            // ViewModel property. The setter's cast throws for a non-null value of another type.
-            get { return CommonData.CurrentVM; }
-            set { CommonData.CurrentVM = (VM_WHC_FPSS8607_Q?)value; }
+            // The untyped accessor reads and writes the typed ViewModel property. The setter's cast
+            // throws for a non-null value of another type.
+            get { return ViewModel; }
+            set { ViewModel = (VM_WHC_FPSS8607_Q?)value; }
         }
     }
 }
