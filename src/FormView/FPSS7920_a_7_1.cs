@@ -48,7 +48,7 @@ namespace CALRILIO.FormView
             Int2TimeConverter Int2Time = new Int2TimeConverter();
             XS2Converter xsTrans = new XS2Converter();
             // _swap starts as the constructor's view model and is the object the presets and the
-            // chart button work on. Replacing _swap later does not change ViewModel.
+            // chart button work on.
             VM_FPSS7920 _swap = ViewModel!;
             this.WhenActivated(d =>
             {
@@ -411,10 +411,9 @@ namespace CALRILIO.FormView
                         break;
                     case 12:
 
-                        // Type 12 loads no preset. Instead _swap is replaced by a deep copy of
-                        // CommonData.CurrentVM, and from then on later presets and the chart
-                        // button read and write that copy rather than ViewModel.
-                        _swap = ((VM_FPSS7920)CommonData.CurrentVM!).DeepCopyByReflection<VM_FPSS7920>();
+                        // Type 12 loads no preset. _swap stays the form's view model, which
+                        // holds the custom curve the chart dialog wrote on OK.
+                        _swap = ViewModel!;
                         break;
                     // Values with no case leave the curve values untouched.
                     default:

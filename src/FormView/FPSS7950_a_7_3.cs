@@ -63,8 +63,7 @@ this.cbb_829.DataSource = source17;
 var subDtrans = new CALRILIO.Comm.Int2TimeConverter();
 var subIntTrans = new CALRILIO.Comm.XS2Converter();
 
-        // Preset writes and the chart both act on swap. It starts as the view model passed in, and
-        // case 12 below replaces it.
+        // Preset writes and the chart both act on swap, which stays the view model passed in.
         var swap=ViewModel;
         
 
@@ -395,9 +394,9 @@ swap._1000= 1;
  swap._1019= 10; 
  break;
  case (decimal)12:
- // swap now points to a copy of CommonData.CurrentVM. Later presets and chart openings act on that
- // copy. Any value without a case leaves every point unchanged.
- swap = Utils.DeepCopyByReflection((VM_FPSS7950)CommonData.CurrentVM);break;}
+ // No preset is written. swap stays ViewModel, which holds the custom curve the chart dialog wrote
+ // on OK. Any value without a case leaves every point unchanged.
+ swap = ViewModel;break;}
  // Only type 11 disables the chart button. Every other value, including 12, enables it.
  if(values==11){this.button1.Enabled = false;}else{this.button1.Enabled = true;}
 });

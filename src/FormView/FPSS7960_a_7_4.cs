@@ -134,8 +134,8 @@ namespace CALRILIO.FormView
 
             var int2TimeConverter = new Int2TimeConverter();
             var xsTrans = new XS2Converter();
-            // The combo subscription and the chart button both go through this local, not through
-            // ViewModel. The case 9 branch can repoint it.
+            // The combo subscription and the chart button both go through this local, which stays
+            // ViewModel.
             VM_FPSS7960 swap = ViewModel;
             // The bindings exist only while the form is active. Each is handed to d so that it is
             // disposed on deactivation.
@@ -189,8 +189,7 @@ namespace CALRILIO.FormView
             // lives as long as the form.
             button1.Events().Click.Subscribe(e =>
             {
-                // The chart is built from swap. After a case 9 selection, that is the object
-                // returned for CommonData.CurrentVM.
+                // The chart is built from swap, which is ViewModel.
                 RYWEntity8607 rYWEntity = MapperHelper.Mapper.Map<RYWEntity8607>(swap);
                 LinechartsForm linechartsForm = new LinechartsForm();
                 linechartsForm.Init(rYWEntity);
@@ -398,10 +397,9 @@ namespace CALRILIO.FormView
                         swap._1059 = 10;
                         break;
                     case 9:
-                        // From here on, swap is the object returned for CommonData.CurrentVM
-                        // rather than the view model captured in the constructor. Later presets
-                        // and the chart button read and write that returned object.
-                        swap = Utils.DeepCopyByReflection((VM_FPSS7960)CommonData.CurrentVM);
+                        // No preset is written. swap stays ViewModel, which holds the custom
+                        // curve the chart dialog wrote on OK.
+                        swap = ViewModel;
                         break;
                     default:
                         break;

@@ -158,7 +158,8 @@ namespace CALRILIO.FormView
             var timeTrans = new Int2TimeConverter();
             // swap starts out as the bound ViewModel itself, so the preset cases below write
             // straight into it. After case 1, or the button with the custom curve selected, swap
-            // points to a detached copy instead, and later preset writes land on that copy.
+            // points to a detached copy, but each new sensor type selection points it back at the
+            // view model first.
             var swap = ViewModel;
 
             this.WhenActivated(d =>
@@ -248,13 +249,14 @@ namespace CALRILIO.FormView
             {
                 // Each preset writes the same sixteen fields, _588 to _603. Values 0 and 1 set no
                 // points here.
+                swap = ViewModel;
                 switch (values)
                 {
                     case 0:
                         break;
                     case 1:
-                        // A deep copy keeps later preset writes and chart edits off the shared
-                        // CurrentVM object.
+                        // A deep copy keeps chart edits off the shared CurrentVM object. A later
+                        // preset selection points swap back at the view model.
                         swap = Utils.DeepCopyByReflection((FormViewModels.VM_GEC6500)CommonData.CurrentVM);
                         break;
                     case 2:
