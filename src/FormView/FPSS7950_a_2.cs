@@ -120,10 +120,10 @@ namespace CALRILIO.FormView
 
         public VM_FPSS7950 ViewModel { get; set; }
         /// <summary>
-        /// The untyped IViewFor.ViewModel reads and writes the shared CommonData.CurrentVM, not the
-        /// instance held by the typed property above. Setting it to anything other than a
+        /// The untyped IViewFor.ViewModel reads and writes the instance held by the typed property
+        /// above. Setting it to anything other than a
         /// VM_FPSS7950 throws InvalidCastException.
         /// </summary>
-        object ReactiveUI.IViewFor.ViewModel { get => CommonData.CurrentVM; set => CommonData.CurrentVM = (VM_FPSS7950)value; }
+        object ReactiveUI.IViewFor.ViewModel { get => ViewModel; set => ViewModel = (VM_FPSS7950)value; }
     }
 }
