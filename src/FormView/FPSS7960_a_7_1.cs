@@ -56,8 +56,8 @@ namespace CALRILIO.FormView
             XS2Converter xsTrans = new XS2Converter();
 
             ViewModel = SubViewModel;
-            // swap is captured by both handlers below. Reassigning it in the key 12 branch changes
-            // which object they read and write for the rest of the form's life.
+            // swap is captured by both handlers below. The key 12 branch sets it to ViewModel
+            // again, so it stays the bound view model for the rest of the form's life.
             VM_FPSS7960 swap = ViewModel;
             // Bindings passed to d are disposed on deactivation. The click and WhenAnyValue
             // subscriptions below are outside this block and are not tied to activation.
@@ -114,9 +114,8 @@ namespace CALRILIO.FormView
                 if (sub.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     // Selecting key 12 pushes 12 into _397 through the binding. That runs the key
-                    // 12 branch, which reloads from CommonData.CurrentVM. This is the only path by
-                    // which an accepted chart affects this page. The value is a decimal literal to
-                    // match the list keys.
+                    // 12 branch; the chart has already written the curve to CommonData.CurrentVM.
+                    // The value is a decimal literal to match the list keys.
                     cbb_397.SelectedValue = 12m;
                 }
             });
@@ -409,11 +408,9 @@ namespace CALRILIO.FormView
                 }
                 else if (values is 12)
                 {
-                    // This replaces the captured swap with a reflection copy of
-                    // CommonData.CurrentVM. From then on, the preset writes and the chart button
-                    // work on that copy, not on ViewModel. The cast throws if CurrentVM is not a
-                    // VM_FPSS7960.
-                    swap=Utils.DeepCopyByReflection((VM_FPSS7960)CommonData.CurrentVM);
+                    // No preset is written. swap stays ViewModel, which holds the custom curve
+                    // the chart dialog wrote on OK.
+                    swap = ViewModel;
                 }
 
                 // Type 11 disables the chart button. Every other value enables it, including
