@@ -90,9 +90,10 @@ public class FPSS7950_a_7_2 : Form, IViewFor<VM_FPSS7950>
 
             // Confirming the chart switches the sensor type to the custom curve, 12. This fires
             // the _407 subscription, which reloads swap from CommonData.CurrentVM. If 12 is
-            // already selected, the value does not change and swap is not reloaded.
+            // already selected, the value does not change, so swap is also reloaded here.
             if (child.DialogResult == DialogResult.OK)
             {
+                swap = Utils.DeepCopyByReflection(((VM_FPSS7950)CommonData.CurrentVM));
                 // Keep the decimal literal. SelectedValue finds the item with Equals, and a boxed
                 // int 12 is not equal to a decimal key 12.
                 cbb_407.SelectedValue = 12m;

@@ -94,7 +94,9 @@ public partial class FPSS7960_a_7_2 : Form, IViewFor<VM_FPSS7960>
             if (l.DialogResult == DialogResult.OK)
             {
                 // Setting the combo goes through the SelectedValueChanged binding into _407, which
-                // reaches the case 12 branch and reloads swap from CommonData.CurrentVM.
+                // reaches the case 12 branch when the type changes. swap is also reloaded here from
+                // CommonData.CurrentVM because no change fires when the type is already 12.
+                swap = Utils.DeepCopyByReflection((VM_FPSS7960)CommonData.CurrentVM);
                 cbb_407.SelectedValue = 12m;
             }
         });

@@ -207,7 +207,9 @@ namespace CALRILIO.FormView
                 if (chart.DialogResult == DialogResult.OK)
                 {
                     // Setting SelectedValue raises SelectedValueChanged. That writes 12 to _2753,
-                    // which runs case 12 below and reloads swap.
+                    // which runs case 12 below and reloads swap. No change fires when the type is
+                    // already 12, so swap is also reloaded here.
+                    swap = ((VM_FPSS8607_G10)CommonData.CurrentVM).DeepCopyByReflection();
                     this.comboBox1.SelectedValue = 12m;
                 }
             });

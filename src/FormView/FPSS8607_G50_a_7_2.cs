@@ -240,7 +240,8 @@ namespace CALRILIO.FormView
                     // The value must be the decimal 12m to match the decimal keys. A boxed int 12
                     // would select nothing. Selecting it pushes 12 into _2753 and fires the
                     // handler below, which reloads swap. If 12 is already selected, no change
-                    // event fires and swap is not reloaded.
+                    // event fires, so swap is also reloaded here.
+                    swap = Utils.DeepCopyByReflection((VM_FPSS8607_G50)CommonData.CurrentVM);
                     this.comboBox1.SelectedValue = 12m;
 
                 }

@@ -122,9 +122,11 @@ namespace CALRILIO.FormView
 
                 // A confirmed chart switches the curve type to 12. That passes through the
                 // comboBox1 binding into _2732, and the subscription below then refreshes Swap
-                // from CommonData.CurrentVM.
+                // from CommonData.CurrentVM. No change fires when the type is already 12, so Swap
+                // is also refreshed here.
                 if (linechartsForm.DialogResult == DialogResult.OK)
                 {
+                    Swap = Utils.DeepCopyByReflection<VM_FPSS8907>((VM_FPSS8907)CommonData.CurrentVM);
                     // The cast is needed because the keys are decimal. A boxed int 12 would not
                     // equal the decimal key, and no item would be selected.
                     comboBox1.SelectedValue = (decimal)12;

@@ -178,7 +178,7 @@ namespace CALRILIO.FormView
                     if (this.comboBox1.SelectedIndex == 1)
                     {
                         //因为图表那边有改动数组的操作，这里复制一份并深拷贝防止primarydata被改变
-                        swap = swap.DeepCopyByReflection();
+                        swap = ViewModel.DeepCopyByReflection();
                     }
                     // For a preset, swap already holds that preset's sixteen values, so the chart
                     // opens showing them.
