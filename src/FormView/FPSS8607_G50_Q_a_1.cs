@@ -14,13 +14,13 @@ public partial class FPSS8607_G50_Q_a_1 : Form, IViewFor<VM_FPSS8607_G50_Q>
     public VM_FPSS8607_G50_Q? ViewModel { get; set; }
 
     /// <summary>
-    /// The non-generic view model reads and writes CommonData.CurrentVM, not ViewModel; setting a
+    /// The non-generic view model reads and writes ViewModel; setting a
     /// value that is not a VM_FPSS8607_G50_Q throws InvalidCastException.
     /// </summary>
     object? IViewFor.ViewModel
     {
-        get => CommonData.CurrentVM;
-        set => CommonData.CurrentVM = (VM_FPSS8607_G50_Q)value;
+        get => ViewModel;
+        set => ViewModel = (VM_FPSS8607_G50_Q?)value;
     }
 
     public FPSS8607_G50_Q_a_1(VM_FPSS8607_G50_Q SubViewModel)
