@@ -88,8 +88,8 @@ namespace CALRILIO.FormView
             comboBox3.DataSource = bs3;
             Int2TimeConverter convert1 = new Int2TimeConverter();
             XS2Converter xsTrans = new XS2Converter();
-            // Captured reference that the preset writer and the chart button both use. It is
-            // replaced only by case 12.
+            // Captured reference that the preset writer and the chart button both use. It always
+            // refers to ViewModel.
             VM swap = ViewModel;
 
             // Bindings registered through d are disposed when the form deactivates. The checkbox
@@ -166,8 +166,7 @@ namespace CALRILIO.FormView
             button1.Events().Click.Subscribe(e =>
             {
 
-                // The chart editor is built from swap, not ViewModel directly. After a custom-type
-                // selection it therefore shows the deep copy made in case 12.
+                // The chart editor is built from swap, which is ViewModel.
                 YLEntity8607 items = MapperHelper.Mapper.Map<YLEntity8607>(swap);
                 var f2 = new LinechartsForm();
                 // ShowDialog blocks until the editor closes, so DialogResult is final when it is
@@ -482,10 +481,9 @@ namespace CALRILIO.FormView
 
                         break;
                     case 12:
-                        // This reassigns the captured swap. From here on, preset writes and the
-                        // chart button's mapping use this copy of CommonData.CurrentVM instead of
-                        // the original ViewModel reference.
-                        swap = Utils.DeepCopyByReflection<VM>((VM)CommonData.CurrentVM);//复制
+                        // No preset is written. swap stays ViewModel, which holds the custom curve
+                        // the chart dialog wrote on OK.
+                        swap = ViewModel;
                         break;
                 }
                 // Only type 11 disables the chart button. Every other type enables it, including
