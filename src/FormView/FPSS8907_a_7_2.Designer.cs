@@ -470,7 +470,7 @@ namespace CALRILIO.FormView
                         swap._1039 = 10;
                         break;
                     case 12:
-                        swap = CALRILIO.Comm.Utils.DeepCopyByReflection<VM_FPSS8907>((VM_FPSS8907)CALRILIO.Comm.CommonData.CurrentVM);
+                        swap = ViewModel;
                         break;
                 }
                 if (values == 11)
