@@ -272,8 +272,8 @@ public class GEC2900_a_7_1 : Form, IViewFor<VM_GEC2900>
         Int2TimeConverter timeTrans = new Int2TimeConverter();
         XS2Converter XS2 = new XS2Converter();
         // swap starts as the same object as ViewModel, so preset writes go straight into the view
-        // model. Once a deep copy replaces it (custom curve, or the chart button with index 1),
-        // later preset writes land in that copy instead.
+        // model. A deep copy may replace it (custom curve, or the chart button with index 1), but
+        // each new sensor type selection points it back at the view model first.
         VM_GEC2900 swap = ViewModel;
         // These bindings exist only while the form is active and are disposed on deactivation.
         this.WhenActivated(delegate (Action<IDisposable> d)
@@ -349,6 +349,7 @@ public class GEC2900_a_7_1 : Form, IViewFor<VM_GEC2900>
         {
             // Each preset writes 16 points: _588–_595, which start at 0 and rise in every preset,
             // and _596–_603. For example, VD0 gives 0, 32, … 480 and then 163, 110, … 35.
+            swap = ViewModel;
             switch (values)
             {
                 // "Unused" writes no points and leaves the previous curve in place.
@@ -536,7 +537,7 @@ public class GEC2900_a_7_1 : Form, IViewFor<VM_GEC2900>
                     }
                 case 1m:
                     // Copies CommonData.CurrentVM, which may not be the same object as ViewModel.
-                    // After this, preset selections no longer reach the view model.
+                    // A later preset selection points swap back at the view model.
                     swap = Utils.DeepCopyByReflection<VM_GEC2900>((VM_GEC2900)CommonData.CurrentVM);
                     break;
             }
