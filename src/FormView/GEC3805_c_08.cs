@@ -150,10 +150,10 @@ namespace CALRILIO.FormView {
     /// ViewModel
     /// </summary>
     object IViewFor.ViewModel {
-      // Reads and writes go to the shared CommonData.CurrentVM, not the typed ViewModel property;
+      // Reads and writes go to the typed ViewModel property of this form;
       // a value that is not a VM_GEC3805 makes the cast throw.
-      get => CommonData.CurrentVM;
-      set => CommonData.CurrentVM = (VM_GEC3805)value;
+      get => ViewModel;
+      set => ViewModel = (VM_GEC3805)value;
     }
 
     #endregion
