@@ -196,20 +196,20 @@ public class GEC4500_ZK1000_a_7_2 : Form, IViewFor<VM_GEC4500_ZK1000>
 		// type does.
 		System.Reactive.Linq.Observable.Skip(this.WhenAnyValue((GEC4500_ZK1000_a_7_2 x) => x.ViewModel._474), 1).Subscribe(delegate (decimal values)
 		{
-			// Types 9 and 10 have no case, so swap keeps whatever curve it last held.
+			// Types 9 and 10 have no case and leave the curve as it is.
+			swap = ViewModel;
 			switch (values)
 			{
 				case 0m:
 					break;
 				case 1m:
-					// Custom takes a fresh copy of the shared view model, so later preset choices
-					// write into that copy and leave the stored custom curve alone.
+					// Custom takes a fresh copy of the shared view model for the chart. A later
+					// preset choice points swap back at the view model first.
 					swap = Utils.DeepCopyByReflection((VM_GEC4500_ZK1000)CommonData.CurrentVM);
 					break;
 				case 2m:
-					// swap starts as the same object as ViewModel, so until case 1 or the chart
-					// button replaces it with a copy, these preset values are written into the
-					// live view model.
+					// swap is ViewModel here, so these preset values are written into the live view
+					// model.
 					swap._604 = 0m;
 					swap._605 = 16m;
 					swap._606 = 32m;
