@@ -124,7 +124,7 @@ namespace CALRILIO.FormView
                 #endregion
                 #region 绑定
                 // swap starts as the same object as ViewModel, so preset curves are written
-                // straight into the view model until a deep copy replaces swap.
+                // straight into the view model; only the custom curve works on a deep copy.
                 VM_GEC4500 swap = ViewModel;
                 // Bindings made here are disposed when the view deactivates, unlike the
                 // subscriptions made directly in the constructor.
@@ -203,8 +203,9 @@ namespace CALRILIO.FormView
                     .Skip(1)
                     .Subscribe(values =>
                     {
-                        // Keys 9 and 10 have no case and leave swap unchanged. Key 0 only disables
-                        // the chart button.
+                        // Keys 9 and 10 have no case and leave the curve unchanged. Key 0 only
+                        // disables the chart button.
+                        swap = ViewModel;
                         switch (values)
                         {
                             case 0:
@@ -213,9 +214,8 @@ namespace CALRILIO.FormView
                                 break;
                             case 1:
                                 {
-                                    // Copies whatever CommonData.CurrentVM holds, so later preset
-                                    // writes and chart edits go to the copy and not the shared
-                                    // object.
+                                    // Copies whatever CommonData.CurrentVM holds for the chart. A
+                                    // later preset points swap back at the view model first.
                                     swap = ((VM_GEC4500)CommonData.CurrentVM).DeepCopyByReflection();
                                 }
                                 break;
