@@ -146,8 +146,8 @@ namespace CALRILIO.FormView
 
         object ReactiveUI.IViewFor.ViewModel
         {
-            get { return CALRILIO.Comm.CommonData.CurrentVM; }
-            set { CALRILIO.Comm.CommonData.CurrentVM = (CALRILIO.FormViewModels.VM_WHC_FPSS8607_Q_Ru)value; }
+            get { return ViewModel; }
+            set { ViewModel = (CALRILIO.FormViewModels.VM_WHC_FPSS8607_Q_Ru)value; }
         }
 
         /// <summary>
