@@ -174,8 +174,7 @@ namespace CALRILIO.FormView
             Int2TimeConverter i2T = new Int2TimeConverter();
             XS2Converter xsTrans = new XS2Converter();
             // swap starts as the same instance as ViewModel. The preset switch writes through it
-            // and the curve dialog maps from it. Case 12 reassigns it, after which both use the
-            // copy.
+            // and the curve dialog maps from it. Case 12 keeps it on that same instance.
             var swap = ViewModel;
 
             // Bindings registered through d are disposed when the form deactivates and are created
@@ -685,12 +684,10 @@ namespace CALRILIO.FormView
                         swap._1018 = 9;
                         swap._1019 = 10;
                         break;
-                    // Custom type. No preset is written. Instead, swap is replaced by a deep copy
-                    // of CommonData.CurrentVM. The cast throws InvalidCastException if CurrentVM
-                    // is not a VM_WHC_FPSS8607_Q_Ru. Later preset cases and dialog mappings then
-                    // use this copy rather than the instance they used before.
+                    // Custom type. No preset is written. swap stays on the bound view model, so
+                    // later preset cases and dialog mappings keep using that instance.
                     case 12:
-                        swap = Utils.DeepCopyByReflection((VM_WHC_FPSS8607_Q_Ru)CommonData.CurrentVM); // 当用户自定义选择时, 直接赋值回去(此步考虑到界面上的NUD和TBR需要刷新的情况)
+                        swap = ViewModel; // 当用户自定义选择时, 直接赋值回去(此步考虑到界面上的NUD和TBR需要刷新的情况)
                         break;
                     // Any other value writes nothing.
                     default:
