@@ -556,13 +556,13 @@ namespace CALRILIO.FormViewModels
             ushort[] holdingRegSayArr = Array.Empty<ushort>();
             if(holdingRegisterlist.Count > 0)
             {
-                List<int> _holdingRegAdrNumbers = holdingRegisterlist.Select(x=>x.address).ToList();
+                List<int> _holdingRegAdrNumbers = holdingRegisterlist.SelectMany(x => x.quantity == 2 ? new[] { x.address, x.address + 1 } : new[] { x.address }).ToList();
                 //将地址分组，间隔大于interval则开启新的组
                 List<List<int>> groupedNumsHoldingReg = GroupNumbers(_holdingRegAdrNumbers, 10);
                 // Array is indexed directly by register address, so its length is the highest
                 // address plus one, e.g. max address 1205 gives 1206 slots. Two-register values
-                // read address+1; when address+1 was requested too it is inside the array and
-                // filled.
+                // read address+1, which is added to the requested addresses so it is inside the
+                // array and filled.
                 holdingRegSayArr = new ushort[_holdingRegAdrNumbers.Max() + 1];
                 double count = 0;
                 foreach (var group in groupedNumsHoldingReg)
@@ -585,7 +585,7 @@ namespace CALRILIO.FormViewModels
             ushort[] inputRegSayArr = Array.Empty<ushort>();
             if(inputRegistersList.Count > 0)
             {
-                List<int> _inputRegAdrNumbers = inputRegistersList.Select(x => x.address).ToList();
+                List<int> _inputRegAdrNumbers = inputRegistersList.SelectMany(x => x.quantity == 2 ? new[] { x.address, x.address + 1 } : new[] { x.address }).ToList();
                 //将地址分组，间隔大于interval则开启新的组
                 List<List<int>> groupedNumsInputReg = GroupNumbers(_inputRegAdrNumbers, 10);
                 inputRegSayArr = new ushort[_inputRegAdrNumbers.Max() + 1];
@@ -668,8 +668,8 @@ namespace CALRILIO.FormViewModels
                                     case CALRILIO.ViewModels.ValueTypeCode.Int32:
                                         // High word is at address, low word at address+1; the
                                         // argument order here passes them as high then low.
-                                        value = (decimal)ModbusUtility.GetUInt32(holdingRegSayArr[configItem.address + 1],
-                                                                holdingRegSayArr[configItem.address]);
+                                        value = (decimal)unchecked((int)ModbusUtility.GetUInt32(holdingRegSayArr[configItem.address + 1],
+                                                                holdingRegSayArr[configItem.address]));
                                         value = Comm.Utils.ReadExpression(configItem.xs,
                                                           value.ToString(), configItem.read);
                                         break;
@@ -714,8 +714,8 @@ namespace CALRILIO.FormViewModels
                                                           value.ToString(), configItem.read);
                                         break;
                                     case CALRILIO.ViewModels.ValueTypeCode.Int32:
-                                        value = (decimal)ModbusUtility.GetUInt32(inputRegSayArr[configItem.address + 1],
-                                                                inputRegSayArr[configItem.address]);
+                                        value = (decimal)unchecked((int)ModbusUtility.GetUInt32(inputRegSayArr[configItem.address + 1],
+                                                                inputRegSayArr[configItem.address]));
                                         value = Comm.Utils.ReadExpression(configItem.xs,
                                                           value.ToString(), configItem.read);
                                         break;
@@ -902,8 +902,8 @@ namespace CALRILIO.FormViewModels
         }
 
         /// <summary>
-        /// Writes each item with one request. A failed item is logged but does not stop the loop,
-        /// and the method still returns true.
+        /// Writes each item with one request. A failed item does not stop the loop; failures are logged
+        /// and shown, and the method then returns false.
         /// </summary>
         public bool SerialWrite(Dictionary<ConfigItem, decimal> writeDic, ConnectionInfo connectionInfo)
         {
@@ -950,8 +950,9 @@ namespace CALRILIO.FormViewModels
                 if (errors.Count > 0)
                 {
                     LogHelper.ErrorLog("warning:" + productModel + "\r\n" + LanguageHelper.GetLanguageText("以下控制器数据不在范围内，请使用上位机重新标定！") + "\r\n" + string.Join("\r\n", errors));
+                    HandyControl.Controls.MessageBox.Error(LanguageHelper.GetLanguageText("Error:写入失败"));
                 }
-                return true;
+                return errors.Count == 0;
             }
             catch (Exception)
             {
@@ -1004,6 +1005,8 @@ namespace CALRILIO.FormViewModels
         }
         public bool Modbus_Tcp_WriteData(Dictionary<ConfigItem, decimal> writeDic, ConnectionInfo connectionInfo)
         {
+            var connectionLock = _connectionLocks.GetOrAdd(GetConnectionKey(connectionInfo), _ => new SemaphoreSlim(1, 1));
+            connectionLock.Wait();
             try
             {
                 ModbusWrite(writeDic, connectionInfo.SlaveID);
@@ -1014,6 +1017,10 @@ namespace CALRILIO.FormViewModels
                 Close(connectionInfo);
                 HandyControl.Controls.MessageBox.Error(LanguageHelper.GetLanguageText("Error:请检查通讯是否正常！"));
                 return false;
+            }
+            finally
+            {
+                connectionLock.Release();
             }
         }
         // 批量写入寄存器、线圈
@@ -1149,7 +1156,7 @@ namespace CALRILIO.FormViewModels
                 int previousNumber = sortedNumbers[i - 1];
                 int currentNumber = sortedNumbers[i];
 
-                // 检查两个数字之间是否包含特殊分割地址（不含端点）
+                // 检查两个数字之间是否包含特殊分割地址（含较小端点）
                 // 如果包含，则切割分组，将当前数字作为新分组的起始
                 if (IsCrossSpecialAddress(previousNumber, currentNumber))
                 {
@@ -1208,7 +1215,7 @@ namespace CALRILIO.FormViewModels
             // 遍历所有特定数字，检查是否在范围内
             foreach (int d in _specialSplitAddrs)
             {
-                if (d > min && d < max) // 严格在两者之间（不含端点）
+                if (d >= min && d < max) // 含较小端点，不含较大端点
                 {
                     return true;
                 }
@@ -1233,6 +1240,13 @@ namespace CALRILIO.FormViewModels
             // Counts values in the current batch; reset to 0 after a cut so the next consecutive
             // key starts counting at 1.
             int num = 1;//自动追加写入的个数
+            if (_specialSplitAddrs.Contains(start))
+            {
+                result.Add(start, current.ToArray());
+                start = start + 1;
+                current = new List<ushort>();
+                num = 0;
+            }
             for (int i = 1; i < sortedKeys.Count; i++)
             {
                 int curr = sortedKeys[i];
