@@ -108,77 +108,83 @@ namespace CALRILIO.FormViewModels
         public object ModbusWrite(object writeListPar = null)
         {
             string error = string.Empty;
-            // The IP is blank here, unlike in Open, so this client is built without an address.
-            Modbus4Client modbus = new Modbus4Client(portName, baudRate, modbusSlave, dataBits, stopBits, parity, "", ipPort);
+            // The client is built with the same settings as in Open.
+            Modbus4Client modbus = new Modbus4Client(portName, baudRate, modbusSlave, dataBits, stopBits, parity, ip, ipPort);
             if (modbus.CommOpen().IsSucceed != true)
             {
                 modbus.CommClose();
                 return error = "Error:请检查通讯是否正常！";
             }
-            XmlDocument doc = new XmlDocument();
-            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+            try
             {
-                doc.Load(fs);
-            }
-            // Each entry's Item1 must match a child element name under the root node. A value
-            // other than a List of string/object tuples throws here.
-            List<Tuple<string, object>> list = (List<Tuple<string, object>>)writeListPar;
-            // With fewer than three entries nothing is written and an empty string is returned, so
-            // the caller sees success.
-            if (list != null && list.Count >= 3)
-            {
-                // Each text field becomes a ushort array. Ten registers are kept per field,
-                // because the second field is copied to offset 20.
-                ushort [] ushorts1 = Utils.ConvertHexToUshortArrayWithReverse(Utils.StringToHex(list[0].Item2.ToString(), true));
-                ushort [] ushorts2 = Utils.ConvertHexToUshortArrayWithReverse(Utils.StringToHex(list[1].Item2.ToString(), true));
-                // There are 40 registers in the block: field one fills slots 0 to 19 and field two
-                // fills slots 20 to 39. Unused slots stay zero. An array longer than 20 makes
-                // CopyTo throw.
-                ushort [] tmp = new ushort[40];
-                ushorts1.CopyTo(tmp, 0);
-                ushorts2.CopyTo(tmp, 20);
-                // The block is sent as one space-separated string under element "_0". For example,
-                // {1,2,0,...} becomes "1 2 0 ...", with 40 numbers in all.
-                string value = String.Join(" ", tmp);
-                List<Tuple<string, object>> writeList = new List<Tuple<string, object>>();
-                writeList.Add(new Tuple<string, object>("_0", value));
-                // The third entry is passed through unchanged and is written after the packed
-                // block.
-                writeList.Add(list[2]);
-                foreach (var item in writeList)
+                XmlDocument doc = new XmlDocument();
+                using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
-                    string name = item.Item1;
-                    // Names with no matching element are skipped silently, with no error.
-                    XmlNode node = doc.SelectSingleNode($"{rootNode}/{name}");
-                    if (node != null)
+                    doc.Load(fs);
+                }
+                // Each entry's Item1 must match a child element name under the root node. A value
+                // other than a List of string/object tuples throws here.
+                List<Tuple<string, object>> list = (List<Tuple<string, object>>)writeListPar;
+                // With fewer than three entries nothing is written and an empty string is returned, so
+                // the caller sees success.
+                if (list != null && list.Count >= 3)
+                {
+                    // Each text field becomes a ushort array. Ten registers are kept per field,
+                    // because the second field is copied to offset 20.
+                    ushort [] ushorts1 = Utils.ConvertHexToUshortArrayWithReverse(Utils.StringToHex(list[0].Item2.ToString(), true));
+                    ushort [] ushorts2 = Utils.ConvertHexToUshortArrayWithReverse(Utils.StringToHex(list[1].Item2.ToString(), true));
+                    // There are 40 registers in the block: field one fills slots 0 to 19 and field two
+                    // fills slots 20 to 39. Unused slots stay zero. An array longer than 20 makes
+                    // CopyTo throw.
+                    ushort [] tmp = new ushort[40];
+                    ushorts1.CopyTo(tmp, 0);
+                    ushorts2.CopyTo(tmp, 20);
+                    // The block is sent as one space-separated string under element "_0". For example,
+                    // {1,2,0,...} becomes "1 2 0 ...", with 40 numbers in all.
+                    string value = String.Join(" ", tmp);
+                    List<Tuple<string, object>> writeList = new List<Tuple<string, object>>();
+                    writeList.Add(new Tuple<string, object>("_0", value));
+                    // The third entry is passed through unchanged and is written after the packed
+                    // block.
+                    writeList.Add(list[2]);
+                    foreach (var item in writeList)
                     {
-                        XmlElement element = (XmlElement)node;
-                        var item_valuetype = element.GetAttribute("valuetype");
-                        Type item_type = Type.GetType("System." + item_valuetype);
-                        var item_function = element.GetAttribute("function");
-                        var item_address = element.GetAttribute("address");
-                        var item_quantity = element.GetAttribute("quantity");
-                        var item_write = element.GetAttribute("write");
-                        var item_xs = element.GetAttribute("xs");
-                        // Function, address and quantity are passed as the raw attribute strings
-                        // from the register map.
-                        var xxx = modbus.Write(item_function, modbusSlave, item_address, item_quantity, item.Item2.ToString());
-                        if (xxx.IsSucceed != true)
+                        string name = item.Item1;
+                        // Names with no matching element are skipped silently, with no error.
+                        XmlNode node = doc.SelectSingleNode($"{rootNode}/{name}");
+                        if (node != null)
                         {
-                            error = "Error:写入失败";
-                            // The error was just set, so the loop always stops at the first failed
-                            // write and the rest are not attempted.
-                            if (!String.IsNullOrWhiteSpace(error))
+                            XmlElement element = (XmlElement)node;
+                            var item_valuetype = element.GetAttribute("valuetype");
+                            Type item_type = Type.GetType("System." + item_valuetype);
+                            var item_function = element.GetAttribute("function");
+                            var item_address = element.GetAttribute("address");
+                            var item_quantity = element.GetAttribute("quantity");
+                            var item_write = element.GetAttribute("write");
+                            var item_xs = element.GetAttribute("xs");
+                            // Function, address and quantity are passed as the raw attribute strings
+                            // from the register map.
+                            var xxx = modbus.Write(item_function, modbusSlave, item_address, item_quantity, item.Item2.ToString());
+                            if (xxx.IsSucceed != true)
                             {
-                                break;
+                                error = "Error:写入失败";
+                                // The error was just set, so the loop always stops at the first failed
+                                // write and the rest are not attempted.
+                                if (!String.IsNullOrWhiteSpace(error))
+                                {
+                                    break;
+                                }
                             }
+                            // The 50 ms pause spaces out consecutive writes to the device.
+                            Thread.Sleep(50);
                         }
-                        // The 50 ms pause spaces out consecutive writes to the device.
-                        Thread.Sleep(50);
                     }
                 }
             }
-            modbus.CommClose();
+            finally
+            {
+                modbus.CommClose();
+            }
             return error;
         }
         public void Init(string productName, string model)
