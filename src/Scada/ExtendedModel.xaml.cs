@@ -259,6 +259,8 @@ namespace CALRILIO.Scada
                 return;
             }
             scadaPanel.Children.Clear();
+            scadaPanel.Background = Brushes.Transparent;
+            this.bgLayout = null;
             foreach (var one in menu.Layouts)
             {
                 //背景图
