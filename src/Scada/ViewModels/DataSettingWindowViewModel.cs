@@ -147,10 +147,11 @@ namespace CALRILIO.Scada.ViewModels
             // The cap counts distinct generator names already in the result list, not entries, so
             // several points from one generator count once. Example: entries for G1, G1 and G2
             // give 2 against a cap of 2, which blocks picking a third generator.
-            if (ConnectionInfoList.Select(x => x.GenName).Distinct().Count() >= ConnectionInfoSelectedMax)
+            // Reselecting the generator that was last accepted, or one already in the list, is
+            // allowed even at the cap; any other choice is refused and rolled back.
+            if (ConnectionInfoList.Select(x => x.GenName).Distinct().Count() >= ConnectionInfoSelectedMax
+                && !ConnectionInfoList.Any(x => x.GenName == ConnectionInfo?.GenName))
             {
-                // Reselecting the generator that was last accepted is allowed even at the cap; any
-                // other choice is refused and rolled back.
                 if (!Equals(OldConnectionInfo, ConnectionInfo))
                 {
                     HandyControl.Controls.MessageBox.Error(string.Format((string)App.Current.Resources["Language_86"], ConnectionInfoSelectedMax), null);
@@ -360,12 +361,20 @@ namespace CALRILIO.Scada.ViewModels
 
                     ConnectionInfo.Items = new ObservableCollection<AddressItem>(AddressList?.Where(item => item.IsSelected ?? false) ?? Enumerable.Empty<AddressItem>());
 
-                    // Entries are merged by GenName, so one generator keeps a single entry and new
-                    // points are appended to it. The same point picked twice is added twice.
+                    // Entries are merged by GenName, so one generator keeps a single entry. New
+                    // points are appended to a clone of it, a point already there is skipped, and
+                    // the total is held to the cap.
                     var connectionInfo = ConnectionInfoList.FirstOrDefault(f => f.GenName == this.ConnectionInfo.GenName);
                     if (connectionInfo != null)
                     {
-                        connectionInfo.Items.AddRange(this.ConnectionInfo.Items);
+                        var merged = (ConnectionInfo)connectionInfo.Clone();
+                        merged.Items.AddRange(this.ConnectionInfo.Items.Where(i => !merged.Items.Any(m => m.NodeName == i.NodeName)));
+                        if (merged.Items.Count > AddressItemSeletedMax)
+                        {
+                            HandyControl.Controls.MessageBox.Error(string.Format((string)App.Current.Resources["Language_87"], AddressItemSeletedMax), null);
+                            return;
+                        }
+                        ConnectionInfoList[ConnectionInfoList.IndexOf(connectionInfo)] = merged;
                     }
                     else
                     {
@@ -581,8 +590,8 @@ namespace CALRILIO.Scada.ViewModels
             if (parameters.ContainsKey("InitData"))
             {
                 // The list passed in is copied into a new collection, so adding or removing
-                // entries does not change the caller's list. The ConnectionInfo objects are
-                // shared, though, so a merge in ExecuteNext also changes the caller's objects.
+                // entries does not change the caller's list. A merge in ExecuteNext replaces the
+                // entry in this collection rather than changing the caller's objects.
                 ConnectionInfoList = new ObservableCollection<ConnectionInfo>(parameters.GetValue<List<ConnectionInfo>>("InitData"));
             }
 
