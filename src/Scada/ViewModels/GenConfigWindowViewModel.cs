@@ -155,6 +155,14 @@ namespace CALRILIO.Scada.ViewModels
         }
         private void ExecuteUpdate()
         {
+            Dictionary<string, string> dict = new Dictionary<string, string>();
+            dict.Add("GenName", ConnectionInfo.GenName);
+            MyGenConnectInfoData.Delete(dict, true);
+            Gen_ConnectInfoMissionData updated = new Gen_ConnectInfoMissionData();
+            updated["Time"] = DateTime.Now;
+            updated["Data"] = JObject.FromObject(ConnectionInfo);
+            MyGenConnectInfoData.Save(updated, 1);
+            HandyControl.Controls.MessageBox.Success("Updated successfully");
             GenConnectionInfoList.Clear();
             List<Gen_ConnectInfoMissionData> dtList = MyGenConnectInfoData.GetAll<Gen_ConnectInfoMissionData>();
             if (dtList != null)
