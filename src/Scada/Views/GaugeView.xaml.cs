@@ -31,10 +31,20 @@ namespace CALRILIO.Scada.Views
             InitializeComponent();
             _dialogService = dialogService;
             Unloaded += GaugeView_Unloaded;
+            Loaded += GaugeView_Loaded;
+        }
+
+        private void GaugeView_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (gaugeViewModel != null && gaugeViewModel.Config == null && DisplaySetting != null)
+            {
+                gaugeViewModel.Init(DisplaySetting, StartupMode);
+            }
         }
 
         private async void GaugeView_Unloaded(object sender, RoutedEventArgs e)
         {
+            gaugeViewModel?.Cleanup();
         }
 
         /// <summary>
