@@ -88,11 +88,11 @@ namespace CALRILIO.Scada.Views
                         //(SMU报警设定当前值[530] + SMU工作计时实际值[552] * 9999 + SMU工作计时实际值[553] - 计数器当前值(注水时)[70] * 9999 - 计数器当前值(注水时)[71]) * 60) + 分钟数(清洗时长点位)[554] - 计数器当前值[72]) / 60, 0)   小时
                         // (SMU报警设定当前值[530] + SMU工作计时实际值[552] * 9999 + SMU工作计时实际值[553] - 计数器当前值(注水时)[70] * 9999 - 计数器当前值(注水时)[71]) * 60) + 分钟数(清洗时长点位)[554] - 计数器当前值[72]) % 60, 0)   分钟
 
-                        string displayValue_Hour = Math.Round(((dic["_530"] + dic["_552"] * 9999 + dic["_553"] - dic["_70"] * 9999 - dic["_71"]) * 60 + dic["_554"] - dic["_72"]) / 60, 0).ToString();
+                        string displayValue_Hour = Math.Floor(((dic["_530"] + dic["_552"] * 9999 + dic["_553"] - dic["_70"] * 9999 - dic["_71"]) * 60 + dic["_554"] - dic["_72"]) / 60).ToString();
                         // The paired counters are combined as high * 9999 + low. Example: 530=500,
                         // 552=0, 553=100, 70=0, 71=50, 554=30, 72=10 gives (550*60+20) = 33020
-                        // minutes, shown as 550h:20m. The hour part is rounded, not floored, so 30
-                        // or more leftover minutes round the hour up.
+                        // minutes, shown as 550h:20m. The hour part is floored, so leftover
+                        // minutes never round the hour up.
                         string displayValue_Minute = Math.Round(((dic["_530"] + dic["_552"] * 9999 + dic["_553"] - dic["_70"] * 9999 - dic["_71"]) * 60 + dic["_554"] - dic["_72"]) % 60, 0).ToString();
                         this.Model.Value = displayValue_Hour + "h:" + displayValue_Minute + "m";
                     }
