@@ -31,17 +31,35 @@ namespace CALRILIO.Scada.Views
             this.ViewModel = new GecGecMaintenanceTimeViewModel();
             this.DataContext = this.ViewModel;
             this.Unloaded += GecRemoteControl_Unloaded;
+            this.Loaded += GecRemoteControl_Loaded;
+        }
+
+        private void GecRemoteControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (this.ViewModel == null)
+            {
+                this.ViewModel = new GecGecMaintenanceTimeViewModel();
+                this.DataContext = this.ViewModel;
+                if (DisplaySetting != null)
+                {
+                    Init(DisplaySetting, StartupMode);
+                }
+            }
         }
 
         /// <summary>
-        /// Releases the view model and settings when unloaded; Init after this would throw on the
-        /// null view model.
+        /// Stops the polling and releases the view model when unloaded; the settings are kept, and
+        /// the view model is recreated and polls again when the control is loaded again.
         /// </summary>
         private async void GecRemoteControl_Unloaded(object sender, RoutedEventArgs e)
         {
+            var vm = this.ViewModel;
             this.DataContext = null;
             this.ViewModel = null;
-            DisplaySetting = null;
+            if (vm != null)
+            {
+                await vm.taskManager.StopTaskAsync(vm.TaskGuid, false);
+            }
         }
 
         /// <summary>

@@ -34,16 +34,35 @@ namespace CALRILIO.Scada.Views
             remoteControlViewModel = new GecRemoteControlViewModel();
             this.DataContext = remoteControlViewModel;
             this.Unloaded += GecRemoteControl_Unloaded;
+            this.Loaded += GecRemoteControl_Loaded;
+        }
+
+        private void GecRemoteControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (remoteControlViewModel == null)
+            {
+                remoteControlViewModel = new GecRemoteControlViewModel();
+                this.DataContext = remoteControlViewModel;
+                if (DisplaySetting != null)
+                {
+                    Init(DisplaySetting, StartupMode);
+                }
+            }
         }
 
         /// <summary>
-        /// Releases the view model on unload; Init after this would throw.
+        /// Stops the polling and releases the view model on unload; the settings are kept, and the
+        /// view model is recreated and polls again when the control is loaded again.
         /// </summary>
         private async void GecRemoteControl_Unloaded(object sender, RoutedEventArgs e)
         {
+            var vm = remoteControlViewModel;
             DataContext = null;
             remoteControlViewModel = null;
-            DisplaySetting = null;
+            if (vm != null)
+            {
+                await vm.taskManager.StopTaskAsync(vm.TaskGuid, false);
+            }
         }
 
         /// <summary>
