@@ -120,7 +120,7 @@ namespace CALRILIO.Scada.Views
                 // the same link; the finally block resumes it even when parsing or writing throws.
                 taskManager.PauseAllTasks();
                 // The command parameter must match a ControlTypeEnum name exactly; any other
-                // string throws here, nothing is written, and the exception is swallowed below.
+                // string throws here, nothing is written, and the error is shown below.
                 var control = (ControlTypeEnum)Enum.Parse(typeof(ControlTypeEnum), str);
                 var dic = new Dictionary<ConfigItem, decimal>();
                 ConfigItem config = ConfigItem.GetAddressItem(_connectionInfo.GenModel.ToString(), "_636");
@@ -169,8 +169,9 @@ namespace CALRILIO.Scada.Views
                 }
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                HandyControl.Controls.MessageBox.Error(e.Message);
             }
             finally
             {

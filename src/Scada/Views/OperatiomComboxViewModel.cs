@@ -60,7 +60,7 @@ namespace CALRILIO.Scada.Views
                 taskManager.PauseAllTasks();
                 Dictionary<ConfigItem, decimal> valuePairs = new();
                 // The command parameter must parse as a decimal in the current culture; a parse
-                // failure or an empty Items list throws and is swallowed below, so nothing is
+                // failure or an empty Items list throws and is shown below, so nothing is
                 // written.
                 valuePairs.Add(ConnectionInfo.Items[0].Config, decimal.Parse(obj, CultureInfo.CurrentCulture));
                 //避开插件库的CommonData出现反射加载出goot框架的CommonData的问题
@@ -71,8 +71,7 @@ namespace CALRILIO.Scada.Views
             }
             catch (Exception e)
             {
-                // Any failure is dropped silently; the user gets no feedback that the write did
-                // not happen.
+                HandyControl.Controls.MessageBox.Error(e.Message);
                 return;
             }
             finally

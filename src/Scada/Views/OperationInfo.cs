@@ -55,7 +55,8 @@ namespace CALRILIO.Scada.Views
             }
             catch (Exception e)
             {
-                // Write errors are discarded silently.
+                // Write errors are shown to the user.
+                HandyControl.Controls.MessageBox.Error(e.Message);
                 return;
             }
             finally 
@@ -86,6 +87,7 @@ namespace CALRILIO.Scada.Views
             }
             catch (Exception e)
             {
+                HandyControl.Controls.MessageBox.Error(e.Message);
                 return;
             }
             finally

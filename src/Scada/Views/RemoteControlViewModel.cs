@@ -125,7 +125,7 @@ namespace CALRILIO.Scada.Views
             }
             catch (Exception e)
             {
-                // Failures are swallowed; the caller cannot tell a command was not sent.
+                HandyControl.Controls.MessageBox.Error(e.Message);
                 return;
             }
             finally
