@@ -36,8 +36,7 @@ namespace CALRILIO.Scada.Views
         public Guid TaskGuid { get; set; }
 
         /// <summary>
-        /// Each call starts another polling task; the earlier task's id is overwritten rather than
-        /// stopped.
+        /// Each call stops the earlier polling task before it starts another.
         /// </summary>
         public void Init(ConnectionInfo connectionInfo, StartupModeEnum startupModeEnum)
         {
@@ -102,6 +101,7 @@ namespace CALRILIO.Scada.Views
                 }
             };
 
+            _ = this.taskManager.StopTaskAsync(this.TaskGuid, false);
             // Runs every 10 000 ms; errors in the work are swallowed so one failed read does not
             // stop the schedule.
             this.TaskGuid = this.taskManager.StartTask(TimeSpan.FromMilliseconds(10000),

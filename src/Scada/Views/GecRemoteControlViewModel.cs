@@ -97,6 +97,7 @@ namespace CALRILIO.Scada.Views
                 }
             };
             
+            _ = taskManager.StopTaskAsync(TaskGuid, false);
             // Polls every 2000 ms. Init must run before any command, because ExcuteControl reads
             // _connectionInfo and StartupMode set here.
             TaskGuid = taskManager.StartTask(TimeSpan.FromMilliseconds(2000), action, true, null, "数据同步任务");

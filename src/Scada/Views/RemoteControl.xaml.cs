@@ -27,17 +27,26 @@ namespace CALRILIO.Scada.Views
             // 注入服务
             _dialogService = dialogService;
             Unloaded += RemoteControl_Unloaded;
+            Loaded += RemoteControl_Loaded;
+        }
+
+        private void RemoteControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Polls again with the kept settings when the widget is loaded after an unload.
+            if (remoteControlViewModel == null && DisplaySetting != null)
+                Init(DisplaySetting, StartupMode);
         }
 
         private async void RemoteControl_Unloaded(object sender, RoutedEventArgs e)
         {
             // Stops the view model's 5000 ms poll; without this, the task keeps reading after the
-            // widget is gone. If Init never ran, the view model is null and this line throws.
+            // widget is gone. If Init never ran or the widget was already unloaded, there is nothing to stop.
+            if (remoteControlViewModel == null)
+                return;
             await remoteControlViewModel._taskManager.StopTaskAsync(remoteControlViewModel.TaskGuid, false);
             // 在 RemoteControl 卸载之前，重置 ViewModel 的引用
             this.DataContext = null;
             remoteControlViewModel = null;
-            DisplaySetting = null;
         }
 
         public async void Init(ConnectionInfoConfig config, StartupModeEnum startupModeEnum)
@@ -73,14 +82,17 @@ namespace CALRILIO.Scada.Views
             parameters.Add("InitModel", StartupMode);
 
             // 显示登录弹窗
-            _dialogService.ShowDialog("DataSettingWindow", parameters, result =>
+            _dialogService.ShowDialog("DataSettingWindow", parameters, async result =>
             {
                 if (result.Result == ButtonResult.OK)
                 {
                     DisplaySetting.Axiss = result.Parameters.GetValue<List<ConnectionInfo>>("SelectedAddressItems");
-                    // Re-initialising builds a new view model and a new poll, while the previous
-                    // view model's task is never stopped here.
+                    // Re-initialising builds a new view model and a new poll, so the previous
+                    // view model's task is stopped here.
+                    var previousViewModel = remoteControlViewModel;
                     Init(DisplaySetting, StartupMode);
+                    if (previousViewModel != null)
+                        await previousViewModel._taskManager.StopTaskAsync(previousViewModel.TaskGuid, false);
                 }
 
             });

@@ -42,6 +42,7 @@ namespace CALRILIO.Scada.Views
         public void Init(ConnectionInfoConfig config, Comm.StartupModeEnum startupModeEnum)
         {
             StartupMode = startupModeEnum;
+            _ = operatiomComboxViewModel?.taskManager.StopTaskAsync(operatiomComboxViewModel.TaskGuid, false);
             operatiomComboxViewModel = new OperatiomComboxViewModel();
             // A null config keeps the previous DisplaySetting, but null is still passed on to the
             // view model.
