@@ -26,18 +26,31 @@ namespace CALRILIO.Scada.Views
             InitializeComponent();
             _dialogService = dialogService;
             this.Unloaded += TextView_Unloaded;
+            this.Loaded += TextView_Loaded;
+        }
+        private void TextView_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (sumSameDataViewModel == null && DisplaySetting != null)
+            {
+                Init(DisplaySetting, this.StartupMode);
+            }
         }
         /// <summary>
-        /// Stops the polling task first, then drops the view model and settings references.
+        /// Drops the view model reference and stops its polling task; the settings are kept so
+        /// polling can start again when the control is loaded again.
         /// </summary>
         private async void TextView_Unloaded(object sender, RoutedEventArgs e)
         {
-            await sumSameDataViewModel.taskManager.StopTaskAsync(sumSameDataViewModel.TaskGuid, false);
+            var vm = sumSameDataViewModel;
+            if (vm == null)
+            {
+                return;
+            }
             // 去掉ViewModel的引用
             this.DataContext = null;
             // 如果需要彻底释放资源，可以将ViewModel设置为null
             sumSameDataViewModel = null;
-            DisplaySetting = null;
+            await vm.taskManager.StopTaskAsync(vm.TaskGuid, false);
         }
         /// <summary>
         /// Builds a fresh view model on every call, including after the settings dialog returns OK.
@@ -45,6 +58,10 @@ namespace CALRILIO.Scada.Views
         public void Init(ConnectionInfoConfig config, StartupModeEnum startupModeEnum)
         {
             this.DisplaySetting = config;
+            if (sumSameDataViewModel != null)
+            {
+                _ = sumSameDataViewModel.taskManager.StopTaskAsync(sumSameDataViewModel.TaskGuid, false);
+            }
             sumSameDataViewModel = new SumSameDataViewModel();
             sumSameDataViewModel.Init(config, startupModeEnum);
             this.DataContext = sumSameDataViewModel;
