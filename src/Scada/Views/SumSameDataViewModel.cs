@@ -99,6 +99,7 @@ namespace CALRILIO.Scada.Views
             {
                 var tasks = new Task[config.Axiss.Count];
                 int taskIndex = 0;
+                bool allConnected = true;
                 foreach(ConnectionInfo axis in config.Axiss)
                 {
                     var task = Task.Run(() => {
@@ -110,11 +111,7 @@ namespace CALRILIO.Scada.Views
                         // A device counts as connected only when every configured item came back.
                         if(resultDic.Count!= configItems.Count)
                         {
-                            Connected = false;
-                        }
-                        else
-                        {
-                            Connected = true;
+                            allConnected = false;
                         }
                         foreach (KeyValuePair<string, decimal > item in resultDic)
                         {
@@ -131,6 +128,7 @@ namespace CALRILIO.Scada.Views
 
                 // Waits for every device so the sum uses values from this cycle.
                 Task.WaitAll(tasks);
+                Connected = allConnected;
                 if (Connected)
                 {
                     // The sum covers every item of every device and is updated only when Connected
