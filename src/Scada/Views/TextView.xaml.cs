@@ -17,6 +17,8 @@ namespace CALRILIO.Scada.Views
         private ConnectionInfoConfig DisplaySetting;
         private readonly IDialogService _dialogService;
         private TextViewModel textViewModel;
+        private Separator separator;
+        private MenuItem chk_ShowName, history_menu, genDetails_menu;
 
         public TextView(IDialogService dialogService)
         {
@@ -46,23 +48,30 @@ namespace CALRILIO.Scada.Views
             textViewModel = new TextViewModel();
             textViewModel.Init(config, startupModeEnum);
             this.DataContext = textViewModel;
-            MenuItem chk_ShowName = new MenuItem();
+            if (chk_ShowName != null)
+            {
+                DesignModeRightContextMenu.Items.Remove(separator);
+                DesignModeRightContextMenu.Items.Remove(chk_ShowName);
+                RightContextMenu.Items.Remove(history_menu);
+                RightContextMenu.Items.Remove(genDetails_menu);
+            }
+            chk_ShowName = new MenuItem();
             chk_ShowName.IsChecked = false;
             chk_ShowName.IsCheckable = true;
             // The name display toggle appears only in the design mode menu.
             chk_ShowName.Header = LanguageHelper.GetLanguageText("名称显示");
             chk_ShowName.Click += ShowName_Click;
-            Separator separator = new Separator();
+            separator = new Separator();
             DesignModeRightContextMenu.Items.Add(separator);
             DesignModeRightContextMenu.Items.Add(chk_ShowName);
-            MenuItem history_menu = new MenuItem();
+            history_menu = new MenuItem();
             history_menu.Header = LanguageHelper.GetLanguageText("查看历史数据");
             history_menu.Command = textViewModel.HistoryCommand;
             // The whole config goes as command parameter, so history and details use this widget's
             // own devices.
             history_menu.CommandParameter = DisplaySetting;
             RightContextMenu.Items.Add(history_menu);
-            MenuItem genDetails_menu = new MenuItem();
+            genDetails_menu = new MenuItem();
             genDetails_menu.Header = LanguageHelper.GetLanguageText("查看机组详情");
             genDetails_menu.Command = textViewModel.GoToGenDetailsCommand;
             genDetails_menu.CommandParameter = DisplaySetting;
