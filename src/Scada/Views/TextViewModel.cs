@@ -116,6 +116,7 @@ namespace CALRILIO.Scada.Views
         /// </summary>
         private void OnDataRefreshChanged(DataRefreshPara para)
         {
+            if (Config == null) return;
             foreach (var axis in Config.Axiss)
             {
                 if (axis == para.Axis)
