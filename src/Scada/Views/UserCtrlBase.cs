@@ -75,6 +75,11 @@ namespace CALRILIO.Scada.Views
             {
                 MouseRightButtonDown -= Controls_MouseRightButtonDown;
             };
+            Loaded += (s, e) =>
+            {
+                MouseRightButtonDown -= Controls_MouseRightButtonDown;
+                MouseRightButtonDown += Controls_MouseRightButtonDown;
+            };
         }
 
         public virtual void ShowSettingAndUpdate()
@@ -145,11 +150,9 @@ namespace CALRILIO.Scada.Views
         /// </summary>
         private void SendToBack_Click(object sender, EventArgs e)
         {
-            // CommonData.ZIndex is one counter shared by every widget. Decrementing it gives a
-            // value below any used before, so this widget goes under all others. Example: counter
-            // 3 becomes 2, then another "send to back" gives 1.
-            CommonData.ZIndex--;
-            Panel.SetZIndex(this, CommonData.ZIndex);
+            // The widget gets a z-index one below the lowest on the canvas, so it goes under all
+            // others. Example: lowest 0 gives -1, then another "send to back" gives -2.
+            Panel.SetZIndex(this, (Parent as Canvas).Children.Cast<UIElement>().Min(Panel.GetZIndex) - 1);
         }
         /// <summary>
         /// 右键菜单置于最顶层点击事件
@@ -367,9 +370,9 @@ namespace CALRILIO.Scada.Views
                         {
                             // Two guide lines exist only after a left button press on this widget.
                             // Without that press, neither guides nor the new position are applied.
-                            CheckAlignment(this, lef, top);
                             Canvas.SetLeft(this, lef);
                             Canvas.SetTop(this, top);
+                            CheckAlignment(this, lef, top);
                         };
                     }
                 }
@@ -653,9 +656,12 @@ namespace CALRILIO.Scada.Views
                 }
                 if (!double.IsNaN(left) && !double.IsNaN(top))
                 {
-                    return;
+                    break;
                 }
             }
+            // Only a whole-widget move snaps; a resize shows the guides but keeps its edges.
+            if (beMoving && !double.IsNaN(left)) Canvas.SetLeft(draggingCtrl, left);
+            if (beMoving && !double.IsNaN(top)) Canvas.SetTop(draggingCtrl, top);
         }
 
         /// <summary>
