@@ -92,6 +92,7 @@ namespace CALRILIO.Scada.Views
         {
             StartupMode = startupModeEnum;
             DisplaySetting = config;
+            gaugeViewModel?.Cleanup();
             gaugeViewModel = new GaugeViewModel();
             // 设置创建的ViewModel为绑定数据上下文
             gaugeViewModel.Minimum = double.Parse(config.Axiss[0].Items[0].Config.min, CultureInfo.InvariantCulture);
@@ -115,6 +116,7 @@ namespace CALRILIO.Scada.Views
                 Command = gaugeViewModel.HistoryCommand,
                 CommandParameter = this.DisplaySetting,
             };
+            RightContextMenu.Items.Clear();
             RightContextMenu.Items.Add(historyDataWindow);
         }
     }

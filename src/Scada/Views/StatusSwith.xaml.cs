@@ -26,6 +26,13 @@ namespace CALRILIO.Scada.Views
             // 注入服务
             _dialogService = dialogService;
             Unloaded += GecRemoteControl_Unloaded;
+            Loaded += StatusSwith_Loaded;
+        }
+
+        private void StatusSwith_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (statusSwithViewModelViewModel == null && DisplaySetting != null)
+                Init(DisplaySetting, StartupMode);
         }
 
         private async void GecRemoteControl_Unloaded(object sender, RoutedEventArgs e)
@@ -33,7 +40,6 @@ namespace CALRILIO.Scada.Views
             // 在 StatusSwith 卸载之前，重置 ViewModel 的引用
             this.DataContext = null;
             statusSwithViewModelViewModel = null;
-            DisplaySetting = null;
         }
 
         public void Init(ConnectionInfoConfig config ,StartupModeEnum startupModeEnum)

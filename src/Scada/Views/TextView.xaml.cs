@@ -14,6 +14,7 @@ namespace CALRILIO.Scada.Views
     /// </summary>
     public partial class TextView : UserCtrlBase
     {
+        private StartupModeEnum StartupMode;
         private ConnectionInfoConfig DisplaySetting;
         private readonly IDialogService _dialogService;
         private TextViewModel textViewModel;
@@ -25,10 +26,20 @@ namespace CALRILIO.Scada.Views
             InitializeComponent();
             _dialogService = dialogService;
             this.Unloaded += TextView_Unloaded;
+            this.Loaded += TextView_Loaded;
+        }
+
+        private void TextView_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (textViewModel == null && DisplaySetting != null)
+            {
+                Init(DisplaySetting, StartupMode);
+            }
         }
 
         /// <summary>
-        /// Detaches the view model from the bindings and drops the settings reference.
+        /// Detaches the view model from the bindings; the settings are kept, so the view model is
+        /// created again when the control is loaded again.
         /// </summary>
         private async void TextView_Unloaded(object sender, RoutedEventArgs e)
         {
@@ -36,7 +47,6 @@ namespace CALRILIO.Scada.Views
             this.DataContext = null;
             // 如果需要彻底释放资源，可以将ViewModel设置为null
             textViewModel = null;
-            DisplaySetting = null;
         }
 
         /// <summary>
@@ -45,6 +55,7 @@ namespace CALRILIO.Scada.Views
         public async void Init(ConnectionInfoConfig config, StartupModeEnum startupModeEnum)
         {
             this.DisplaySetting = config;
+            StartupMode = startupModeEnum;
             textViewModel = new TextViewModel();
             textViewModel.Init(config, startupModeEnum);
             this.DataContext = textViewModel;

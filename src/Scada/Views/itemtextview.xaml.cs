@@ -21,9 +21,18 @@ namespace CALRILIO.Scada.Views
         {
             InitializeComponent();
             _dialogService = dialogService;
-            // The handler detaches itself on unload, so loading the view again does not run
-            // cleanup a second time.
+            // The view model is released on unload and created again when the view is loaded
+            // again.
             Unloaded += ItemTextView_Unloaded;
+            Loaded += ItemTextView_Loaded;
+        }
+
+        private void ItemTextView_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (itemTextViewModel == null && DisplaySetting != null)
+            {
+                Init(DisplaySetting, StartupMode);
+            }
         }
 
         private void ItemTextView_Unloaded(object sender, RoutedEventArgs e)
@@ -31,27 +40,30 @@ namespace CALRILIO.Scada.Views
             itemTextViewModel?.Cleanup();
             itemTextViewModel = null;
             DataContext = null;
-            DisplaySetting = null;
-            Unloaded -= ItemTextView_Unloaded;
         }
 
+        private MenuItem historyItem;
+
         /// <summary>
-        /// Calling Init again after settings change adds another "view history" menu item each
-        /// time.
+        /// Calling Init again after settings change reuses the single "view history" menu item.
         /// </summary>
         public void Init(ConnectionInfoConfig config, StartupModeEnum startupModeEnum)
         {
             DisplaySetting = config;
             StartupMode = startupModeEnum;
+            itemTextViewModel?.Cleanup();
             itemTextViewModel = new ItemTextViewModel();
             itemTextViewModel.Init(config, startupModeEnum);
             DataContext = itemTextViewModel;
-            MenuItem historyItem = new MenuItem();
+            if (historyItem == null)
+            {
+                historyItem = new MenuItem();
+                RightContextMenu.Items.Add(historyItem);
+            }
             historyItem.Header = LanguageHelper.GetLanguageText("查看历史数据");
             historyItem.Command = itemTextViewModel.HistoryCommand;
             // The history command receives the same configuration object that the view persists.
             historyItem.CommandParameter = DisplaySetting;
-            RightContextMenu.Items.Add(historyItem);
         }
 
         public override ControlLayout GetDisplaySetting()

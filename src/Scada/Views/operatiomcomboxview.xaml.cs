@@ -23,17 +23,26 @@ namespace CALRILIO.Scada.Views
             Panel.SetZIndex(this, 999);
             _dialogService = dialogService;
             Unloaded += OperatiomComboxView_Unloaded;
+            Loaded += OperatiomComboxView_Loaded;
+        }
+
+        private void OperatiomComboxView_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (operatiomComboxViewModel == null && DisplaySetting != null)
+            {
+                Init(DisplaySetting, StartupMode);
+            }
         }
 
         /// <summary>
-        /// Unlike the other widgets, this view does not detach its Unloaded handler and does not
-        /// call any cleanup on its view model.
+        /// Stops the poll and releases the view model; the settings are kept, so the view model is
+        /// created and polls again when the control is loaded again.
         /// </summary>
         private void OperatiomComboxView_Unloaded(object sender, RoutedEventArgs e)
         {
+            _ = operatiomComboxViewModel?.taskManager.StopTaskAsync(operatiomComboxViewModel.TaskGuid, false);
             DataContext = null;
             operatiomComboxViewModel = null;
-            DisplaySetting = null;
         }
 
         ConnectionInfoConfig DisplaySetting;
