@@ -177,7 +177,11 @@ namespace CALRILIO.Scada.Views
                     wpfPlot.Refresh();
                 }
             }
-            // Each call to Init subscribes again, and only the newest token is kept for Cleanup.
+            // Any earlier subscription is removed first, so only one is active and kept for Cleanup.
+            if (_dataRefreshToken is not null)
+            {
+                _eventAggregator.GetEvent<DataRefreshEvent>().Unsubscribe(_dataRefreshToken);
+            }
             _dataRefreshToken = _eventAggregator
                 .GetEvent<DataRefreshEvent>()
                 .Subscribe(OnDataRefreshChanged);
