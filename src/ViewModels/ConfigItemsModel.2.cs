@@ -33,6 +33,12 @@ namespace CALRILIO.ViewModels
         public void ReadXml(XmlReader reader)
         {
 
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+                return;
+            }
+
             reader.ReadStartElement("AddressList");
 
             while (reader.NodeType != XmlNodeType.EndElement)
@@ -106,8 +112,10 @@ namespace CALRILIO.ViewModels
                         case ItemTypeEnum.MultipleValue: // 当为这两类时，循环读取出所有的被解析为item类型的节点
 
                             // From the attribute position, Read moves to the element's first
-                            // child; a self-closing element has no child, so the loop would walk
-                            // past its end.
+                            // child; a self-closing element has no child, so it is left here.
+                            reader.MoveToElement();
+                            if (reader.IsEmptyElement)
+                                break;
                             reader.Read(); // Move to the first item element
 
                             while (reader.NodeType != XmlNodeType.EndElement)
