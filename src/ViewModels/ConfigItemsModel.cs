@@ -106,8 +106,9 @@ namespace CALRILIO.ViewModels
                         case ItemTypeEnum.MultipleValue:
                     
                             // From the attribute position, Read moves to the element's first
-                            // child; a self-closing element has no child, so the loop would walk
-                            // past its end.
+                            // child; a self-closing element has no child, so it is skipped here.
+                            reader.MoveToElement();
+                            if (reader.IsEmptyElement) break;
                             reader.Read(); // Move to the first item element
 
                             while (reader.NodeType != XmlNodeType.EndElement)
