@@ -490,6 +490,10 @@ namespace CALRILIO.ViewModels
         /// <param name="obj"></param>
         private void ExecuteExport3805(string obj)
         {
+            if (string.IsNullOrEmpty(ProductModel))
+            {
+                return;
+            }
             var filePath = AppDomain.CurrentDomain.BaseDirectory.ToString() + "\\Config\\Adress\\" + ProductModel + ".xml";
             var path = "/AddressList";
 
@@ -664,11 +668,13 @@ namespace CALRILIO.ViewModels
         /// <param name="tag"></param>
         public void ExecuteReadData(string tag)
         {
+            bool started = false;
             try
             {
                 _taskManager.PauseAllTasks();
                 if (MessageBox.Show((string)System.Windows.Application.Current.FindResource("Language_131"), "", MessageBoxButton.OKCancel, MessageBoxImage.Warning) == MessageBoxResult.OK)
                 {
+                    started = true;
                     Task.Run(new Action(() =>
                     {
                         // The cache is reset before each read, so it holds only the latest device
@@ -701,7 +707,7 @@ namespace CALRILIO.ViewModels
                         CommonData.CurrentVM.SetProperty(data, CommonData.CurrentVM);
 
                         MessageBox.Show((string)System.Windows.Application.Current.FindResource("Language_132"), "Success");
-                    }));
+                    })).ContinueWith(t => _taskManager.ResumeAllTasks());
                 }
             }
             catch (Exception)
@@ -710,7 +716,10 @@ namespace CALRILIO.ViewModels
             }
             finally
             {
-                _taskManager.ResumeAllTasks();
+                if (!started)
+                {
+                    _taskManager.ResumeAllTasks();
+                }
             }
         }
         public bool CanReadData(string tag)
@@ -729,9 +738,11 @@ namespace CALRILIO.ViewModels
                 MessageBox.Show(LanguageHelper.GetLanguageText("权限不足!"));
                 return;
             }
+            bool started = false;
             try
             {
                 _taskManager.PauseAllTasks();
+                started = true;
                 Task.Run(new Action(() =>
                 {
                     // A null cache means no read has happened since the model was loaded. Without
@@ -806,7 +817,7 @@ namespace CALRILIO.ViewModels
                             VM_BASE.CommonWrite(config, CommonData.ConnectionInfo);
                         }
                     }
-                }));
+                })).ContinueWith(t => _taskManager.ResumeAllTasks());
             }
             catch (Exception)
             {
@@ -814,7 +825,10 @@ namespace CALRILIO.ViewModels
             }
             finally
             {
-                _taskManager.ResumeAllTasks();
+                if (!started)
+                {
+                    _taskManager.ResumeAllTasks();
+                }
             }
         }
         public bool CanWriteDate(string tag)
@@ -868,6 +882,11 @@ namespace CALRILIO.ViewModels
             // picker.
             if (!string.IsNullOrEmpty(tag))
             {
+                if (!FileHelper.IsExistFile(tag))
+                {
+                    MessageBox.Show(LanguageHelper.GetLanguageText("文件错误！"));
+                    return;
+                }
                 OpenFpssFile(tag);
                 return;
             }
@@ -1358,6 +1377,7 @@ namespace CALRILIO.ViewModels
                 var path = AppDomain.CurrentDomain.BaseDirectory.ToString() + "\\Config\\dic.json";
                 var jsonStr = System.IO.File.ReadAllText(path);
                 JObject json = JObject.Parse(jsonStr);
+                bool found = false;
                 foreach (var item in json)
                 {
                     // The mapping returns its own output unchanged, so repeating it on every pass
@@ -1405,8 +1425,14 @@ namespace CALRILIO.ViewModels
                         }
 
                         SetEntityValue(CommonData.CurrentVM, resultItems);
+                        found = true;
                         break;
                     }
+                }
+                if (!found)
+                {
+                    MessageBox.Show(LanguageHelper.GetLanguageText("文件错误！"));
+                    return;
                 }
             }
             // The success message and the recent-file entry are reached by both formats. The
