@@ -192,12 +192,11 @@ namespace CALRILIO.ViewModels
                 for (int i = 0; i < obj.Data.Count; i++)
                 {
                     IRow row = sheet.CreateRow(i + 1);
-                    // If no element matches TagName, the node is null and the cast and attribute
-                    // read fail for that export.
-                    XmlElement el = (XmlElement)doc.SelectSingleNode("/" + (nodePath + "/" + obj.Data[i].TagName)).Clone();
-                    row.CreateCell(0).SetCellValue(el.GetAttribute("addressName"));
+                    // If no element matches TagName, the name and address cells are left empty.
+                    XmlElement el = (XmlElement)doc.SelectSingleNode("/" + (nodePath + "/" + obj.Data[i].TagName))?.Clone();
+                    row.CreateCell(0).SetCellValue(el?.GetAttribute("addressName") ?? string.Empty);
 
-                    row.CreateCell(1).SetCellValue(el.GetAttribute("address"));
+                    row.CreateCell(1).SetCellValue(el?.GetAttribute("address") ?? string.Empty);
 
                     row.CreateCell(2).SetCellValue(obj.Data[i].Value);
                 }
