@@ -5,6 +5,7 @@ using HandyControl.Controls;
 using HandyControl.Data;
 using Microsoft.Win32;
 using NPOI.HSSF.UserModel;
+using NPOI.SS;
 using NPOI.SS.UserModel;
 using Prism.Commands;
 using Prism.Ioc;
@@ -626,22 +627,37 @@ namespace CALRILIO.ViewModels
                     headerRow.CreateCell(a).SetCellValue(HisDataTable.Columns[a].ColumnName); // 列头为列名
                 }
                 // The full HisDataTable is written, not just the current page. All values are
-                // written as text under the raw column names.
+                // written as text under the raw column names. Rows beyond one sheet's capacity
+                // continue on further sheets, each with its own header row.
+                int maxDataRows = SpreadsheetVersion.EXCEL97.MaxRows - 1;
                 for (int a = 0; a < HisDataTable.Rows.Count; a++)
                 {
-                    IRow row = sheet.CreateRow(a + 1);
+                    if (a > 0 && a % maxDataRows == 0)
+                    {
+                        sheet = workbook.CreateSheet("AddressConfig" + (a / maxDataRows + 1));
+                        headerRow = sheet.CreateRow(0);
+                        for (int c = 0; c < HisDataTable.Columns.Count; c++)
+                        {
+                            headerRow.CreateCell(c).SetCellValue(HisDataTable.Columns[c].ColumnName);
+                        }
+                    }
+                    IRow row = sheet.CreateRow(a % maxDataRows + 1);
                     for (int b = 0; b < HisDataTable.Columns.Count; b++)
                     {
                         row.CreateCell(b).SetCellValue(HisDataTable.Rows[a][HisDataTable.Columns[b].ColumnName].ToString()); // 单元格为数据值
                     }
                 }
-                // 冻结首行
-                sheet.CreateFreezePane(0, 1, 0, 1);
-
-                // 调整列宽
-                for (int a = 0; a < HisDataTable.Columns.Count; a++)
+                for (int s = 0; s < workbook.NumberOfSheets; s++)
                 {
-                    sheet.AutoSizeColumn(a);
+                    sheet = workbook.GetSheetAt(s);
+                    // 冻结首行
+                    sheet.CreateFreezePane(0, 1, 0, 1);
+
+                    // 调整列宽
+                    for (int a = 0; a < HisDataTable.Columns.Count; a++)
+                    {
+                        sheet.AutoSizeColumn(a);
+                    }
                 }
 
                 // 保存文件
