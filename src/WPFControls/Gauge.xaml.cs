@@ -182,11 +182,10 @@ namespace CALRILIO.WPFControls
                 // With Intermum at 0 or below this loop never runs, so no ticks are drawn.
                 for (int j = 0; j < Intermum; j++)
                 {
-                    // The value counts from zero; the label adds Minimum, and WarnValue is
-                    // compared with this zero-based value. Ticks stop at the first value past
-                    // Maximum.
+                    // The value counts from zero; the label and the WarnValue comparison add
+                    // Minimum. Ticks stop at the first value past Maximum minus Minimum.
                     double value = itemInterval * i + intermumInterval * j;
-                    if (value > Maximum)
+                    if (value > Maximum - Minimum)
                     {
                         return;
                     }
@@ -201,7 +200,7 @@ namespace CALRILIO.WPFControls
 
                         // While WarnValue is left at its NaN default, this comparison is false, so
                         // every tick stays white.
-                        if (value >= WarnValue)
+                        if (value + Minimum >= WarnValue)
                         {
                             itemLine.Stroke = new SolidColorBrush(Colors.Red);
                         }
@@ -216,7 +215,7 @@ namespace CALRILIO.WPFControls
                         txt.Text = (value + Minimum).ToString();
                         txt.MinWidth = 34;
                         txt.TextAlignment = TextAlignment.Center;
-                        if (value >= WarnValue)
+                        if (value + Minimum >= WarnValue)
                         {
                             txt.Foreground = new SolidColorBrush(Colors.Red);
                         }
@@ -238,7 +237,7 @@ namespace CALRILIO.WPFControls
                     {
                         itemLine.X1 = 200 - 180 * Math.Cos(value * (270 / ((Maximum - Minimum))) * Math.PI / 180);
                         itemLine.Y1 = 200 - 180 * Math.Sin(value * (270 / ((Maximum - Minimum))) * Math.PI / 180);
-                        if (value >= WarnValue)
+                        if (value + Minimum >= WarnValue)
                         {
                             itemLine.Stroke = new SolidColorBrush(Colors.Red);
                         }
@@ -267,7 +266,7 @@ namespace CALRILIO.WPFControls
             // For example, with Minimum 0, Maximum 100 and Value 50, the angle is 50 times 2.7
             // minus 45, which is 90 degrees, pointing straight up.
             double angleOfIntermum = 270 / (Maximum - Minimum);
-            DoubleAnimation rotateAngle = new DoubleAnimation(Value * angleOfIntermum - 45, new Duration(TimeSpan.FromMilliseconds(200)));
+            DoubleAnimation rotateAngle = new DoubleAnimation((Value - Minimum) * angleOfIntermum - 45, new Duration(TimeSpan.FromMilliseconds(200)));
             // A new animation replaces the running one and starts from the needle's current
             // animated angle, so rapid updates do not jump.
             rtPointer.BeginAnimation(RotateTransform.AngleProperty, rotateAngle);
