@@ -93,7 +93,7 @@ public class ShellTests
     }
 
     [Fact]
-    public void AddressTableIsWrittenBackToXmlAndExportedToXls()
+    public async Task AddressTableIsWrittenBackToXmlAndExportedToXls()
     {
         string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         Directory.CreateDirectory(dir);
@@ -128,6 +128,15 @@ public class ShellTests
         // A list saved empty reads back as an empty list.
         vm.ExportToXml(new AddressConfigList(), saved);
         Assert.Empty(Read(saved).ConfigItems);
+
+        // A Val entry saved with no items is self-closing; it reads back empty, its neighbour kept.
+        list.ConfigItems[0].items.Clear();
+        vm.ExportToXml(list, saved);
+        var read = Task.Run(() => Read(saved).ConfigItems);
+        Assert.True(read == await Task.WhenAny(read, Task.Delay(TimeSpan.FromSeconds(10))), "reading a self-closing Val entry hangs");
+        again = await read;
+        Assert.Equal(new[] { "_12", "_13" }, again.Select(i => i.nodeName));
+        Assert.Empty(again[0].items);
     }
 
     [Fact]
