@@ -111,6 +111,39 @@ public class CommTests
     }
 
     [Fact]
+    public void ReadJoinsBothRegistersOfTwoRegisterItems()
+    {
+        using var client = StartDevice("rtu");
+        var info = new ConnectionInfo { ProtocolType = ProtocolTypeEnum.Modbus_RTU_TCP, IP = "127.0.0.1", Port = (ushort)((IPEndPoint)client.Client.RemoteEndPoint).Port, SlaveID = 1 };
+        var master = ModbusSerialMaster.CreateRtu(client);
+        VM_BASE.ConnectionManagers[info.IP + info.Port] = Connection(client, master);
+        master.WriteMultipleRegisters(1, 100, new ushort[] { 1, 2 });
+        master.WriteMultipleRegisters(1, 200, new ushort[] { 0xFFFE, 0xFFFF });
+
+        // _100's second register lies outside the group that reads _100, _200's past the highest address asked.
+        var values = VM_BASE.CommonRead(new List<ConfigItem>
+        {
+            new() { nodeName = "_100", address = 100, quantity = 2, function = "03", valuetype = ValueTypeCode.UInt32 },
+            new() { nodeName = "_150", address = 150, quantity = 1, function = "03" },
+            new() { nodeName = "_200", address = 200, quantity = 2, function = "03", valuetype = ValueTypeCode.Int32 },
+        }, info);
+        Assert.Equal(2 * 65536m + 1, values["_100"]);
+        Assert.Equal(-2m, values["_200"]);
+    }
+
+    [Fact]
+    public void ReadGroupsAndWriteBatchesEndAtTheBoundaryAddress()
+    {
+        var vm = Connection(null, null);
+        var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+        var groups = (List<List<int>>)typeof(VM_BASE).GetMethod("GroupNumbers", flags).Invoke(vm, new object[] { new List<int> { 799, 800, 805 }, 10 });
+        Assert.Equal(new[] { new List<int> { 799 }, new List<int> { 800, 801, 802, 803, 804, 805 } }, groups);
+        var batches = (Dictionary<int, ushort[]>)typeof(VM_BASE).GetMethod("GroupByConsecutiveKeys", flags)
+            .Invoke(vm, new object[] { new Dictionary<int, ushort> { [799] = 1, [800] = 2 }, 30 });
+        Assert.Equal(new Dictionary<int, ushort[]> { [799] = new ushort[] { 1 }, [800] = new ushort[] { 2 } }, batches);
+    }
+
+    [Fact]
     public async Task IntervalTasksRunPauseResumeAndStop()
     {
         using var manager = new SerialIntervalTaskManager();
