@@ -144,6 +144,17 @@ public class CommTests
     }
 
     [Fact]
+    public void Iotc310WritesOverTheNetworkLink()
+    {
+        using var client = StartDevice("tcp");
+        var vm = (VM_IOTC310)typeof(VM_BASE).Assembly.CreateInstance("CALRILIO.FormViewModels.VM_IOTC310");
+        vm.ip = "127.0.0.1";
+        vm.ipPort = ((IPEndPoint)client.Client.RemoteEndPoint).Port;
+        Assert.Equal("", vm.ModbusWrite(new List<Tuple<string, object>> { new("_0", "AB"), new("_1", "C"), new("_2", "5") }));
+        Assert.Equal(new ushort[] { 5 }, ModbusIpMaster.CreateIp(client).ReadHoldingRegisters(1, 40, 1));
+    }
+
+    [Fact]
     public async Task IntervalTasksRunPauseResumeAndStop()
     {
         using var manager = new SerialIntervalTaskManager();
