@@ -48,7 +48,7 @@ public class CommTests
     /// <summary>
     /// Starts the device stand-in on a free loopback port and returns a client connected to it.
     /// </summary>
-    private static TcpClient StartDevice(string framing)
+    internal static TcpClient StartDevice(string framing)
     {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -65,7 +65,7 @@ public class CommTests
 
     // Under Mono VM_BASE's constructor and the write wrappers' catch blocks reach WPF types, so the
     // connection that CommonRead/CommonWrite would build is made here, its fields set by reflection.
-    private static VM_BASE Connection(TcpClient client, ModbusMaster master)
+    internal static VM_BASE Connection(TcpClient client, ModbusMaster master)
     {
         var vm = (VM_BASE)FormatterServices.GetUninitializedObject(typeof(VM_BASE));
         var flags = BindingFlags.NonPublic | BindingFlags.Instance;

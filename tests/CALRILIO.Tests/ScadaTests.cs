@@ -1,5 +1,7 @@
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Net;
+using System.Runtime.Serialization;
 using System.Windows.Input;
 using System.Xml.Linq;
 using CALRILIO.Comm;
@@ -8,6 +10,8 @@ using CALRILIO.FormViewModels;
 using CALRILIO.Scada;
 using CALRILIO.Scada.ViewModels;
 using CALRILIO.Scada.Views;
+using CALRILIO.ViewModels;
+using Modbus.Device;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Prism.Services.Dialogs;
@@ -182,5 +186,29 @@ public class ScadaTests
 
         Assert.Equal(ButtonResult.OK, result.Result);
         Assert.Equal(new[] { "B", "C" }, result.Parameters.GetValue<List<ScadaConfig>>("Result").Select(p => p.MenuName));
+    }
+
+    [Fact]
+    public async Task MaintenanceTimeShowsWholeHoursAndLeftoverMinutes()
+    {
+        using var client = CommTests.StartDevice("rtu");
+        var master = ModbusSerialMaster.CreateRtu(client);
+        var info = new ConnectionInfo { GenModel = GenModelEnum.GP6120D, ProtocolType = ProtocolTypeEnum.Modbus_RTU_TCP, IP = "127.0.0.1", Port = (ushort)((IPEndPoint)client.Client.RemoteEndPoint).Port, SlaveID = 1 };
+        VM_BASE.ConnectionManagers[info.IP + info.Port] = CommTests.Connection(client, master);
+        // (500 + 100 - 50) hours and 80 - 30 minutes left: 550 h 50 min.
+        master.WriteMultipleRegisters(1, 70, new ushort[] { 0, 50, 30 });
+        master.WriteMultipleRegisters(1, 530, new ushort[] { 500 });
+        master.WriteMultipleRegisters(1, 552, new ushort[] { 0, 100, 80 });
+
+        using var manager = new SerialIntervalTaskManager();
+        var vm = (GecGecMaintenanceTimeViewModel)FormatterServices.GetUninitializedObject(typeof(GecGecMaintenanceTimeViewModel));
+        vm.taskManager = manager;
+        vm.Model = new GecGecMaintenanceTimeModel();
+        vm.Init(info, StartupModeEnum.MultiScada);
+        for (int tries = 0; tries < 50 && vm.Model.Value == null; tries++)
+        {
+            await Task.Delay(100);
+        }
+        Assert.Equal("550h:50m", vm.Model.Value);
     }
 }
