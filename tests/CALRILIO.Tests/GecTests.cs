@@ -70,6 +70,23 @@ public class GecTests
     }
 
     [Fact]
+    public void PresetPickedAfterTheCustomCurveReachesTheViewModel()
+    {
+        MyConvert.RegisterMyConvert();
+        var vm = ViewModel<VM_FPSS7920>("FPSS7920");
+        RunSta(() =>
+        {
+            using var page = new FPSS7920_a_7_1(vm);
+            page.Show();
+            var type = All<ComboBox>(page).Single(c => c.Name == "cbb_397");
+            type.SelectedValue = 12m;
+            type.SelectedValue = 0m;
+        });
+        // Type 00 rises 0, 16, 32, ...
+        Assert.Equal((0m, 16m), (vm._397, vm._1001));
+    }
+
+    [Fact]
     public void Iotc310TakesItsDefaultsFromItsOwnFile()
     {
         // As CreateGenTree creates the view model of the chosen model.
