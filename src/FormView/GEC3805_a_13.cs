@@ -13,7 +13,7 @@ namespace CALRILIO.FormView
         public VM_GEC3805? ViewModel { get; set; }
 
         /// <summary>
-        /// The non-generic view-model is the typed ViewModel property below.
+        /// The non-generic view-model is the typed ViewModel property above.
         /// </summary>
         object? IViewFor.ViewModel
         {
