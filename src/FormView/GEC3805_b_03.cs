@@ -69,7 +69,7 @@ public class GEC3805_b_03 : Form, IViewFor<VM_GEC3805>
     /// </summary>
     object IViewFor.ViewModel
     {
-        get => ViewModel!;
+        get => ViewModel;
         set => ViewModel = (VM_GEC3805)value;
     }
 
