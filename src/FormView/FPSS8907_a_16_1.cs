@@ -503,8 +503,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
     }
 
     /// <summary>
-    /// The typed property is the one the handlers use. It is separate from the interface property
-    /// below.
+    /// The typed property is the one the handlers use.
     /// </summary>
     public VM_FPSS8907 ViewModel { get; set; }
 
