@@ -44,14 +44,14 @@ namespace CALRILIO.Scada
 
             this._dialogService = dialogService ; 
 
-            Loaded += ScadaView_Loaded;
+            Loaded += ExtendedModel_Loaded;
         }
 
         /// <summary>
         /// Menus and layouts are built on Loaded because canvas sizes are needed to turn stored
         /// fractions into pixels.
         /// </summary>
-        private void ScadaView_Loaded(object sender, RoutedEventArgs e)
+        private void ExtendedModel_Loaded(object sender, RoutedEventArgs e)
         {
             InitContextMenu();
 

@@ -30,11 +30,11 @@ namespace CALRILIO.Scada.Views
             _dialogService = dialogService;
             this.ViewModel = new GecGecMaintenanceTimeViewModel();
             this.DataContext = this.ViewModel;
-            this.Unloaded += GecRemoteControl_Unloaded;
-            this.Loaded += GecRemoteControl_Loaded;
+            this.Unloaded += GecMaintenanceTime_Unloaded;
+            this.Loaded += GecMaintenanceTime_Loaded;
         }
 
-        private void GecRemoteControl_Loaded(object sender, RoutedEventArgs e)
+        private void GecMaintenanceTime_Loaded(object sender, RoutedEventArgs e)
         {
             if (this.ViewModel == null)
             {
@@ -51,7 +51,7 @@ namespace CALRILIO.Scada.Views
         /// Stops the polling and releases the view model when unloaded; the settings are kept, and
         /// the view model is recreated and polls again when the control is loaded again.
         /// </summary>
-        private async void GecRemoteControl_Unloaded(object sender, RoutedEventArgs e)
+        private async void GecMaintenanceTime_Unloaded(object sender, RoutedEventArgs e)
         {
             var vm = this.ViewModel;
             this.DataContext = null;

@@ -25,7 +25,7 @@ namespace CALRILIO.Scada.Views
             Panel.SetZIndex(this, 999);
             // 注入服务
             _dialogService = dialogService;
-            Unloaded += GecRemoteControl_Unloaded;
+            Unloaded += StatusSwith_Unloaded;
             Loaded += StatusSwith_Loaded;
         }
 
@@ -35,7 +35,7 @@ namespace CALRILIO.Scada.Views
                 Init(DisplaySetting, StartupMode);
         }
 
-        private async void GecRemoteControl_Unloaded(object sender, RoutedEventArgs e)
+        private async void StatusSwith_Unloaded(object sender, RoutedEventArgs e)
         {
             // 在 StatusSwith 卸载之前，重置 ViewModel 的引用
             this.DataContext = null;

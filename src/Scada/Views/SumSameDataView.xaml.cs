@@ -25,10 +25,10 @@ namespace CALRILIO.Scada.Views
         {
             InitializeComponent();
             _dialogService = dialogService;
-            this.Unloaded += TextView_Unloaded;
-            this.Loaded += TextView_Loaded;
+            this.Unloaded += SumSameDataView_Unloaded;
+            this.Loaded += SumSameDataView_Loaded;
         }
-        private void TextView_Loaded(object sender, RoutedEventArgs e)
+        private void SumSameDataView_Loaded(object sender, RoutedEventArgs e)
         {
             if (sumSameDataViewModel == null && DisplaySetting != null)
             {
@@ -39,7 +39,7 @@ namespace CALRILIO.Scada.Views
         /// Drops the view model reference and stops its polling task; the settings are kept so
         /// polling can start again when the control is loaded again.
         /// </summary>
-        private async void TextView_Unloaded(object sender, RoutedEventArgs e)
+        private async void SumSameDataView_Unloaded(object sender, RoutedEventArgs e)
         {
             var vm = sumSameDataViewModel;
             if (vm == null)
