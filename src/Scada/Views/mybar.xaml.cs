@@ -202,8 +202,7 @@ namespace CALRILIO.Scada.Views
                     foreach (var temp in configs)
                     {
                         // The new value is written straight into the Bar object held in the
-                        // dictionary, which is the same object the bar plot draws; the cast throws
-                        // if the value is not a boxed double.
+                        // dictionary, which is the same object the bar plot draws.
                         Dic_NodeNmae_bars[temp.nodeName].Value = (double)resultDic[temp.nodeName];
                         Dic_NodeNmae_bars[temp.nodeName].Label = Dic_NodeNmae_bars[temp.nodeName].Value.ToString();
                     }
