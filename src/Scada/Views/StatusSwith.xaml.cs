@@ -14,7 +14,7 @@ namespace CALRILIO.Scada.Views
         private StartupModeEnum StartupMode;
         private ConnectionInfoConfig DisplaySetting;
         readonly IDialogService _dialogService;
-        private StatusSwithViewModel statusSwithViewModelViewModel;
+        private StatusSwithViewModel statusSwithViewModel;
         /// <summary>
         /// Button-set widget hosting one OperationInfo per configured code. No polling task is
         /// started, so unloading only drops references.
@@ -31,7 +31,7 @@ namespace CALRILIO.Scada.Views
 
         private void StatusSwith_Loaded(object sender, RoutedEventArgs e)
         {
-            if (statusSwithViewModelViewModel == null && DisplaySetting != null)
+            if (statusSwithViewModel == null && DisplaySetting != null)
                 Init(DisplaySetting, StartupMode);
         }
 
@@ -39,7 +39,7 @@ namespace CALRILIO.Scada.Views
         {
             // 在 StatusSwith 卸载之前，重置 ViewModel 的引用
             this.DataContext = null;
-            statusSwithViewModelViewModel = null;
+            statusSwithViewModel = null;
         }
 
         public void Init(ConnectionInfoConfig config ,StartupModeEnum startupModeEnum)
@@ -48,9 +48,9 @@ namespace CALRILIO.Scada.Views
             // A null config is not kept, but the view model's Init still receives it and throws.
             if (config !=null)
                 DisplaySetting = config;
-            statusSwithViewModelViewModel = new StatusSwithViewModel();
-            statusSwithViewModelViewModel.Init(config, startupModeEnum);
-            this.DataContext = statusSwithViewModelViewModel;
+            statusSwithViewModel = new StatusSwithViewModel();
+            statusSwithViewModel.Init(config, startupModeEnum);
+            this.DataContext = statusSwithViewModel;
         }
 
         public override ControlLayout GetDisplaySetting()
