@@ -23,7 +23,6 @@ class WindowDragAllBehavior : Behavior<Window>
             // top-right of the primary screen.
             if (AssociatedObject.WindowState == WindowState.Maximized)
             {
-                var relativePoint = Mouse.GetPosition(e.Source as FrameworkElement);
                 AssociatedObject.WindowState = WindowState.Normal;
                 AssociatedObject.Left = SystemParameters.PrimaryScreenWidth - AssociatedObject.Width;
                 AssociatedObject.Top = 0;
