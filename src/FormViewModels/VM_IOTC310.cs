@@ -136,12 +136,12 @@ namespace CALRILIO.FormViewModels
                     // There are 40 registers in the block: field one fills slots 0 to 19 and field two
                     // fills slots 20 to 39. Unused slots stay zero. An array longer than 20 makes
                     // CopyTo throw.
-                    ushort [] tmp = new ushort[40];
-                    ushorts1.CopyTo(tmp, 0);
-                    ushorts2.CopyTo(tmp, 20);
+                    ushort [] block = new ushort[40];
+                    ushorts1.CopyTo(block, 0);
+                    ushorts2.CopyTo(block, 20);
                     // The block is sent as one space-separated string under element "_0". For example,
                     // {1,2,0,...} becomes "1 2 0 ...", with 40 numbers in all.
-                    string value = String.Join(" ", tmp);
+                    string value = String.Join(" ", block);
                     List<Tuple<string, object>> writeList = new List<Tuple<string, object>>();
                     writeList.Add(new Tuple<string, object>("_0", value));
                     // The third entry is passed through unchanged and is written after the packed
@@ -164,8 +164,8 @@ namespace CALRILIO.FormViewModels
                             var item_xs = element.GetAttribute("xs");
                             // Function, address and quantity are passed as the raw attribute strings
                             // from the register map.
-                            var xxx = modbus.Write(item_function, modbusSlave, item_address, item_quantity, item.Item2.ToString());
-                            if (xxx.IsSucceed != true)
+                            var writeResult = modbus.Write(item_function, modbusSlave, item_address, item_quantity, item.Item2.ToString());
+                            if (writeResult.IsSucceed != true)
                             {
                                 error = "Error:写入失败";
                                 // The error was just set, so the loop always stops at the first failed
@@ -203,15 +203,15 @@ namespace CALRILIO.FormViewModels
                 // counts as in use.
                 if (!item.GetAttribute("use").Equals("false"))
                 {
-                    string baudrate = item.GetAttribute("default");
+                    string item_default = item.GetAttribute("default");
                     string valuetype = item.GetAttribute("valuetype");
                     // The valuetype must name a System type, for example "String" becomes
                     // System.String. An unknown name gives null, and ChangeType then throws.
-                    Type baudrate_type = Type.GetType("System." + valuetype);
+                    Type item_type = Type.GetType("System." + valuetype);
                     string item_name = item.Name;
                     // The element name must be a public property of this class, such as _0,
                     // otherwise GetProperty returns null and this line throws.
-                    GetType().GetProperty(item_name).SetValue(this, Convert.ChangeType(baudrate, baudrate_type));
+                    GetType().GetProperty(item_name).SetValue(this, Convert.ChangeType(item_default, item_type));
                 }
             }
         }
