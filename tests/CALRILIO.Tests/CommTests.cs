@@ -147,7 +147,7 @@ public class CommTests
     public void Iotc310WritesOverTheNetworkLink()
     {
         using var client = StartDevice("tcp");
-        var vm = (VM_IOTC310)typeof(VM_BASE).Assembly.CreateInstance("CALRILIO.FormViewModels.VM_IOTC310");
+        var vm = new VM_IOTC310();
         vm.ip = "127.0.0.1";
         vm.ipPort = ((IPEndPoint)client.Client.RemoteEndPoint).Port;
         Assert.Equal("", vm.ModbusWrite(new List<Tuple<string, object>> { new("_0", "AB"), new("_1", "C"), new("_2", "5") }));
