@@ -62,10 +62,10 @@ public class ScreenHelper
         using (var graphics = System.Drawing.Graphics.FromHwnd(new WindowInteropHelper(window).Handle))
         {
             // At 144 DPI the factor is 1.5, so a Left of 100 DIP becomes pixel 150.
-            double systemXDpi = graphics.DpiX / 96d;
-            double systemYDpi = graphics.DpiY / 96d;
+            double systemScaleX = graphics.DpiX / 96d;
+            double systemScaleY = graphics.DpiY / 96d;
 
-            return new Point(dipPoint.X * systemXDpi, dipPoint.Y * systemYDpi);
+            return new Point(dipPoint.X * systemScaleX, dipPoint.Y * systemScaleY);
         }
     }
 }
