@@ -73,7 +73,7 @@ class WindowStateBehavior : Behavior<Button>
                     // top-right corner.
                     _rcnormal = new Rect(TargetWindow.Left, TargetWindow.Top, TargetWindow.Width, TargetWindow.Height);
                     var screens = Screen.AllScreens;
-                    var currentScreen = ScreenHelper.GetWindowLeftTopScreen(TargetWindow);
+                    var currentScreen = ScreenHelper.GetWindowRightTopScreen(TargetWindow);
 
                     //将窗体的长宽设置成操作屏的分辨率//这样的话，即使是大屏也可以做到全屏操作
                     TargetWindow.Left = currentScreen.WorkingArea.X;

@@ -15,7 +15,7 @@ public class ScreenHelper
     /// Falls back to the primary screen when no screen contains the tested corner. A window
     /// straddling two screens counts as being on the one that holds its right edge.
     /// </summary>
-    public static Screen GetWindowLeftTopScreen(Window window)
+    public static Screen GetWindowRightTopScreen(Window window)
     {
         if (window == null)
         {

@@ -117,7 +117,7 @@ namespace CALRILIO.Scada
         {
             if (!RestoreWindowState())
             {
-                var workScreen = ScreenHelper.GetWindowLeftTopScreen(this);
+                var workScreen = ScreenHelper.GetWindowRightTopScreen(this);
                 this.Left = workScreen.WorkingArea.X;
                 this.Top = workScreen.WorkingArea.Y;
                 this.Width = workScreen.WorkingArea.Width;
@@ -1057,7 +1057,7 @@ namespace CALRILIO.Scada
                 var helper = new System.Windows.Interop.WindowInteropHelper(this);
                 var screen = helper.Handle != IntPtr.Zero
                     ? System.Windows.Forms.Screen.FromHandle(helper.Handle)
-                    : ScreenHelper.GetWindowLeftTopScreen(this);
+                    : ScreenHelper.GetWindowRightTopScreen(this);
 
                 info.ScreenDevice = screen.DeviceName;
                 info.ScreenX = screen.Bounds.X;
