@@ -91,6 +91,19 @@ public class CommTests
         Assert.Equal(list.Count, values.Count);
         Assert.Equal(7m, values["_46"]);
         Assert.Equal(12.5m, values["_96"]);
+
+        master.WriteMultipleRegisters(1, 100, new ushort[] { 1, 2 });
+        master.WriteMultipleRegisters(1, 200, new ushort[] { 0xFFFE, 0xFFFF });
+
+        // _100's second register lies outside the group that reads _100, _200's past the highest address asked.
+        values = VM_BASE.CommonRead(new List<ConfigItem>
+        {
+            new() { nodeName = "_100", address = 100, quantity = 2, function = "03", valuetype = ValueTypeCode.UInt32 },
+            new() { nodeName = "_150", address = 150, quantity = 1, function = "03" },
+            new() { nodeName = "_200", address = 200, quantity = 2, function = "03", valuetype = ValueTypeCode.Int32 },
+        }, info);
+        Assert.Equal(2 * 65536m + 1, values["_100"]);
+        Assert.Equal(-2m, values["_200"]);
     }
 
     [Fact]
@@ -108,27 +121,6 @@ public class CommTests
 
         Assert.Equal(new ushort[] { 7 }, master.ReadHoldingRegisters(1, 588, 1));
         Assert.Equal(new ushort[] { 400 }, master.ReadHoldingRegisters(1, 476, 1));
-    }
-
-    [Fact]
-    public void ReadJoinsBothRegistersOfTwoRegisterItems()
-    {
-        using var client = StartDevice("rtu");
-        var info = new ConnectionInfo { ProtocolType = ProtocolTypeEnum.Modbus_RTU_TCP, IP = "127.0.0.1", Port = (ushort)((IPEndPoint)client.Client.RemoteEndPoint).Port, SlaveID = 1 };
-        var master = ModbusSerialMaster.CreateRtu(client);
-        VM_BASE.ConnectionManagers[info.IP + info.Port] = Connection(client, master);
-        master.WriteMultipleRegisters(1, 100, new ushort[] { 1, 2 });
-        master.WriteMultipleRegisters(1, 200, new ushort[] { 0xFFFE, 0xFFFF });
-
-        // _100's second register lies outside the group that reads _100, _200's past the highest address asked.
-        var values = VM_BASE.CommonRead(new List<ConfigItem>
-        {
-            new() { nodeName = "_100", address = 100, quantity = 2, function = "03", valuetype = ValueTypeCode.UInt32 },
-            new() { nodeName = "_150", address = 150, quantity = 1, function = "03" },
-            new() { nodeName = "_200", address = 200, quantity = 2, function = "03", valuetype = ValueTypeCode.Int32 },
-        }, info);
-        Assert.Equal(2 * 65536m + 1, values["_100"]);
-        Assert.Equal(-2m, values["_200"]);
     }
 
     [Fact]
