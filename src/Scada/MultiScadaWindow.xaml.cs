@@ -731,17 +731,12 @@ namespace CALRILIO.Scada
                             StartGlobalScan(newConfig);
                         }
 
+                        listBox.SelectionChanged -= listBox_SelectionChanged;
                         listBox.ItemsSource = ScadaConfigList;
                         listBox.SelectedIndex = 0;
                         listBox.DisplayMemberPath = "MenuName";
 
-                        listBox.SelectionChanged += (s, e) =>
-                        {
-                            if (listBox.SelectedItem is ScadaConfig menu)
-                            {
-                                CreatControls(menu);
-                            }
-                        };
+                        listBox.SelectionChanged += listBox_SelectionChanged;
                         if (ScadaConfigList?.Count > 0)
                         {
                             CreatControls(ScadaConfigList[0]);
@@ -752,6 +747,14 @@ namespace CALRILIO.Scada
             catch (Exception)
             {
                 MessageBox.Error("loading failed!");
+            }
+        }
+
+        private void listBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (listBox.SelectedItem is ScadaConfig menu)
+            {
+                CreatControls(menu);
             }
         }
 
