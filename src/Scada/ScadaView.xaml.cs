@@ -568,16 +568,14 @@ namespace CALRILIO.Scada
                             }
                         }
 
+                        // The handler is detached while the list is refilled and attached again
+                        // after SelectedIndex is set, so these lines do not build the page. The
+                        // first page is built explicitly at the end.
+                        listBox.SelectionChanged -= listBox_SelectionChanged;
                         listBox.ItemsSource = ScadaConfigList;
-                        // SelectedIndex is set before the handler below is attached, so this line
-                        // does not build the page. The first page is built explicitly at the end.
                         listBox.SelectedIndex = 0;
                         listBox.DisplayMemberPath = "MenuName";
-                        listBox.SelectionChanged += (s, e) =>
-                        {
-                            ScadaConfig? cfg = (ScadaConfig)listBox.SelectedItem;
-                            CreatControls(cfg);
-                        };
+                        listBox.SelectionChanged += listBox_SelectionChanged;
                         if (ScadaConfigList?.Count > 0)
                         {
                             // Builds only the first menu page. The other pages are built when the
@@ -614,6 +612,12 @@ namespace CALRILIO.Scada
                 }
             }
             return true;
+        }
+
+        private void listBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            ScadaConfig? cfg = (ScadaConfig)listBox.SelectedItem;
+            CreatControls(cfg);
         }
         /// <summary>
         /// A null page, such as an empty list selection, leaves the current controls in place.
