@@ -80,8 +80,10 @@ public class DbTable : DbContext
         _entityBuffer.Add(entity);
         if (_entityBuffer.Count >= batchSize)
         {
+            // An entity with no insert SQL would end the batch, so it is left out.
+            var batch = _entityBuffer.Where(e => !string.IsNullOrEmpty(e.GetInsertSql())).ToList();
             InsertBatch(
-                idx => idx >= _entityBuffer.Count ? null : _entityBuffer[idx]);
+                idx => idx >= batch.Count ? null : batch[idx]);
             // Reached only if the insert succeeded; on an exception the entities stay buffered for
             // the next batch.
             _entityBuffer.Clear();

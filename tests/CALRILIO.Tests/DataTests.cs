@@ -32,7 +32,8 @@ public class DataTests
         string user = Guid.NewGuid().ToString();
         entry["UserName"] = user;
         entry["GenModel"] = "GEC6500";
-        table.Save(entry, 1);
+        table.Save(new WriteLogMissionData(), 2);
+        table.Save(entry, 2);
 
         var hits = table.QueryByTime<WriteLogMissionData>(new() { ["UserName"] = user }, time.AddMinutes(-1).ToOADate(), time.AddMinutes(1).ToOADate());
         var hit = Assert.Single(hits);
