@@ -52,7 +52,8 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
     public DataG6100AnalysisWindowViewModel()
     {
         ReadAllCommand = new DelegateCommand(ExecuteReadAll, CanReadAll);
-        ExportDataXlsCommand = new DelegateCommand(ExecuteExportDataXls, CanExportDataXls);
+        ExportDataXlsCommand = new DelegateCommand(ExecuteExportDataXls, CanExportDataXls)
+            .ObservesProperty(() => HisDataTable);
         // GenModel must be set before GetEventGroupList, because both config file names are built
         // from it.
         GenModel = GenModelEnum.GP6120D;
@@ -135,7 +136,7 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
 
     private bool CanExportDataXls()
     {
-        return true;
+        return HisDataTable != null;
     }
 
     private void ExecuteReadAll()

@@ -161,5 +161,12 @@ public class ShellTests
         history.SheetCollection.Add(table);
         typeof(AllHistoryDataWindowViewModel).GetMethod("ConvertDataTableToChartData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(history, null);
         Assert.Equal(new[] { 5.0 }, Assert.Single(history.MultiAxisYDatas));
+
+        // The event analysis exports only what a read has put in its table.
+        var events = new DataG6100AnalysisWindowViewModel();
+        System.Windows.Input.ICommand export = events.ExportDataXlsCommand;
+        Assert.False(export.CanExecute(null));
+        events.HisDataTable = table;
+        Assert.True(export.CanExecute(null));
     }
 }
