@@ -336,13 +336,13 @@ public class DataG6100AnalysisWindowViewModel : BindableBase
 
                 var faultStr = "";
                 // fmi selects the group by GroupIndex, and spn is a 1-based index into its
-                // FaultList. Groups with no texts are skipped, and if no group matches, Fault
-                // stays empty.
+                // FaultList. Groups with no texts are skipped, and if no group matches, or spn
+                // is 0 or past the end of the list, Fault stays empty.
                 foreach (var eventGroup in EventGroupList)
                 {
                     if (eventGroup.GroupIndex == fmi && eventGroup.FaultList.Count != 0)
                     {
-                        faultStr = eventGroup.FaultList[spn - 1];
+                        faultStr = eventGroup.FaultList.ElementAtOrDefault(spn - 1) ?? "";
                         break;
                     }
                 }
