@@ -146,8 +146,8 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     // the invariant culture gives the same number back. With a label of 3000 and a
                     // factor of 30, 100 is written. A factor of 32 gives 93.75, which the cast
                     // truncates to 93. The factor box allows 0 to 32, and dividing by 0 here
-                    // yields infinity rather than throwing.
-                    var a = int.Parse(label4.Text, CultureInfo.InvariantCulture) / (double)numericUpDown3.Value;
+                    // throws, so the catch skips the write.
+                    var a = int.Parse(label4.Text, CultureInfo.InvariantCulture) / numericUpDown3.Value;
                     writeSteUVFrequency[0] = (ushort)a;
                     // Refresh is disabled only while the write runs. The catch re-enables it, so a
                     // failed write or read never leaves it disabled.
@@ -184,7 +184,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteUnvFrequency = new ushort[1];
-                    var a = int.Parse(label22.Text, CultureInfo.InvariantCulture) / (double)numericUpDown1.Value;
+                    var a = int.Parse(label22.Text, CultureInfo.InvariantCulture) / numericUpDown1.Value;
                     writeSteUnvFrequency[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 254, writeSteUnvFrequency);
@@ -214,7 +214,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteOV1VoltageReturn = new ushort[1];
-                    var a = int.Parse(label23.Text, CultureInfo.InvariantCulture) / (double)numericUpDown2.Value;
+                    var a = int.Parse(label23.Text, CultureInfo.InvariantCulture) / numericUpDown2.Value;
                     writeSteOV1VoltageReturn[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 255, writeSteOV1VoltageReturn);
@@ -246,7 +246,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteUVVoltageReturn = new ushort[1];
-                    var a = int.Parse(label24.Text, CultureInfo.InvariantCulture) / (double)numericUpDown4.Value;
+                    var a = int.Parse(label24.Text, CultureInfo.InvariantCulture) / numericUpDown4.Value;
                     writeSteUVVoltageReturn[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 250, writeSteUVVoltageReturn);
@@ -276,7 +276,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteOV1VoltageReturn = new ushort[1];
-                    var a = int.Parse(label25.Text, CultureInfo.InvariantCulture) / (double)numericUpDown5.Value;
+                    var a = int.Parse(label25.Text, CultureInfo.InvariantCulture) / numericUpDown5.Value;
                     writeSteOV1VoltageReturn[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 251, writeSteOV1VoltageReturn);
@@ -306,7 +306,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteUVVoltage = new ushort[1];
-                    var a = int.Parse(label26.Text, CultureInfo.InvariantCulture) / (double)numericUpDown6.Value;
+                    var a = int.Parse(label26.Text, CultureInfo.InvariantCulture) / numericUpDown6.Value;
                     writeSteUVVoltage[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 252, writeSteUVVoltage);
@@ -336,7 +336,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteRstCtCurrentb = new ushort[1];
-                    var a = int.Parse(label27.Text, CultureInfo.InvariantCulture) / (double)numericUpDown7.Value;
+                    var a = int.Parse(label27.Text, CultureInfo.InvariantCulture) / numericUpDown7.Value;
                     writeSteRstCtCurrentb[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 256, writeSteRstCtCurrentb);
@@ -366,7 +366,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteCurrentDifferenceb = new ushort[1];
-                    var a = int.Parse(label28.Text, CultureInfo.InvariantCulture) / (double)numericUpDown8.Value;
+                    var a = int.Parse(label28.Text, CultureInfo.InvariantCulture) / numericUpDown8.Value;
                     writeSteCurrentDifferenceb[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 257, writeSteCurrentDifferenceb);
@@ -396,7 +396,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     master.Transport.WriteTimeout = 100;
                     master.Transport.ReadTimeout = 100;
                     ushort[] writeSteReuturnCurrentDifferencec = new ushort[1];
-                    var a = int.Parse(label29.Text, CultureInfo.InvariantCulture) / (double)numericUpDown9.Value;
+                    var a = int.Parse(label29.Text, CultureInfo.InvariantCulture) / numericUpDown9.Value;
                     writeSteReuturnCurrentDifferencec[0] = (ushort)a;
                     button2.Enabled = false;
                     master.WriteMultipleRegisters(1, 258, writeSteReuturnCurrentDifferencec);
