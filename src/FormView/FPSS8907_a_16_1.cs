@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO.Ports;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Windows.Forms;
@@ -136,7 +137,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             ddd.Close();
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Line voltage AB: display register 1800 (label4), entry numericUpDown3,
                 // coefficient register 243.
@@ -194,7 +195,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Line voltage BC: display 1801 (label22), entry numericUpDown1, coefficient 244.
                 button3.Events().Click.Subscribe(e =>
@@ -232,7 +233,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Line voltage CA: display 1802 (label23), entry numericUpDown2, coefficient 245.
                 button4.Events().Click.Subscribe(e =>
@@ -269,7 +270,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Phase voltage A: display 1803 (label24), entry numericUpDown4, coefficient 240.
                 button5.Events().Click.Subscribe(e =>
@@ -306,7 +307,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Phase voltage B: display 1804 (label25), entry numericUpDown5, coefficient 241.
                 button6.Events().Click.Subscribe(e =>
@@ -345,7 +346,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Phase voltage C: display 1805 (label26), entry numericUpDown6, coefficient 242.
                 button7.Events().Click.Subscribe(e =>
@@ -382,7 +383,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Current A: display 1810 (label27), entry numericUpDown7, coefficient 246.
                 button8.Events().Click.Subscribe(e =>
@@ -419,7 +420,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Current B: display 1811 (label28), entry numericUpDown8, coefficient 247.
                 button9.Events().Click.Subscribe(e =>
@@ -456,7 +457,7 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
                 // Current C: display 1812 (label29), entry numericUpDown9, coefficient 248.
                 button10.Events().Click.Subscribe(e =>
@@ -496,9 +497,9 @@ public class FPSS8907_a_16_1 : Form, IViewFor<VM_FPSS8907>
                             button2.Enabled = true;
                         }
                     }
-                });
+                }).DisposeWith(diposables);
 
-                this.Events().Closing.Subscribe(e => sign = true);
+                this.Events().Closing.Subscribe(e => sign = true).DisposeWith(diposables);
         });
     }
 

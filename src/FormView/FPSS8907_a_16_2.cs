@@ -127,7 +127,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                 {
                     serialPort.Close();
                 }
-            });
+            }).DisposeWith(d);
 
 
             // Line voltage AB writes register 253 and reads back 1840.
@@ -169,7 +169,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
 
             // Line voltage BC writes register 254 and reads back 1841.
@@ -200,7 +200,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Line voltage CA writes register 255 and reads back 1842.
             button4.Events().Click.Subscribe(e =>
@@ -230,7 +230,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Phase voltage A writes register 250 and reads back 1843. The write addresses for the
             // phase voltages (250–252) come before those for the line voltages (253–255), so keep
@@ -262,7 +262,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Phase voltage B writes register 251 and reads back 1844.
             button6.Events().Click.Subscribe(e =>
@@ -292,7 +292,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Phase voltage C writes register 252 and reads back 1845.
             button7.Events().Click.Subscribe(e =>
@@ -322,7 +322,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Current A writes register 256 and reads back 1850.
             button8.Events().Click.Subscribe(e =>
@@ -352,7 +352,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Current B writes register 257 and reads back 1851.
             button9.Events().Click.Subscribe(e =>
@@ -382,7 +382,7 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
+            }).DisposeWith(d);
 
             // Current C writes register 258 and reads back 1852.
             button10.Events().Click.Subscribe(e =>
@@ -412,8 +412,8 @@ public class FPSS8907_a_16_2 : Form, IViewFor<VM_FPSS8907>
                     serialPort.Close();
                     button2.Enabled = true;
                 }
-            });
-            this.Events().Closing.Subscribe(e => { sign = true; });
+            }).DisposeWith(d);
+            this.Events().Closing.Subscribe(e => { sign = true; }).DisposeWith(d);
         });
     }
 
