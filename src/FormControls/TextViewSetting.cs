@@ -1,6 +1,8 @@
+using System.Collections.ObjectModel;
 using System.Xml;
 using CALRILIO.Comm;
 using CALRILIO.Scada;
+using CALRILIO.ViewModels;
 
 namespace CALRILIO.FormControls
 {
@@ -42,6 +44,11 @@ namespace CALRILIO.FormControls
                     showGroup = LanguageHelper.GetLanguageText(showGroup);
                     groupDic.Add(groupName.Key, showGroup);
                 }
+
+                // Addresses the config already holds, and the groups offer, start out chosen.
+                if (config != null)
+                    selectedNames = config.Axiss.SelectMany(a => a.Items).Select(i => i.NodeName).Distinct()
+                        .Where(n => AdressXmlNodeWithGroup.Values.Any(l => l.Exists(x => x.Name == n))).ToList();
 
                 BindingSource bs = new BindingSource();
                 bs.DataSource = groupDic;
@@ -95,8 +102,14 @@ namespace CALRILIO.FormControls
 
         private void btn_Conf_Click(object sender, EventArgs e)
         {
-            // Subscribers see Axiss already emptied.
+            // Subscribers see Axiss holding one connection with the chosen addresses, which keeps
+            // the settings of the config's first connection; with nothing chosen Axiss is empty.
+            var axis = this.Config.Axiss.FirstOrDefault() ?? new ConnectionInfo();
             this.Config.Axiss.Clear();
+            axis.Items = new ObservableCollection<AddressItem>(this.selectedNames.Select(n => AdressXmlNodeWithGroup.Values.SelectMany(l => l).First(x => x.Name == n))
+                .Select(x => new AddressItem(LanguageHelper.GetLanguageText(x.GetAttribute("addressName")), x.Name, ConfigItem.FromXmlElement(x))));
+            if (axis.Items.Count > 0)
+                this.Config.Axiss.Add(axis);
 
             InnerButtonClicked?.Invoke(sender, e);
         }
@@ -118,6 +131,7 @@ namespace CALRILIO.FormControls
                         show = LanguageHelper.GetLanguageText(show);
                         ListViewItem item = new ListViewItem(new string[] { show });
                         item.Tag = element.Name;
+                        item.Checked = this.selectedNames.Contains(element.Name);
                         this.lv_AddressSelector.Items.Add(item);
                     }
                 }

@@ -1,11 +1,14 @@
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Input;
+using System.Xml;
 using System.Xml.Linq;
 using CALRILIO.Comm;
 using CALRILIO.Data;
+using CALRILIO.FormControls;
 using CALRILIO.FormViewModels;
 using CALRILIO.Scada;
 using CALRILIO.Scada.ViewModels;
@@ -161,6 +164,28 @@ public class ScadaTests
         vm.DeleteConnectionInfoCommand.Execute(entry);
         Assert.Empty(vm.ConnectionInfoList);
         Assert.False(((ICommand)vm.SubmitCommand).CanExecute(null));
+    }
+
+    [Fact]
+    public void AddressPickerStartsFromTheConfigAndHandsBackThePicks()
+    {
+        var doc = new XmlDocument();
+        doc.LoadXml(@"<L><_1 groupName=""Engine"" addressName=""Speed"" address=""1""/><_2 groupName=""Hours"" addressName=""Hours"" address=""2""/></L>");
+        var elements = doc.DocumentElement.ChildNodes.Cast<XmlElement>().ToList();
+        var config = new ConnectionInfoConfig { Axiss = { new ConnectionInfo { GenName = "G1", Items = new() { new AddressItem("Hours", "_2", null) } } } };
+        var picker = new TextViewSetting(config, new() { ["1"] = elements.Take(1).ToList(), ["2"] = elements.Skip(1).ToList() });
+        T Field<T>(string name) => (T)typeof(TextViewSetting).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
+        ListViewItem[] Items(string name) => Field<ListView>(name).Items.Cast<ListViewItem>().ToArray();
+
+        Assert.Equal(new[] { "_2" }, Items("lv_Info").Select(i => i.Tag));
+        Field<ComboBox>("cbb_Group").SelectedIndex = 1;
+        Assert.True(Items("lv_AddressSelector").Single().Checked);
+        Field<ComboBox>("cbb_Group").SelectedIndex = 0;
+        Items("lv_AddressSelector").Single().Checked = true;
+        Field<Button>("btn_Conf").PerformClick();
+        var axis = Assert.Single(config.Axiss);
+        Assert.Equal(("G1", 1), (axis.GenName, axis.Items[1].Config.address));
+        Assert.Equal(new[] { "_2", "_1" }, axis.Items.Select(i => i.NodeName));
     }
 
     [Fact]
