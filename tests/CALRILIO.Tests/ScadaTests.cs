@@ -189,6 +189,16 @@ public class ScadaTests
     }
 
     [Fact]
+    public void StatusSwitchMakesNoButtonsForAnAddressWithoutEntries()
+    {
+        // A Val address with entries builds OperationInfo, whose constructor reads the WPF App: followed on Windows.
+        var vm = (StatusSwithViewModel)FormatterServices.GetUninitializedObject(typeof(StatusSwithViewModel));
+        vm.OperationInfos = new();
+        vm.Init(new ConnectionInfoConfig { Axiss = { new ConnectionInfo { Items = new() { new AddressItem("Mode", "_4", new() { itemType = ItemTypeEnum.Val }) } } } }, StartupModeEnum.MultiScada);
+        Assert.Empty(vm.OperationInfos);
+    }
+
+    [Fact]
     public void PageEditorListsGeneratorsMovesAndDeletesPagesAndReturnsTheList()
     {
         SaveGenerator("ScadaTestsMenu");

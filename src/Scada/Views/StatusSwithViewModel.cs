@@ -61,10 +61,10 @@ namespace CALRILIO.Scada.Views
                                     operationInfo.AddressName = addressName;
                                     OperationInfos.Add(operationInfo);
                                 }
-                                // Removes the first button overall, not per address, so with
-                                // several Val addresses only the very first reset entry is
-                                // dropped. An empty list throws.
-                                OperationInfos.RemoveAt(0);
+                                // Drops this address's first entry, its reset code, as a button;
+                                // an address with no entries adds none.
+                                if (codeNames.Count > 0)
+                                    OperationInfos.RemoveAt(OperationInfos.Count - codeNames.Count);
                             }
                             break;
                         case ItemTypeEnum.Bit:
