@@ -107,6 +107,8 @@ namespace CALRILIO.Scada.Views
                 wpfPlot.Plot.Clear();
                 double max = 0;
                 double min = 0;
+                double top = double.MinValue;
+                double bottom = double.MaxValue;
                 foreach (var con in config.Axiss)
                 {
                     var configs = con.Items.Select(x => x.Config).ToList();
@@ -145,6 +147,8 @@ namespace CALRILIO.Scada.Views
                         bar1.Position = temp.address;
                         bar1.Value = max;
                         MyBarPlot = wpfPlot.Plot.Add.Bar(bar1);
+                        top = Math.Max(top, max);
+                        bottom = Math.Min(bottom, min);
                     }
                     // The value bars are added once per axis, and Dic_NodeNmae_bars holds the bars
                     // of every axis seen so far.
@@ -171,9 +175,9 @@ namespace CALRILIO.Scada.Views
                     wpfPlot.Plot.Axes.Bottom.TickLabelStyle.ForeColor = ScottPlot.Color.FromHex("#FFFFFF");
                     wpfPlot.Plot.HideGrid();
                     wpfPlot.Plot.Axes.Margins(0, 0, 0, 0);
-                    // The Y limits come from the last item processed, so all bars share that
-                    // item's range; for example, min "0" and max "100" gives 0..100.
-                    wpfPlot.Plot.Axes.SetLimitsY(min, max);
+                    // The Y limits span the ranges of all items so far, so every bar fits; for
+                    // example, items 0..100 and 0..500 give 0..500.
+                    wpfPlot.Plot.Axes.SetLimitsY(bottom, top);
                     wpfPlot.Refresh();
                 }
             }
