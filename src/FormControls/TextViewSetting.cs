@@ -106,7 +106,8 @@ namespace CALRILIO.FormControls
             // the settings of the config's first connection; with nothing chosen Axiss is empty.
             var axis = this.Config.Axiss.FirstOrDefault() ?? new ConnectionInfo();
             this.Config.Axiss.Clear();
-            axis.Items = new ObservableCollection<AddressItem>(this.selectedNames.Select(n => AdressXmlNodeWithGroup.Values.SelectMany(l => l).First(x => x.Name == n))
+            var chosen = this.selectedNames.Select(n => AdressXmlNodeWithGroup.Values.SelectMany(l => l).First(x => x.Name == n));
+            axis.Items = new ObservableCollection<AddressItem>(chosen
                 .Select(x => new AddressItem(LanguageHelper.GetLanguageText(x.GetAttribute("addressName")), x.Name, ConfigItem.FromXmlElement(x))));
             if (axis.Items.Count > 0)
                 this.Config.Axiss.Add(axis);

@@ -191,7 +191,7 @@ public class ScadaTests
     [Fact]
     public void StatusSwitchMakesNoButtonsForAnAddressWithoutEntries()
     {
-        // A Val address with entries builds OperationInfo, whose constructor reads the WPF App: followed on Windows.
+        // A Val address with entries builds OperationInfo, whose constructor needs WPF, so only an empty address runs here.
         var vm = (StatusSwithViewModel)FormatterServices.GetUninitializedObject(typeof(StatusSwithViewModel));
         vm.OperationInfos = new();
         vm.Init(new ConnectionInfoConfig { Axiss = { new ConnectionInfo { Items = new() { new AddressItem("Mode", "_4", new() { itemType = ItemTypeEnum.Val }) } } } }, StartupModeEnum.MultiScada);
