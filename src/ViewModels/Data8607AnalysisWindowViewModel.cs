@@ -38,6 +38,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
     private bool _genDataImport;
     private TimeIntervalEnum _timeInterval;
     private string _dataLogFileName;
+    private Task _importTask;
     public DelegateCommand ExportEventXlsCommand { get; }
     public DelegateCommand ExportDataXlsCommand { get; }
     public DelegateCommand OpenDataCSVCommand { get; }
@@ -561,6 +562,12 @@ public class Data8607AnalysisWindowViewModel : BindableBase
 
     private void ExecuteOpenDataCSV()
     {
+        // An import still reading keeps its lists: a second one is refused rather than clearing
+        // them under the worker.
+        if (_importTask?.IsCompleted == false)
+        {
+            return;
+        }
         foreach (var data in GenDataList)
         {
             data.Axis_X_Datas.Clear();
@@ -585,7 +592,7 @@ public class Data8607AnalysisWindowViewModel : BindableBase
                 // notifications from that thread. GenDataList is read throughout the import, so
                 // changing the model or the channel list during an import can alter the collection
                 // while it is being enumerated.
-                Task.Run(() =>
+                _importTask = Task.Run(() =>
                 {
                     using (StreamReader streamReader = new StreamReader(dataPath, Encoding.UTF8))
                     {
